@@ -1134,15 +1134,15 @@ namespace Xam.Calendar
                     {
                         // The lock is released 500 ms after the asynchronous MonthChanged
                         // invocation completes. The event carries the month that was just drawn.
-                        MonthChanged?.BeginInvoke(this, new MonthChangedEventArgs(month, MonthChangedEventArgs.MonthChangeState.Previous), async (tt) =>
+                        if (MonthChanged != null) Task.Run(() => MonthChanged?.Invoke(this, new MonthChangedEventArgs(month, MonthChangedEventArgs.MonthChangeState.Previous))).ContinueWith((tt) =>
                         {
                             Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
                             {
                                 isTapping = false;
                                 return false;
                             });
-                        }, null);
-                        // With no MonthChanged subscribers, the BeginInvoke above does nothing, so
+                        });
+                        // With no MonthChanged subscribers, nothing is invoked above, so
                         // the lock has to be released here instead.
                         if (MonthChanged == null)
                         {
@@ -1191,14 +1191,14 @@ namespace Xam.Calendar
                     {
                         // The lock is released 500 ms after the asynchronous MonthChanged
                         // invocation completes.
-                        MonthChanged?.BeginInvoke(this, new MonthChangedEventArgs(month, MonthChangedEventArgs.MonthChangeState.Next), async (tt) =>
+                        if (MonthChanged != null) Task.Run(() => MonthChanged?.Invoke(this, new MonthChangedEventArgs(month, MonthChangedEventArgs.MonthChangeState.Next))).ContinueWith((tt) =>
                         {
                             Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
                             {
                                 isTapping = false;
                                 return false;
                             });
-                        }, null);
+                        });
                         // With no MonthChanged subscribers, the lock is released here.
                         if (MonthChanged == null)
                         {
@@ -1335,13 +1335,13 @@ namespace Xam.Calendar
                         // When DateTapped has subscribers, the lock is released 300 ms after the
                         // asynchronous invocation completes. The CalendarDate itself is passed as
                         // the sender.
-                        DateTapped?.BeginInvoke(d, EventArgs.Empty, async (t) =>
+                        if (DateTapped != null) Task.Run(() => DateTapped?.Invoke(d, EventArgs.Empty)).ContinueWith((t) =>
                         {
                             Task.Delay(300).ContinueWith((ct) =>
                             {
                                 isTapping = false;
                             });
-                        }, null);
+                        });
                         // DateTappedCommand runs only when no DateTapped handler is attached. The
                         // event takes precedence over the command.
                         if (DateTapped == null)
