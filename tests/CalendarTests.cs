@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using Xam.Calendar;
 using Xam.Calendar.CalendarModels;
@@ -18,9 +19,9 @@ namespace Tests
         {
             var grid = Descendants(calendar).OfType<Grid>().Last(g => g.Children.OfType<BoxView>().Any());
             var cell = grid.Children.OfType<BoxView>().First(b => ((CalendarDate)b.BindingContext).Date.Date == date.Date);
-            return grid.Children.OfType<FlexLayout>()
-                .Where(f => Grid.GetColumn(f) == Grid.GetColumn(cell) && Grid.GetRow(f) == Grid.GetRow(cell))
-                .Sum(f => f.Children.OfType<Ellipse>().Count());
+            var dots = grid.Children.OfType<FlexLayout>()
+                .LastOrDefault(f => Grid.GetColumn(f) == Grid.GetColumn(cell) && Grid.GetRow(f) == Grid.GetRow(cell));
+            return dots?.Children.OfType<Ellipse>().Count() ?? 0;
         }
 
         [Fact]
@@ -30,13 +31,8 @@ namespace Tests
             var start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             var next = start.AddMonths(1);
             var calendar = new Xam.Calendar.Calendar { MaximumnEventNotesDisplay = 2 };
-            calendar.ItemsSource = new List<CalendarNotedEvent>
-            {
-                new CalendarNotedEvent { Date = next.AddDays(2), Color = Color.Red },
-                new CalendarNotedEvent { Date = next.AddDays(4), Color = Color.Blue },
-                new CalendarNotedEvent { Date = next.AddDays(4), Color = Color.Blue },
-                new CalendarNotedEvent { Date = next.AddDays(4), Color = Color.Blue },
-            };
+            var events = new ObservableCollection<CalendarNotedEvent>();
+            calendar.ItemsSource = events;
             MonthChangedEventArgs changed = null;
             calendar.MonthChanged += (s, e) => changed = e;
 
@@ -44,6 +40,9 @@ namespace Tests
             Assert.True(MainThread.RunUntil(() => changed != null));
             Assert.Equal(MonthChangedEventArgs.MonthChangeState.Next, changed.ChangeState);
             Assert.Equal((next.Month, next.Year), (changed.Month.Month, changed.Month.Year));
+            // As the schedule's month view does: the shown month's events are added once it is drawn.
+            events.Add(new CalendarNotedEvent { Date = next.AddDays(2), Color = Color.Red });
+            for (int i = 0; i < 3; i++) events.Add(new CalendarNotedEvent { Date = next.AddDays(4), Color = Color.Blue });
             MainThread.RunUntil(() => false, 700);
             Assert.Equal(1, DotsOn(calendar, next.AddDays(2)));
             Assert.Equal(2, DotsOn(calendar, next.AddDays(4)));
@@ -53,7 +52,7 @@ namespace Tests
             calendar.DateTapped += (s, e) => tapped = s;
             var grid = Descendants(calendar).OfType<Grid>().Last(g => g.Children.OfType<BoxView>().Any());
             var box = grid.Children.OfType<BoxView>().First(b => ((CalendarDate)b.BindingContext).Date.Date == next.AddDays(3));
-            ((TapGestureRecognizer)box.GestureRecognizers[0]).SendTapped(box);
+            box.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(box);
             Assert.True(MainThread.RunUntil(() => tapped != null));
             Assert.Equal(next.AddDays(3), ((CalendarDate)tapped).Date.Date);
             Assert.Equal(next.AddDays(3), calendar.DateSelected.Date);

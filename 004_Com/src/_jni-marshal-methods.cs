@@ -384,3 +384,303 @@ delegate void _JniMarshal_PPL_V(IntPtr jnienv, IntPtr klass, IntPtr p0);
 /// the only thing that tells the three apart.
 /// </summary>
 delegate void _JniMarshal_PPZZZ_V(IntPtr jnienv, IntPtr klass, bool p0, bool p1, bool p2);
+
+delegate void _JniMarshal_PPLIIIZZI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, bool p4, bool p5, int p6);
+
+delegate long _JniMarshal_PPLIII_J(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3);
+
+delegate void _JniMarshal_PPLIII_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3);
+
+delegate bool _JniMarshal_PPLIII_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3);
+
+delegate void _JniMarshal_PPLIIL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, IntPtr p3);
+
+delegate void _JniMarshal_PPLIIZZI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, bool p3, bool p4, int p5);
+
+delegate IntPtr _JniMarshal_PPLII_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+
+delegate void _JniMarshal_PPLII_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+
+delegate bool _JniMarshal_PPLII_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+
+delegate void _JniMarshal_PPLIJI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, long p2, int p3);
+
+delegate void _JniMarshal_PPLIJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, long p2);
+
+delegate void _JniMarshal_PPLILJJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, long p3, long p4);
+
+delegate IntPtr _JniMarshal_PPLILLLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
+
+delegate void _JniMarshal_PPLILLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3, IntPtr p4);
+
+delegate void _JniMarshal_PPLILL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3);
+
+delegate void _JniMarshal_PPLILZZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, bool p3, bool p4);
+
+delegate int _JniMarshal_PPLIL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+
+delegate IntPtr _JniMarshal_PPLIL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+
+delegate void _JniMarshal_PPLIL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+
+delegate bool _JniMarshal_PPLIL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+
+delegate void _JniMarshal_PPLIZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, bool p2);
+
+delegate int _JniMarshal_PPLI_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+
+delegate IntPtr _JniMarshal_PPLI_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+
+delegate void _JniMarshal_PPLI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+
+delegate bool _JniMarshal_PPLI_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+
+delegate void _JniMarshal_PPLJI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, int p2);
+
+delegate void _JniMarshal_PPLJJL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, long p2, IntPtr p3);
+
+delegate bool _JniMarshal_PPLJLJLLJ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2, long p3, IntPtr p4, IntPtr p5, long p6);
+
+delegate bool _JniMarshal_PPLJLZ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2, bool p3);
+
+delegate long _JniMarshal_PPLJL_J(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2);
+
+delegate IntPtr _JniMarshal_PPLJL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2);
+
+delegate void _JniMarshal_PPLJL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2);
+
+delegate bool _JniMarshal_PPLJL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2);
+
+delegate long _JniMarshal_PPLJ_J(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1);
+
+delegate IntPtr _JniMarshal_PPLJ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1);
+
+delegate void _JniMarshal_PPLJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1);
+
+delegate bool _JniMarshal_PPLJ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1);
+
+delegate void _JniMarshal_PPLLFF_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, float p2, float p3);
+
+delegate void _JniMarshal_PPLLIII_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3, int p4);
+
+delegate void _JniMarshal_PPLLII_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3);
+
+delegate bool _JniMarshal_PPLLII_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3);
+
+delegate void _JniMarshal_PPLLIJJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, long p3, long p4);
+
+delegate void _JniMarshal_PPLLIJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, long p3);
+
+delegate bool _JniMarshal_PPLLIJ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, long p3);
+
+delegate void _JniMarshal_PPLLILJJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, IntPtr p3, long p4, long p5);
+
+delegate void _JniMarshal_PPLLILZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, IntPtr p3, bool p4);
+
+delegate void _JniMarshal_PPLLI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2);
+
+delegate bool _JniMarshal_PPLLI_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2);
+
+delegate int _JniMarshal_PPLLJI_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2, int p3);
+
+delegate void _JniMarshal_PPLLJL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2, IntPtr p3);
+
+delegate int _JniMarshal_PPLLJ_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2);
+
+delegate IntPtr _JniMarshal_PPLLJ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2);
+
+delegate void _JniMarshal_PPLLJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2);
+
+delegate int _JniMarshal_PPLLLILLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5, IntPtr p6);
+
+delegate int _JniMarshal_PPLLLILL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5);
+
+delegate int _JniMarshal_PPLLLIL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4);
+
+delegate int _JniMarshal_PPLLLI_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3);
+
+delegate IntPtr _JniMarshal_PPLLLI_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3);
+
+delegate void _JniMarshal_PPLLLI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3);
+
+delegate IntPtr _JniMarshal_PPLLLJILJJ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, int p4, IntPtr p5, long p6, long p7);
+
+delegate void _JniMarshal_PPLLLJI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, int p4);
+
+delegate void _JniMarshal_PPLLLJJZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, long p4, bool p5);
+
+delegate int _JniMarshal_PPLLLJL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, IntPtr p4);
+
+delegate IntPtr _JniMarshal_PPLLLJZILJJZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, bool p4, int p5, IntPtr p6, long p7, long p8, bool p9);
+
+delegate IntPtr _JniMarshal_PPLLLJZIL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, bool p4, int p5, IntPtr p6);
+
+delegate IntPtr _JniMarshal_PPLLLJZI_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3, bool p4, int p5);
+
+delegate bool _JniMarshal_PPLLLJ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, long p3);
+
+delegate void _JniMarshal_PPLLLLI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, int p4);
+
+delegate void _JniMarshal_PPLLLLJJZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, long p4, long p5, bool p6);
+
+delegate void _JniMarshal_PPLLLLLI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, int p5);
+
+delegate void _JniMarshal_PPLLLLLJILJJJZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, long p5, int p6, IntPtr p7, long p8, long p9, long p10, bool p11);
+
+delegate void _JniMarshal_PPLLLLLLIL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, int p6, IntPtr p7);
+
+delegate bool _JniMarshal_PPLLLLLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
+
+delegate int _JniMarshal_PPLLLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+
+delegate void _JniMarshal_PPLLLLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+
+delegate bool _JniMarshal_PPLLLLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+
+delegate void _JniMarshal_PPLLLLZL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4, IntPtr p5);
+
+delegate IntPtr _JniMarshal_PPLLLLZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4);
+
+delegate void _JniMarshal_PPLLLLZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4);
+
+delegate int _JniMarshal_PPLLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+
+delegate bool _JniMarshal_PPLLLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+
+delegate void _JniMarshal_PPLLLZIIIJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3, int p4, int p5, int p6, long p7);
+
+delegate void _JniMarshal_PPLLLZJLIJJLJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3, long p4, IntPtr p5, int p6, long p7, long p8, IntPtr p9, long p10);
+
+delegate IntPtr _JniMarshal_PPLLLZLLZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4, IntPtr p5, bool p6);
+
+delegate IntPtr _JniMarshal_PPLLLZL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4);
+
+delegate bool _JniMarshal_PPLLLZL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4);
+
+delegate bool _JniMarshal_PPLLLZZZZ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3, bool p4, bool p5, bool p6);
+
+delegate IntPtr _JniMarshal_PPLLLZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3);
+
+delegate void _JniMarshal_PPLLLZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, bool p3);
+
+delegate int _JniMarshal_PPLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+
+delegate IntPtr _JniMarshal_PPLLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+
+delegate bool _JniMarshal_PPLLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+
+delegate void _JniMarshal_PPLLZLJ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, IntPtr p3, long p4);
+
+delegate void _JniMarshal_PPLLZL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, IntPtr p3);
+
+delegate IntPtr _JniMarshal_PPLLZZLZZZZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3, IntPtr p4, bool p5, bool p6, bool p7, bool p8);
+
+delegate IntPtr _JniMarshal_PPLLZZLZZZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3, IntPtr p4, bool p5, bool p6, bool p7);
+
+delegate IntPtr _JniMarshal_PPLLZZZL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3, bool p4, IntPtr p5);
+
+delegate void _JniMarshal_PPLLZZZZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3, bool p4, bool p5);
+
+delegate IntPtr _JniMarshal_PPLLZZZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3, bool p4);
+
+delegate void _JniMarshal_PPLLZZZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3, bool p4);
+
+delegate IntPtr _JniMarshal_PPLLZZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, bool p3);
+
+delegate int _JniMarshal_PPLLZ_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2);
+
+delegate IntPtr _JniMarshal_PPLLZ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2);
+
+delegate void _JniMarshal_PPLLZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2);
+
+delegate bool _JniMarshal_PPLLZ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2);
+
+delegate int _JniMarshal_PPLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+delegate long _JniMarshal_PPLL_J(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+delegate bool _JniMarshal_PPLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+delegate void _JniMarshal_PPLZI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, int p2);
+
+delegate void _JniMarshal_PPLZLILLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5, IntPtr p6);
+
+delegate IntPtr _JniMarshal_PPLZL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, IntPtr p2);
+
+delegate void _JniMarshal_PPLZL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, IntPtr p2);
+
+delegate bool _JniMarshal_PPLZL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, IntPtr p2);
+
+delegate bool _JniMarshal_PPLZZ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, bool p2);
+
+delegate int _JniMarshal_PPLZ_I(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+
+delegate void _JniMarshal_PPLZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+
+delegate bool _JniMarshal_PPLZ_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+
+delegate float _JniMarshal_PPL_F(IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+delegate int _JniMarshal_PPL_I(IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+delegate long _JniMarshal_PPL_J(IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+delegate IntPtr _JniMarshal_PPL_L(IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+delegate bool _JniMarshal_PPL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+delegate void _JniMarshal_PPZIIII_V(IntPtr jnienv, IntPtr klass, bool p0, int p1, int p2, int p3, int p4);
+
+delegate IntPtr _JniMarshal_PPZIILI_L(IntPtr jnienv, IntPtr klass, bool p0, int p1, int p2, IntPtr p3, int p4);
+
+delegate void _JniMarshal_PPZIL_V(IntPtr jnienv, IntPtr klass, bool p0, int p1, IntPtr p2);
+
+delegate void _JniMarshal_PPZI_V(IntPtr jnienv, IntPtr klass, bool p0, int p1);
+
+delegate IntPtr _JniMarshal_PPZJ_L(IntPtr jnienv, IntPtr klass, bool p0, long p1);
+
+delegate void _JniMarshal_PPZJ_V(IntPtr jnienv, IntPtr klass, bool p0, long p1);
+
+delegate bool _JniMarshal_PPZJ_Z(IntPtr jnienv, IntPtr klass, bool p0, long p1);
+
+delegate void _JniMarshal_PPZLLJ_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, IntPtr p2, long p3);
+
+delegate void _JniMarshal_PPZLLLII_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, IntPtr p2, IntPtr p3, int p4, int p5);
+
+delegate void _JniMarshal_PPZLL_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, IntPtr p2);
+
+delegate void _JniMarshal_PPZLZ_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, bool p2);
+
+delegate void _JniMarshal_PPZL_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1);
+
+delegate void _JniMarshal_PPZZLZ_V(IntPtr jnienv, IntPtr klass, bool p0, bool p1, IntPtr p2, bool p3);
+
+delegate void _JniMarshal_PPZZL_V(IntPtr jnienv, IntPtr klass, bool p0, bool p1, IntPtr p2);
+
+delegate int _JniMarshal_PPZZ_I(IntPtr jnienv, IntPtr klass, bool p0, bool p1);
+
+delegate IntPtr _JniMarshal_PPZZ_L(IntPtr jnienv, IntPtr klass, bool p0, bool p1);
+
+delegate void _JniMarshal_PPZZ_V(IntPtr jnienv, IntPtr klass, bool p0, bool p1);
+
+delegate int _JniMarshal_PPZ_I(IntPtr jnienv, IntPtr klass, bool p0);
+
+delegate long _JniMarshal_PPZ_J(IntPtr jnienv, IntPtr klass, bool p0);
+
+delegate IntPtr _JniMarshal_PPZ_L(IntPtr jnienv, IntPtr klass, bool p0);
+
+delegate void _JniMarshal_PPZ_V(IntPtr jnienv, IntPtr klass, bool p0);
+
+delegate bool _JniMarshal_PPZ_Z(IntPtr jnienv, IntPtr klass, bool p0);
+
+delegate float _JniMarshal_PP_F(IntPtr jnienv, IntPtr klass);
+
+delegate int _JniMarshal_PP_I(IntPtr jnienv, IntPtr klass);
+
+delegate long _JniMarshal_PP_J(IntPtr jnienv, IntPtr klass);
+
+delegate IntPtr _JniMarshal_PP_L(IntPtr jnienv, IntPtr klass);
+
+delegate void _JniMarshal_PP_V(IntPtr jnienv, IntPtr klass);
+
+delegate bool _JniMarshal_PP_Z(IntPtr jnienv, IntPtr klass);

@@ -9,7 +9,7 @@ using US.Torletor.Androidlib.Util;
 using SimpleActivity;
 using Android.Widget;
 using Android.Views.InputMethods;
-using Com.Lorriren.Videobox.Ptapp.PTUI;
+using static Com.Lorriren.Videobox.Ptapp.PTUI;
 
 namespace Com.Lorriren.Videobox.Fragment {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='IMBuddyListFragment']"

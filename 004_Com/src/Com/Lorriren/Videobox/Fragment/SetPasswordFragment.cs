@@ -1,6 +1,6 @@
 using System;
 using Android.Runtime;
-using Com.Lorriren.Videobox.Ptapp.PTUI;
+using static Com.Lorriren.Videobox.Ptapp.PTUI;
 using Java.Interop;
 using US.Torletor.Androidlib.App;
 

@@ -54,7 +54,7 @@ namespace Com.Lorriren.Videobox.Util
 		/// Cached delegate through which Java calls validate on a managed subclass; kept from the
 		/// linker only when the handler method is used.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_validate_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>

@@ -52,7 +52,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_hasUnreadMessageAtMe;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_HasUnreadMessageAtMe (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -75,7 +74,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_hasUnreadedMessageAtAllMembers;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_HasUnreadedMessageAtAllMembers (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -98,7 +96,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_isGroup;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsGroup (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -121,7 +118,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_isLastMessageUnreadedAtAllMembers;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsLastMessageUnreadedAtAllMembers (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -144,7 +140,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getLastMessage;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetLastMessage (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -168,7 +163,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getLastTextMessage;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetLastTextMessage (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -192,7 +186,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getMarkUnreadMessageCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetMarkUnreadMessageCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -215,7 +208,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getMessageCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetMessageCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -238,7 +230,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getMessageDraft;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetMessageDraft (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -262,7 +253,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getMessageDraftTime;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetMessageDraftTime (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -285,7 +275,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getReadedMsgTime;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetReadedMsgTime (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -308,7 +297,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getSessionBuddy;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetSessionBuddy (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -332,7 +320,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getSessionGroup;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetSessionGroup (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -356,7 +343,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getSessionId;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetSessionId (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -380,7 +366,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadAllMentionedMessages;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetUnreadAllMentionedMessages (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -404,7 +389,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadAtAllMessages;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetUnreadAtAllMessages (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -428,7 +412,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadAtMeMessages;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetUnreadAtMeMessages (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -452,7 +435,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadMessageCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetUnreadMessageCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -475,7 +457,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadMessageCountBySetting;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetUnreadMessageCountBySetting (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -498,7 +479,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadThreadsCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetUnreadThreadsCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -550,7 +530,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_cleanUnreadCommentsForThread_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_Z))]
 		static bool n_CleanUnreadCommentsForThread_J (IntPtr jnienv, IntPtr native__this, long threadSvrTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -574,7 +553,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_cleanUnreadMessageCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_CleanUnreadMessageCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -596,7 +574,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_clearAllMarkedUnreadMessage;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_ClearAllMarkedUnreadMessage (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -618,7 +595,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_clearAllMessages;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_ClearAllMessages (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -698,7 +674,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_discardStarMessage_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_Z))]
 		static bool n_DiscardStarMessage_J (IntPtr jnienv, IntPtr native__this, long svrTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -784,7 +759,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_fetchLocaldbLinkedMessages_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_L))]
 		static IntPtr n_FetchLocaldbLinkedMessages_I (IntPtr jnienv, IntPtr native__this, int count)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -839,7 +813,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getMessageByIndex_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_L))]
 		static IntPtr n_GetMessageByIndex_I (IntPtr jnienv, IntPtr native__this, int index)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -864,7 +837,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getMessageByServerTime_JZ;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJZ_L))]
 		static IntPtr n_GetMessageByServerTime_JZ (IntPtr jnienv, IntPtr native__this, long svrTime, bool checkDb)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -920,7 +892,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadCommentCount_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_J))]
 		static long n_GetUnreadCommentCount_J (IntPtr jnienv, IntPtr native__this, long threadSvrTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -944,7 +915,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_getUnreadCommentCountBySetting_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_J))]
 		static long n_GetUnreadCommentCountBySetting_J (IntPtr jnienv, IntPtr native__this, long threadSvrTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1026,7 +996,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_markMessageAsUnreadBySvrTime_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_Z))]
 		static bool n_MarkMessageAsUnreadBySvrTime_J (IntPtr jnienv, IntPtr native__this, long serverTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1149,7 +1118,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_searchMarkUnreadMessageCtx_JII;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJII_L))]
 		static IntPtr n_SearchMarkUnreadMessageCtx_JII (IntPtr jnienv, IntPtr native__this, long serverTime, int type, int count)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1240,7 +1208,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_starMessage_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_Z))]
 		static bool n_StarMessage_J (IntPtr jnienv, IntPtr native__this, long svrTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1293,7 +1260,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_storeMessageDraftTime_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_Z))]
 		static bool n_StoreMessageDraftTime_J (IntPtr jnienv, IntPtr native__this, long draftTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1346,7 +1312,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
 			return cb_unmarkUnreadMessageBySvrTime_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPJ_Z))]
 		static bool n_UnmarkUnreadMessageBySvrTime_J (IntPtr jnienv, IntPtr native__this, long serverTime)
 		{
 			global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.MM.ZoomChatSession> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

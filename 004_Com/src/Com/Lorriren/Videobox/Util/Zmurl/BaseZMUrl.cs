@@ -66,7 +66,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl
 		/// <summary>
 		/// Cached delegate used when Java calls getUrl on a managed subclass.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_getUrl;
 #pragma warning disable 0169
 		static Delegate GetGetUrlHandler ()

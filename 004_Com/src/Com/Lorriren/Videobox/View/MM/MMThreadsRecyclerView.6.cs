@@ -55,7 +55,6 @@ namespace Com.Lorriren.Videobox.View.MM
 			/// This is the entry point Java calls. Its parameter list must match the marshal
 			/// delegate type used above, or the native stack is read wrongly.
 			/// </summary>
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickAddon_Lcom_lorriren_videobox_view_mm_MMAddonMessage_NodeMsgHref_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				// DoNotTransfer is used because JNI owns the incoming local references for the
@@ -92,7 +91,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onClickAvatar_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickAvatar_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				// The callback target is resolved from the Java this reference on every call. Java
@@ -124,7 +122,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onClickCancel_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickCancel_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -159,7 +156,6 @@ namespace Com.Lorriren.Videobox.View.MM
 			/// <summary>
 			/// Arguments arrive in Java order: the message item first, then the View.
 			/// </summary>
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickGiphyBtn_Lcom_lorriren_videobox_view_mm_MMMessageItem_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -194,7 +190,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onClickLinkPreview_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_LinkPreviewMetaInfo_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickLinkPreview_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_LinkPreviewMetaInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -230,7 +225,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onClickMeetingNO_Ljava_lang_String_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickMeetingNO_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -270,7 +264,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onClickMessage_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickMessage_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -304,7 +297,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -340,7 +332,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onReachReactionLimit;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnReachReactionLimit (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -370,7 +361,6 @@ namespace Com.Lorriren.Videobox.View.MM
 				return cb_onClickStatusImage_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickStatusImage_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -403,7 +393,6 @@ namespace Com.Lorriren.Videobox.View.MM
 			/// Java's four arguments arrive in order as native_p0 to native_p3, after the env and
 			/// this pointers.
 			/// </summary>
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickTemplateActionMore_Landroid_view_View_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -460,7 +449,6 @@ namespace Com.Lorriren.Videobox.View.MM
 			/// All three arguments are Java strings. Each is converted separately, and each may be
 			/// null.
 			/// </summary>
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 			static void n_OnClickEditTemplate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
 				global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMThreadsRecyclerView.IThreadsUICallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -88,7 +88,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl.Avatar
 		/// Each getter below has a cached delegate and a native handler so a managed subclass can
 		/// override it and still be called from Java.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_getBorderColor;
 #pragma warning disable 0169
 		/// <summary>
@@ -123,7 +123,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl.Avatar
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_getBorderSize;
 #pragma warning disable 0169
 		static Delegate GetGetBorderSizeHandler ()
@@ -153,7 +153,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl.Avatar
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_getClientHeight;
 #pragma warning disable 0169
 		static Delegate GetGetClientHeightHandler ()
@@ -183,7 +183,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl.Avatar
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_getClientWidth;
 #pragma warning disable 0169
 		static Delegate GetGetClientWidthHandler ()
@@ -213,7 +213,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl.Avatar
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_getCornerRatio;
 #pragma warning disable 0169
 		static Delegate GetGetCornerRatioHandler ()
@@ -244,7 +244,7 @@ namespace Com.Lorriren.Videobox.Util.Zmurl.Avatar
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.PreserveAttribute (Conditional=true)]
+		[global::Android.Runtime.PreserveAttribute (Conditional=true)]
 		static Delegate? cb_isbCircle;
 #pragma warning disable 0169
 		/// <summary>
