@@ -8,7 +8,7 @@ namespace US.Torletor.Androidlib.App {
 	/// for it, so that Java class must exist at run time.
 	/// </summary>
 	[global::Android.Runtime.Register ("us/zoom/androidlib/app/ZMLocalFileListAdapter", DoNotGenerateAcw=true)]
-	public class ZMLocalFileListAdapter : global::US.Torletor.Androidlib.App.ZMFileListBaseAdapter, global::US.Torletor.Androidlib.Util.ZMStorageUtil.IZMStorageListener, global::US.Torletor.Androidlib.Util.IListener {
+	public class ZMLocalFileListAdapter : global::US.Torletor.Androidlib.App.ZMFileListBaseAdapter, global::US.Torletor.Androidlib.App.ZMStorageUtil.IZMStorageListener, global::US.Torletor.Androidlib.Util.IListener {
 
 		/// <summary>
 		/// Holds the class reference and looks up method IDs by the "name.signature" strings in
@@ -197,18 +197,18 @@ namespace US.Torletor.Androidlib.App {
 		static void n_OnRecieveStorageInfo_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_storages)
 		{
 			global::US.Torletor.Androidlib.App.ZMLocalFileListAdapter __this = global::Java.Lang.Object.GetObject<global::US.Torletor.Androidlib.App.ZMLocalFileListAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::US.Torletor.Androidlib.Util.ZMStorageUtil.ZMStorageItem> storages = global::Android.Runtime.JavaList<global::US.Torletor.Androidlib.Util.ZMStorageUtil.ZMStorageItem>.FromJniHandle (native_storages, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::US.Torletor.Androidlib.App.ZMStorageUtil.ZMStorageItem> storages = global::Android.Runtime.JavaList<global::US.Torletor.Androidlib.App.ZMStorageUtil.ZMStorageItem>.FromJniHandle (native_storages, JniHandleOwnership.DoNotTransfer);
 			__this.OnRecieveStorageInfo (storages);
 		}
 #pragma warning restore 0169
 
 		[Register ("onRecieveStorageInfo", "(Ljava/util/List;)V", "GetOnRecieveStorageInfo_Ljava_util_List_Handler")]
-		public virtual unsafe void OnRecieveStorageInfo (global::System.Collections.Generic.IList<global::US.Torletor.Androidlib.Util.ZMStorageUtil.ZMStorageItem> storages)
+		public virtual unsafe void OnRecieveStorageInfo (global::System.Collections.Generic.IList<global::US.Torletor.Androidlib.App.ZMStorageUtil.ZMStorageItem> storages)
 		{
 			const string __id = "onRecieveStorageInfo.(Ljava/util/List;)V";
 			// The local reference is deleted in finally even when the Java call throws. Leaked
 			// local references build up until the frame's table is full.
-			IntPtr native_storages = global::Android.Runtime.JavaList<global::US.Torletor.Androidlib.Util.ZMStorageUtil.ZMStorageItem>.ToLocalJniHandle (storages);
+			IntPtr native_storages = global::Android.Runtime.JavaList<global::US.Torletor.Androidlib.App.ZMStorageUtil.ZMStorageItem>.ToLocalJniHandle (storages);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_storages);

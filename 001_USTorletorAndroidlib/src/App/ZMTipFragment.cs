@@ -65,7 +65,7 @@ namespace US.Torletor.Androidlib.App
 		static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("us/zoom/androidlib/app/ZMTipFragment", typeof (ZMTipFragment));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='us.zoom.androidlib.app']/class[@name='ZMTipFragment']/constructor[@name='ZMTipFragment' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ZMTipFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ZMTipFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java peer already exists, for example when a subclass
 			// constructor or the runtime supplied one, so creating a second Java object here would

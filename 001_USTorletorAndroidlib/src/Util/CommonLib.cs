@@ -3,7 +3,6 @@ using Java.Lang;
 using Java.Util;
 using System;
 using System.Collections.Generic;
-using US.Torletor.Androidlib.Data.Detailedevent;
 
 namespace US.Torletor.Androidlib.Util
 {
@@ -38,7 +37,7 @@ namespace US.Torletor.Androidlib.Util
 		protected EventAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='us.zoom.androidlib.util']/class[@name='EventAction']/method[@name='getName' and count(parameter)=0]"
-		public virtual string  Name {
+		public virtual unsafe string  Name {
 			[global::Android.Runtime.Register("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 			get {
 				// TransferLocalRef makes GetString free the local reference after reading it, so
@@ -206,11 +205,11 @@ namespace US.Torletor.Androidlib.Util
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='us.zoom.androidlib.util']/class[@name='EventLoader']/method[@name='loadEventsInBackground' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='java.util.ArrayList'] and parameter[3][@type='int'] and parameter[4][@type='java.lang.Runnable'] and parameter[5][@type='java.lang.Runnable']]"
 		[global::Android.Runtime.Register("loadEventsInBackground", "(ILjava/util/ArrayList;ILjava/lang/Runnable;Ljava/lang/Runnable;)V", "GetLoadEventsInBackground_ILjava_util_ArrayList_ILjava_lang_Runnable_Ljava_lang_Runnable_Handler")]
-		public virtual unsafe void LoadEventsInBackground(int numDays, System.Collections.Generic.IList<US.Torletor.Androidlib.Data.Detailedevent.Event> events, int startDay, Java.Lang.IRunnable successCallback, Java.Lang.IRunnable cancelCallback)
+		public virtual unsafe void LoadEventsInBackground(int numDays, System.Collections.Generic.IList<US.Torletor.Androidlib.Util.Event> events, int startDay, Java.Lang.IRunnable successCallback, Java.Lang.IRunnable cancelCallback)
 		{
 			// The list is copied into a new Java ArrayList local reference; the Java side sees
 			// that copy, so events it adds are not written back into the managed list passed in.
-			global::System.IntPtr native_events = global::Android.Runtime.JavaList<US.Torletor.Androidlib.Data.Detailedevent.Event>.ToLocalJniHandle(events);
+			global::System.IntPtr native_events = global::Android.Runtime.JavaList<US.Torletor.Androidlib.Util.Event>.ToLocalJniHandle(events);
 			try
 			{
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[5];
@@ -263,7 +262,7 @@ namespace US.Torletor.Androidlib.Util
 			US.Torletor.Androidlib.Util.EventLoader __this = global::Java.Lang.Object.GetObject<US.Torletor.Androidlib.Util.EventLoader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java list is wrapped without copying, so additions made by an override are seen
 			// by the Java caller.
-			var events = Android.Runtime.JavaList<US.Torletor.Androidlib.Data.Detailedevent.Event>.FromJniHandle(native_events, JniHandleOwnership.DoNotTransfer);
+			var events = Android.Runtime.JavaList<US.Torletor.Androidlib.Util.Event>.FromJniHandle(native_events, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.IRunnable successCallback = global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_successCallback, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.IRunnable cancelCallback = global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_cancelCallback, JniHandleOwnership.DoNotTransfer);
 			// Dispatches to the managed override, which for an unmodified EventLoader calls back

@@ -69,7 +69,7 @@ namespace US.Torletor.Androidlib.Util {
 			// Creating the instance is split into start, SetHandle and finish, so the managed peer
 			// is registered before the Java constructor body runs and can call back into it.
 			global::Java.Interop.JniObjectReference __jnio = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (__jnio.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__jnio.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		

@@ -89,11 +89,13 @@ namespace Android.OS
         }
     }
 
-    public partial class Handler
+    [Android.Runtime.Register("android/os/Handler", DoNotGenerateAcw = true)]
+    public partial class Handler : Java.Lang.Object
     {
         readonly Looper looper;
 
         public Handler(Looper looper) { this.looper = looper; }
+        protected Handler(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { looper = Looper.MainLooper; }
 
         public bool Post(Action action) { looper.Enqueue(action, 0); return true; }
 

@@ -1,0 +1,12 @@
+// Stand-in for java.net.URL of the Android host (Mono.Android).
+using System;
+using Android.Runtime;
+
+namespace Java.Net
+{
+    [Register("java/net/URL", DoNotGenerateAcw = true)]
+    public sealed partial class URL : Java.Lang.Object
+    {
+        internal URL(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

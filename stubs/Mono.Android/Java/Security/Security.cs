@@ -1,0 +1,12 @@
+// Stand-in for java.security.cert.X509Certificate of the Android host (Mono.Android).
+using System;
+using Android.Runtime;
+
+namespace Java.Security.Cert
+{
+    [Register("java/security/cert/X509Certificate", DoNotGenerateAcw = true)]
+    public abstract partial class X509Certificate : Java.Lang.Object
+    {
+        protected X509Certificate(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
