@@ -61,6 +61,8 @@ namespace EVBERA.GALMEVO.SV
             // constructed a second time, which would otherwise throw.
             if (App.container.GetCurrentRegistrations().Length == 0)
             {
+                // Pages and view models are resolved without registration, as SimpleInjector 4 did.
+                App.container.Options.ResolveUnregisteredConcreteTypes = true;
                 App.container.Register<ICodec, Codec>();
                 App.container.Register<IReason, Reason>();
                 App.container.Register<Request>();

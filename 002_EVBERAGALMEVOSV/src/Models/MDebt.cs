@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EVBERA.Intranet.ViewModels.Education;
 using EVBERA.GALMEVO.SV.ViewModels;
 
 namespace EVBERA.GALMEVO.SV.Models

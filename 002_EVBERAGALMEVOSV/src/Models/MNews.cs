@@ -1,7 +1,6 @@
 using EVBERA.GALMEVO.MarkupExtension;
-using EVBERA.GALMEVO.SV.Models.Base;
 using EVBERA.GALMEVO.SV.Services.Implement;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using System;
 using Xamarin.Forms;
 

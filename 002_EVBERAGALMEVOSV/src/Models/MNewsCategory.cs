@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 
 namespace EVBERA.GALMEVO.SV.Models
 {

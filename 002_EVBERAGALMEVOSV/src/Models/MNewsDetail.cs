@@ -1,5 +1,4 @@
-using EVBERA.GALMEVO.SV.Models.Base;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Models.Base;
 using System.Collections.Generic;
 
 namespace EVBERA.GALMEVO.SV.Models

@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Models.Base;
 using EVBERA.GALMEVO.SV.ViewModels;
 
 namespace EVBERA.GALMEVO.SV.Models

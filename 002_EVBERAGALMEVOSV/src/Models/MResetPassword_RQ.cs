@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Models.Base;
 
 namespace EVBERA.GALMEVO.SV.Models
 {

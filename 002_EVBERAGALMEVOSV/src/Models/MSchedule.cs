@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Models.Base;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.ViewModels;
 using System;
@@ -143,7 +142,7 @@ namespace EVBERA.GALMEVO.SV.Models
             {
                 if (!Thu.HasValue) return "";
                 // Day-number to text conversion is handled by the GetDayText extension.
-                return Thu.Value.GetDayText();
+                return ((int)Thu.Value).GetDayText();
             }
         }
 

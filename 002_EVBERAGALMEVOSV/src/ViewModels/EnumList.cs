@@ -134,6 +134,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels
             DangKyTuVan = 20,
             [Description("Trình ký")]
             TrinhKy = 21,
+            [Description("Thông tin")]
+            ThongTin = 22,
             /// <summary>
             /// Values from 101 upward form a separate block from 0–21; new members should not fill
             /// the gap without checking what the numbers are matched against.
@@ -216,6 +218,23 @@ namespace EVBERA.GALMEVO.SV.ViewModels
             NotRequired = 0,
             [Description("Bắt buộc")]
             Required = 1
+        }
+        /// <summary>
+        /// Home tiles gated by a mandatory survey; the values are the MobileFeatureCode.FeatureList
+        /// codes listed in the school's FeaturesRequireSurvey.
+        /// </summary>
+        public enum EnumSurveyType
+        {
+            StudentDept = 9,
+            StudentFee = 10,
+            Profile = 11,
+            NotifyStudent = 12,
+            News = 13,
+            RollCall = 14,
+            Schedule = 15,
+            Curriculum = 17,
+            StudentFeedback = 20,
+            RollCallByCode = 23
         }
         [Description("Dạng thư soạn")]
         public enum MailComposeType

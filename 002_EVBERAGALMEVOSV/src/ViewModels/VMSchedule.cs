@@ -73,7 +73,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels
         /// <summary>
         /// GetDayText is an extension on byte that comes from Services.Implement.
         /// </summary>
-        public string ThuText { get { if (Thu == null) return ""; else return Thu.Value.GetDayText(); } }
+        public string ThuText { get { if (Thu == null) return ""; else return ((int)Thu.Value).GetDayText(); } }
 
         public string LinkOnline { get; set; }
         public string LinkOnline1 { get; set; }

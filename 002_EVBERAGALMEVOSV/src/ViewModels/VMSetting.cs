@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Helpers;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using FFImageLoading.Cache;
 using System;
@@ -67,20 +66,28 @@ namespace EVBERA.GALMEVO.SV.ViewModels
             EvberaID = 9999;
             NotificationDataOpened = new List<VMNotificationAddionalData>();
 
+            // SCHOOL_SERVER_URL (e.g. http://127.0.0.1:5000), when set, replaces the scheme and host of every
+            // server URL below; unset, the hosts stay as written.
+            var server = Environment.GetEnvironmentVariable("SCHOOL_SERVER_URL");
+            var local = string.IsNullOrEmpty(server) ? null : new Uri(server);
+            var mobileHost = local?.Authority ?? "mobile2.edu-app.example";
+            var egovHost = local?.Authority ?? "egov.edu-app.example";
+            IsServiceSSL = local == null || local.Scheme == Uri.UriSchemeHttps;
+
             // These hold the host and path only. The scheme is prepended per read, so changing
             // IsSSL takes effect on the next URL read.
-            _urlMobileApi = "mobile2.edu-app.example/api/mobile/";
-            _urlNhanSuApi = "mobile2.edu-app.example/api/egov/";
-            _urlSinhVienApi = "mobile2.edu-app.example/api/student/";
-            _urlFormTemplateApi = "mobile2.edu-app.example/api/job/";
+            _urlMobileApi = mobileHost + "/api/mobile/";
+            _urlNhanSuApi = mobileHost + "/api/egov/";
+            _urlSinhVienApi = mobileHost + "/api/student/";
+            _urlFormTemplateApi = mobileHost + "/api/job/";
 
-            _urlQuangCaoSingleApi = "egov.edu-app.example/api/apiQuangCao/";
-            _urlLocalAdsApi = "mobile2.edu-app.example/api/ads/";
+            _urlQuangCaoSingleApi = egovHost + "/api/apiQuangCao/";
+            _urlLocalAdsApi = mobileHost + "/api/ads/";
             UrlQuangCaoApi = "";
-            _urlCommonApi = "egov.edu-app.example/";
+            _urlCommonApi = egovHost + "/";
             // This one already includes its scheme and is returned as is; it ignores IsSSL and
             // IsServiceSSL.
-            _urlEvberaNewsApi = "https://news.edu-app.example/";
+            _urlEvberaNewsApi = local == null ? "https://news.edu-app.example/" : local.GetLeftPart(UriPartial.Authority) + "/";
         }
 
         /// <summary>

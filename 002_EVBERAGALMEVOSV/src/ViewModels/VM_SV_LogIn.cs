@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Resources;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;

@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Helpers;
 using System.Collections.Generic;
 
 namespace EVBERA.GALMEVO.SV.ViewModels

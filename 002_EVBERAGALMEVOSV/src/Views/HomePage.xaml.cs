@@ -4,7 +4,6 @@ using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.Views.Advertisement;
 using EVBERA.GALMEVO.SV.Views.Curriculum;
 using EVBERA.GALMEVO.SV.Views.Debt;
-using EVBERA.GALMEVO.SV.Views.Download;
 using EVBERA.GALMEVO.SV.Views.FormTemplate;
 using EVBERA.GALMEVO.SV.Views.LearningResult;
 using EVBERA.GALMEVO.SV.Views.Master;

@@ -17,6 +17,7 @@ namespace EVBERA.GALMEVO.SV.Views
             homeViewModel = App.container.GetInstance<VMHome>();
             BindingContext = homeViewModel;
             InitializeComponent();
+            cfSlideAds.ItemTemplate = CreateAdsItemTemplate();
             stkContent.Padding = new Thickness(0, 44, 0, 0);
 
             homeViewModel.LocalAdsModel.RequestData(null, () =>

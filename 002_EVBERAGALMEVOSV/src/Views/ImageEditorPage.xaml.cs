@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using EVBERA.GALMEVO.SV.Helpers;
 using Com.OneSignal;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;

@@ -1,7 +1,7 @@
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using EVBERA.GALMEVO.SV.Views.Login;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using EVBERA.GALMEVO.CustomControls.FontAwesomeIcon;
 
 namespace EVBERA.GALMEVO.SV.Views
 {

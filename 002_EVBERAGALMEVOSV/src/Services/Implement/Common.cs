@@ -13,7 +13,6 @@ using Rg.Plugins.Popup.Pages;
 
 using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.Views;
-using EVBERA.GALMEVO.SV.Views.Attendance;
 
 namespace EVBERA.GALMEVO.SV.Services.Implement
 {

@@ -1,5 +1,5 @@
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using System;
 using System.Collections.Generic;
 using System.Linq;

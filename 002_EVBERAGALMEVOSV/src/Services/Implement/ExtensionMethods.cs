@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.ApiModels;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
@@ -388,7 +387,7 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
             return "(function () {     var body = document.body,  html = document.documentElement;  var height = Math.min(body.scrollHeight, body.offsetHeight,  html.clientHeight, html.scrollHeight, html.offsetHeight);  return height; })();";
         }
 
-        public static async Task Logout(Page page, Action SuccessCommand, Action FailCommand = null)
+        public static async Task Logout(this Page page, Action SuccessCommand, Action FailCommand = null)
         {
             var temp = App.container;
             ICommon _common = temp.GetInstance<ICommon>();

@@ -45,7 +45,7 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
             // status goes straight to the no-permission alert.
             if (Device.RuntimePlatform == "Android" && status == PermissionStatus.Denied)
             {
-                _ = await page.DisplayAlert("Yêu cầu quyền truy cập", "Ứng dụng cần được phép truy xuất bộ nhớ ngoài để lưu file, xin cảm ơn", "Đóng");
+                await page.DisplayAlert("Yêu cầu quyền truy cập", "Ứng dụng cần được phép truy xuất bộ nhớ ngoài để lưu file, xin cảm ơn", "Đóng");
                 status = await Permissions.RequestAsync<Permissions.StorageWrite>();
             }
             if (status == PermissionStatus.Granted)

@@ -3,7 +3,7 @@ using EVBERA.GALMEVO.MarkupExtension;
 using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -14,7 +14,6 @@ using System.Threading.Tasks;
 using Rg.Plugins.Popup.Services;
 using System.Collections.ObjectModel;
 using System.Diagnostics.Contracts;
-using EVBERA.GALMEVO.SV.Resources.Constants;
 using EVBERA.GALMEVO.SV.Views;
 using Rg.Plugins.Popup.Pages;
 

@@ -12,6 +12,7 @@ using System.Windows.Input;
 using Syncfusion.Data.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 
 namespace EVBERA.GALMEVO.SV.ViewModels.Dept
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using EVBERA.GALMEVO.SV.Resources;
 using Xamarin.Forms;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
@@ -12,7 +11,6 @@ using System.Threading.Tasks;
 using EVBERA.GALMEVO.SV.Views;
 using EVBERA.GALMEVO.SV.Views.Login;
 using Syncfusion.Data.Extensions;
-using EVBERA.GALMEVO.SV.Enum;
 
 namespace EVBERA.GALMEVO.SV.ViewModels.Login
 {

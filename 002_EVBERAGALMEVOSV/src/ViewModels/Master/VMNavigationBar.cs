@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Input;
-using EVBERA.GALMEVO.SV.Resources;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using Xamarin.Forms;
 

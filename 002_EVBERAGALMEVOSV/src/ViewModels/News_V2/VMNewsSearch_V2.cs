@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using Rg.Plugins.Popup.Services;
 using Plugin.MtAdmob;
 using EVBERA.GALMEVO.SV.Views;
-using EVBERA.GALMEVO.SV.Resources;
 using EVBERA.GALMEVO.SV.Services.Implement;
 
 namespace EVBERA.GALMEVO.SV.ViewModels.News_V2

@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using EVBERA.GALMEVO.SV.Views.News_V2;
 using Rg.Plugins.Popup.Services;
 using Plugin.MtAdmob;
-using EVBERA.GALMEVO.SV.Resources;
 
 namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
 {

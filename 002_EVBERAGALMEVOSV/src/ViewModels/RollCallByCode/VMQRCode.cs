@@ -11,7 +11,6 @@ using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.Views;
 using Xamarin.Forms.Xaml;
-using Converter;
 using Rg.Plugins.Popup.Services;
 using System.Timers;
 using Exception = System.Exception;
@@ -81,12 +80,12 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                             catch { }
                             VMResultBase2 result = _request.RollCallByCodeRequest(
                                 IDLichHoc: LichHoc.IDLichHoc,
-                                IDUser: _dataBus.GetLoginInfo().UserID,
-                                MaDiemDanh: Code,
-                                ViTriDiemDanh: location.Latitude.ToString() + ";" + location.Longitude.ToString(),
-                                IPThietBiDiemDanh: ExtensionMethods.GetIP(),
-                                OSKey: _dataBus.GetDeviceRegistration().OSKey,
-                                distanceInvalid: distanceInvalid,
+                                IDSinhVien: _dataBus.GetLoginInfo().UserID,
+                                Code: Code,
+                                Location: location.Latitude.ToString() + ";" + location.Longitude.ToString(),
+                                IPAddress: ExtensionMethods.GetIP(),
+                                DeviceOSID: _dataBus.GetDeviceRegistration().OSKey,
+                                DistanceInvalid: distanceInvalid,
                                 Address: address
                             );
                             Device.BeginInvokeOnMainThread(() =>

@@ -9,14 +9,12 @@ using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.Views;
 using Xamarin.Forms.Xaml;
 using System.Windows.Input;
-using Converter;
 using Rg.Plugins.Popup.Services;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Timers;
 using Xamarin.Forms.Shapes;
 using Exception = System.Exception;
 using Xamarin.Essentials;
-using EVBERA.GALMEVO.SV.Views.Control;
 using ZXing;
 using Syncfusion.XForms.Graphics;
 

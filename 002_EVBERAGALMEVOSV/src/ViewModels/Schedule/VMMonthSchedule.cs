@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Cache;
 using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
@@ -14,7 +13,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Xam.Calendar.CalendarEnums;
 using Xam.Calendar.CalendarModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -588,7 +588,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         {
                             Device.BeginInvokeOnMainThread(async () =>
                             {
-                                busyPopup.RemoveRgPopup(animated: false);
+                                busyPopup.RemoveRgPopup(IsAnimation: false);
                             });
                         };
                         // Week tabs get only this week's entries. Month tabs instead get the whole

@@ -1,7 +1,6 @@
 using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
-using EVBERA.GALMEVO.SV.Views.LearningPoint;
 using EVBERA.GALMEVO.SV.Views.TrainingPoint;
 using Syncfusion.XForms.ProgressBar;
 using System;
@@ -72,6 +71,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.TrainingPoint
             }
         }
 
+        private Color _ChartColor;
         public Color ChartColor
         {
             get => _ChartColor;

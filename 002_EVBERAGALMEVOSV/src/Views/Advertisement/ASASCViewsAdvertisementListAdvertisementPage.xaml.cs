@@ -8,7 +8,6 @@ using EVBERA.GALMEVO.MarkupExtension;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
-using EVBERA.GALMEVO.SV.Views.HomePages.NavBar;
 using EVBERA.GALMEVO.SV.Views.News;
 using FFImageLoading.Forms;
 using Rg.Plugins.Popup.Services;

@@ -1,10 +1,6 @@
-using EVBERA.GALMEVO.Models;
-using EVBERA.GALMEVO.Service;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using EVBERA.GALMEVO.SV.Views.Advertisement;
-using EVBERA.GALMEVO.SV.Views.YellowPage;
-using EVBERA.GALMEVO.SV.Views.Information;
 using Com.OneSignal;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;

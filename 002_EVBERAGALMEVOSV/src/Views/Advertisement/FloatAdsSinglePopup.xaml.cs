@@ -144,11 +144,11 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
 			VMChiTietQuangCao_RS detailAds = _request.GetVMChiTietQuangCao(itemAds.ID);
 
 			_request.VMUpdateClickAds(
-						id_qc: itemAds.ID,
-						iD_TruongDH: _dataBus.GetUniversityID().Value,
-						loai: 0,
-						iD_NguoiDung: _dataBus.GetLoginInfo().UserID,
-						diaChiIp: ExtensionMethods.GetIP()
+						IDQuangCao: itemAds.ID,
+						IDTruong: _dataBus.GetUniversityID().Value,
+						IDPhanHe: 0,
+						IDUser: _dataBus.GetLoginInfo().UserID,
+						LocIP: ExtensionMethods.GetIP()
 						);
 
 			// The continuation may run off the UI thread, so browser launch and navigation go

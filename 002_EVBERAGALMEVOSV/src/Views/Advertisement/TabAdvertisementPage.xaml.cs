@@ -1,5 +1,3 @@
-using EVBERA.GALMEVO.SV.Constant;
-using EVBERA.GALMEVO.SV.Helper;
 using EVBERA.GALMEVO.SV.Models;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using SinglePopup.Services;

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
-using EVBERA.GALMEVO.SV.Views.Messages;
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.RequestSchedule;
 using Xamarin.Forms;
 using Rg.Plugins.Popup.Extensions;
 

@@ -1,9 +1,3 @@
-using EVBERA.GALMEVO.CustomControls.CollectionView;
-using EVBERA.GALMEVO.Helpers;
-using EVBERA.GALMEVO.IService;
-using EVBERA.GALMEVO.SV.Models.Calendar;
-using EVBERA.GALMEVO.SV.Services.Calendar;
-using EVBERA.GALMEVO.SV.ViewModels.Calendar;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Crashes;
 using Plugin.ContactService.Shared;
@@ -16,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Calendar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AllLearningDayPage : ContentView
     {
         /// <summary>
@@ -27,11 +20,6 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
         private SfCalendar weekCal;
         private Label lblDate;
         private ListView weekMissionList;
-
-        public AllLearningDayPage()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Builds the view in code; the item template is registered in Resources before the list is
@@ -51,9 +39,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             resources.MergedDictionaries.Add(new SfCalendarStyles());
             resources.MergedDictionaries.Add(calendarColors);
 
-            var readTemplateLoader = new lg { root = this };
-            var readTemplate = new DataTemplate(readTemplateLoader.LoadDataTemplate);
-            readTemplateLoader.parentValues = new object[] { readTemplate, resources, this };
+            var readTemplate = new DataTemplate(CreateLearningDayCell);
             resources.Add("ReadTemplate", readTemplate);
 
             Resources = resources;

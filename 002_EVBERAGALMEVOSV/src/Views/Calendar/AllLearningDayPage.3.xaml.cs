@@ -1,25 +1,16 @@
 using EVBERA.GALMEVO.CustomControls;
 using EVBERA.GALMEVO.MarkupExtension;
-using EVBERA.GALMEVO.SV.ViewModels.Calendar;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Calendar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AllLearningDayPage : ContentView
     {
         private static readonly Color AccentColor = Color.FromHex("#196DC7");
         private static readonly Color TextDarkColor = Color.FromHex("#111111");
         private static readonly Color SeparatorColor = Color.FromHex("#DDDDDD");
         private static readonly Color OnlineButtonColor = Color.FromHex("#C7131F");
-
-        public AllLearningDayPage()
-        {
-            InitializeComponent();
-            ViewModel = new AllLearningDayViewModel();
-            BindingContext = ViewModel;
-        }
 
         /// <summary>
         /// Builds one list row; each call creates a fresh view tree, so no views are shared between

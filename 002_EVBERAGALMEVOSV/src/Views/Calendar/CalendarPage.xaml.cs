@@ -1,10 +1,11 @@
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using EVBERA.GALMEVO.SV.Views.Popup;
 using Rg.Plugins.Popup.Services;
 using Syncfusion.XForms.TabView;
+using SelectionChangedEventArgs = Syncfusion.XForms.TabView.SelectionChangedEventArgs;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,17 +5,16 @@ using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Calendar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ExamLearningDayPage : ContentView
     {
         /// <summary>
         /// Builds the whole view in code; the calendar, date label and list fields are assigned
         /// only inside InitializeComponent.
         /// </summary>
-        public ExamLearningDayPage()
-        {
-            InitializeComponent();
-        }
+        private Grid grdLT;
+        private SfCalendar weekCalLT;
+        private Label lblDate;
+        private ListView weekMissionListLT;
 
         /// <summary>
         /// The colour dictionary is merged after the Syncfusion styles so that its keys are looked
@@ -34,7 +33,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             calendarColors.Add("SfCalendarWeekEndTextColor", Color.FromHex("#F76A6A"));
             resources.MergedDictionaries.Add(calendarColors);
 
-            var readTemplate = new DataTemplate(CreateReadTemplateContent);
+            var readTemplate = new DataTemplate(new mt { root = this }.LoadDataTemplate);
             resources.Add("ReadTemplate", readTemplate);
 
             VerticalOptions = LayoutOptions.Fill;

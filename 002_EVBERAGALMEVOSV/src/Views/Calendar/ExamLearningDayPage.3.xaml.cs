@@ -1,22 +1,16 @@
 using EVBERA.GALMEVO.CustomControls;
 using EVBERA.GALMEVO.MarkupExtension;
-using EVBERA.GALMEVO.SV.InterFace.Services.Assessment;
-using EVBERA.GALMEVO.SV.ViewModels.Portable.Assessment;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Calendar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ExamLearningDayPage : ContentView
     {
-        public ExamLearningDayPage()
-        {
-        }
-
         private sealed partial class mt
         {
+            internal ExamLearningDayPage root;
             private static readonly Color AccentColor = Color.FromHex("#196DC7");
             private static readonly Color DarkTextColor = Color.FromHex("#111111");
             private static readonly Color SeparatorColor = Color.FromHex("#DDDDDD");

@@ -1,11 +1,5 @@
 using EVBERA.GALMEVO.CustomControls;
 using EVBERA.GALMEVO.MarkupExtension;
-using EVBERA.GALMEVO.SV.Core.Services.Api;
-using EVBERA.GALMEVO.SV.Core.Services.Language;
-using EVBERA.GALMEVO.SV.Core.Utilities;
-using EVBERA.GALMEVO.SV.Models.Core;
-using EVBERA.GALMEVO.SV.Models.Entity;
-using EVBERA.GALMEVO.SV.Models.Enums;
 using EVBERA.GALMEVO.SV.Services;
 using EVBERA.GALMEVO.SV.ViewModels;
 using SimpleInjector;

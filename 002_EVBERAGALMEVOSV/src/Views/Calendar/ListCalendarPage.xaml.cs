@@ -1,5 +1,4 @@
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.Calendar;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using EVBERA.GALMEVO.SV.Models;
 using System.Threading.Tasks;
-using EVBERA.GALMEVO.SV.Services.Repository;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.Services.Implement;
 

@@ -8,6 +8,11 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
     public partial class StudyLearningDayPage : ContentView
     {
         #region Layout
+        private Grid grdLH;
+        private SfCalendar weekCalLH;
+        private Label lblDate;
+        private ListView weekMissionListLH;
+
         /// <summary>
         /// Theme dictionaries are merged before the calendar colour overrides, so the later
         /// dictionary's keys take precedence over the theme defaults.
@@ -116,6 +121,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             /// </summary>
             internal object[] parentValues;
             internal StudyLearningDayPage root;
+            internal object LoadDataTemplate() => root.CreateLessonCell();
         }
         #endregion
     }

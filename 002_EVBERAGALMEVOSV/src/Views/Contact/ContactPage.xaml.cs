@@ -1,5 +1,4 @@
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.Views.Product;
 using Plugin.ContactService;
 using Plugin.ContactService.Shared;
 using Plugin.Media;

@@ -4,6 +4,7 @@ using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.ViewModels.Dept;
+using VMDebt = EVBERA.GALMEVO.SV.ViewModels.Dept.VMDebt;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using System.Linq;
 using Rg.Plugins.Popup.Services;

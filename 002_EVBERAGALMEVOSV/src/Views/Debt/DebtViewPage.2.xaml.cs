@@ -1,17 +1,13 @@
 using EVBERA.GALMEVO.MarkupExtension;
-using EVBERA.GALMEVO.SV.PopupModel;
 using EVBERA.GALMEVO.SV.Services.Implement;
-using EVBERA.GALMEVO.SV.ViewModels.Debt;
 using Rg.Plugins.Popup.Extensions;
 using Syncfusion.XForms.Border;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Debt
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DebtViewPage : ContentPage
     {
         private Image navBarBackground;
@@ -23,11 +19,6 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
         private ListView allList;
         private Label lblTotalDebt;
 
-        public DebtViewPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// The UI is built in code rather than loaded from XAML, so the fields above are assigned
         /// here, not generated.
@@ -35,7 +26,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
         private void InitializeComponent()
         {
             Resources = new ResourceDictionary();
-            Resources.Add("DebtTemplate", new DataTemplate(LoadDebtTemplate));
+            Resources.Add("DebtTemplate", CreateDebtItemTemplate());
 
             Title = "Công nợ";
             BackgroundColor = Color.White;

@@ -1,8 +1,5 @@
-using EVBERA.GALMEVO.SV.Search;
 using EVBERA.GALMEVO.SV.Services;
 using EVBERA.GALMEVO.SV.Services.Implement;
-using EVBERA.GALMEVO.SV.ViewModels.Debt;
-using EVBERA.GALMEVO.SV.ViewModels.Menu;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -11,7 +8,6 @@ using _Essential_ = Xamarin.Essentials;
 
 namespace EVBERA.GALMEVO.SV.Views.Debt
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DebtViewPage : ContentPage
     {
         /// <summary>

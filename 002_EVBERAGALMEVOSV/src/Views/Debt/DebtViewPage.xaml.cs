@@ -1,9 +1,7 @@
 using EVBERA.GALMEVO.MarkupExtension;
-using EVBERA.GALMEVO.SV.Resources.Language;
 using EVBERA.GALMEVO.SV.ViewModels.Dept;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using EVBERA.GALMEVO.SV.Views.Debt.PaymentReceipt;
-using EVBERA.GALMEVO.SV.Views.Dropdown;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Linq;

@@ -3,7 +3,6 @@ using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using Newtonsoft.Json;
-using PanCardView;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;

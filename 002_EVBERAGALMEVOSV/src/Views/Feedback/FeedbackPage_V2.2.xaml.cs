@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Feedback
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class FeedbackPage_V2 : ContentView
 	{
 		public FeedbackPage_V2()

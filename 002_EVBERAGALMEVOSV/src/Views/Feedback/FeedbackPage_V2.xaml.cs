@@ -1,4 +1,3 @@
-using EVBERA.Resources;
 using EVBERA.GALMEVO.SV.Services;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using EVBERA.GALMEVO.SV.ViewModels.Support;

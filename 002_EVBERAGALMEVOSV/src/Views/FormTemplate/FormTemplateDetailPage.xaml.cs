@@ -10,7 +10,6 @@ using System.Linq;
 using Syncfusion.XForms.Buttons;
 using FFImageLoading.Forms;
 using EVBERA.GALMEVO.SV.Services.Implement;
-using EVBERA.GALMEVO.SV.Views.CommonView;
 
 namespace EVBERA.GALMEVO.SV.Views.FormTemplate
 {

@@ -67,7 +67,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
             {
                 // Remembered so that later paging and search calls reuse the same type.
                 _loaiVanBan = LoaiVanBan;
-                var result = _request.FormTemplateRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetLoginInfo().DeviceID, _dataBus.GetLoginInfo().UserID, _dataBus.GetLoginInfo().Uid, LoaiVanBan, loaiDanhSach: 1, Filter, page, pagesize);
+                var result = _request.FormTemplateRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetLoginInfo().DeviceID, _dataBus.GetLoginInfo().UserID, _dataBus.GetLoginInfo().Uid, LoaiVanBan, SortBy: 1, Filter, page, pagesize);
                 if (result != null && result.DanhSachDon != null)
                 {
                     // A non-null filter starts a new result set and replaces the list. Paging

@@ -33,6 +33,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
             _request = request;
             _dataBus = dataBusiness;
             InitializeComponent();
+            NewFormTemplateList.ItemTemplate = new DataTemplate(new FormTemplateCellTemplate().LoadDataTemplate);
             if (Device.RuntimePlatform == Device.iOS)
             {
                 // On iOS, scroll paging stays off until the tenth item of the first page has

@@ -3,7 +3,7 @@ using Syncfusion.XForms.Buttons;
 using System;
 using System.Linq;
 using EVBERA.GALMEVO.SV.Services.Implement;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

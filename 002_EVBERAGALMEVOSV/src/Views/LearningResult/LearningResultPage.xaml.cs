@@ -4,6 +4,7 @@ using EVBERA.GALMEVO.SV.Views.Survey;
 using Rg.Plugins.Popup.Services;
 using Syncfusion.XForms.Buttons;
 using Syncfusion.XForms.TabView;
+using SelectionChangedEventArgs = Syncfusion.XForms.TabView.SelectionChangedEventArgs;
 using System;
 using System.Linq;
 using Xamarin.Forms;

@@ -1,5 +1,3 @@
-using EVBERA.GALMEVO.SV.Models.CodeConfig;
-using EVBERA.GALMEVO.SV.ModelsCode.CodeConfig;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Animations;

@@ -1,8 +1,5 @@
 using System;
-using EVBERA.GALMEVO.Helper;
-using EVBERA.GALMEVO.Models;
 using EVBERA.GALMEVO.SV.ViewModels.Login;
-using EVBERA.GALMEVO.SV.Views.XK.XKTLHocPhan_V2;
 using Xamarin.Forms;
 
 namespace EVBERA.GALMEVO.SV.Views.Login

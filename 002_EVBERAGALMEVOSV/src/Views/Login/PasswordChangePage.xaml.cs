@@ -1,5 +1,4 @@
 using EVBERA.GALMEVO.CustomControls;
-using EVBERA.GALMEVO.Models;
 using EVBERA.GALMEVO.SV.ViewModels.Login;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using EVBERA.GALMEVO.SV.Views.Login;

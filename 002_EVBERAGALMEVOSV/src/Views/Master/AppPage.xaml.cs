@@ -1,7 +1,6 @@
 namespace EVBERA.GALMEVO.SV.Views.Master {
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
-    using EVBERA.GALMEVO.CustomControls.FontAwesomeIcon;
     using EVBERA.GALMEVO.MarkupExtension;
     using FFImageLoading.Cache;
     using FFImageLoading.Forms;

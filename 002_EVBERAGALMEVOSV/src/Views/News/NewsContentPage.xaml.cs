@@ -1,7 +1,4 @@
 using EVBERA.GALMEVO.CustomControls;
-using EVBERA.GALMEVO.DataModels;
-using EVBERA.GALMEVO.DataModels.Master;
-using EVBERA.GALMEVO.SV.Mvvm;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;

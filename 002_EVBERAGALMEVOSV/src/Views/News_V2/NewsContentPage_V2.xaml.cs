@@ -12,7 +12,6 @@ using EVBERA.GALMEVO.CustomControls;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using Syncfusion.XForms.Border;
-using EVBERA.GALMEVO.SV.Models.Common;
 
 namespace EVBERA.GALMEVO.SV.Views.News_V2
 {

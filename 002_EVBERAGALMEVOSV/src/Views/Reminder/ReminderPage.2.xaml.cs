@@ -1,12 +1,5 @@
-using EVBERA.GALMEVO.SV.Common;
 using EVBERA.GALMEVO.SV.Views;
-using EVBERA.GALMEVO.SV.Views.DashBoards;
-using EVBERA.GALMEVO.SV.Views.PopUps;
 using Rg.Plugins.Popup.Services;
-using EVBERA.GALMEVO.SV.Common.Mobile;
-using EVBERA.GALMEVO.SV.Data.Entity;
-using EVBERA.GALMEVO.SV.Data.Request;
-using EVBERA.GALMEVO.SV.Resx;
 using Page = Xamarin.Forms.View;
 using Xamarin.Forms;
 

@@ -5,14 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Reminder
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ReminderPage : ContentView
     {
-        public ReminderPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one reminder card in code. Bound paths are resolved against each item's
         /// BindingContext, so the item type must expose NgayTaoText, ThangTaoText, TieuDeText,

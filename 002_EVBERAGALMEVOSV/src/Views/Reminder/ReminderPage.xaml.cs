@@ -1,17 +1,10 @@
-using EVBERA.GALMEVO.SV.Services.Service;
 using System;
 using EVBERA.GALMEVO.SV.ViewModels.Reminder;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Services;
-using EVBERA.GALMEVO.SV.Repositories.Meeting;
-using EVBERA.GALMEVO.SV.ModelViews.Master;
 using EVBERA.GALMEVO.SV.Views.Master;
 using Com.OneSignal;
-using EVBERA.GALMEVO.SV.Models.DTO.Notify;
-using EVBERA.GALMEVO.SV.Helpers;
-using EVBERA.GALMEVO.SV.Models.DTO.Settings;
-using EVBERA.GALMEVO.SV.Models.Master;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using EVBERA.GALMEVO.MarkupExtension;
 

@@ -1,8 +1,6 @@
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.Services.Implement;
-using EVBERA.GALMEVO.SV.ViewModels.ContentPageModels;
-using EVBERA.GALMEVO.SV.ViewModels.HomePageModels.CapNhatThongTin;
 using Rg.Plugins.Popup.Services;
 using Syncfusion.SfDataGrid.XForms;
 using System;
@@ -11,7 +9,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
-using EVBERA.GALMEVO.SV.ViewModels.LeftMenuModels;
 
 namespace EVBERA.GALMEVO.SV.Views.RollCall
 {

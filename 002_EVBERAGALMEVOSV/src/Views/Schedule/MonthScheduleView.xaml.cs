@@ -1,7 +1,6 @@
 using FFImageLoading.Forms;
 using Rg.Plugins.Popup.Services;
 using System;
-using EVBERA.GALMEVO.SV.Sqlite.Entity;
 using EVBERA.GALMEVO.SV.ViewModels.Schedule;
 using EVBERA.GALMEVO.SV.Views.Popup;
 using Xamarin.Forms;

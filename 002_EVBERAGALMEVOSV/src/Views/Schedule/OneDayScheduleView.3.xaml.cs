@@ -6,6 +6,7 @@ using EVBERA.GALMEVO.MarkupExtension;
 namespace EVBERA.GALMEVO.SV.Views.Schedule {
     public partial class OneDayScheduleView : ContentView {
         private sealed partial class fg {
+            internal object[] parentValues;
             private const string BoldFontKey = "NunitoBoldFont";
             private const string NormalFontKey = "NunitoNormalFont";
 
@@ -281,7 +282,7 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule {
                         // The first parent whose resources were created and that defines the key
                         // wins. Parents whose resources were never created are skipped rather than
                         // touched. A value that is not a string becomes null, not an exception.
-                        if (parent is IResourcesProvider provider && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out object value)) {
+                        if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out object value)) {
                             return value as string;
                         }
                     }

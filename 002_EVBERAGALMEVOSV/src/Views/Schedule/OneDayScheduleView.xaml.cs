@@ -1,5 +1,7 @@
 using EVBERA.GALMEVO.MarkupExtension;
 using EVBERA.GALMEVO.SV.Views.Schedule;
+using EVBERA.GALMEVO.SV.ViewModels.Schedule;
+using Xamarin.Forms.Internals;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -8,11 +10,22 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class OneDayScheduleView : ContentView
 	{
-		public OneDayScheduleView()
+		public VMOneDaySchedule dayScheduleModel;
+		private OneDayScheduleView ParentView;
+		private ListView weekMissionList;
+
+		public OneDayScheduleView(VMOneDaySchedule.ScheduleType Type)
 		{
+			dayScheduleModel = App.container.GetInstance<VMOneDaySchedule>();
+			dayScheduleModel.Type = Type;
+			BindingContext = dayScheduleModel;
+			NameScope.SetNameScope(this, new NameScope());
+			NameScope.GetNameScope(this).RegisterName(nameof(ParentView), this);
 			// Must run first, since it sets Resources and Content.
 			InitializeComponent();
 		}
+
+		private object LoadReadTemplate() => new fg { parentValues = new object[] { this } }.LoadDataTemplate();
 
 		/// <summary>
 		/// Builds the view in code; the empty state and the list share one grid cell, stacked by

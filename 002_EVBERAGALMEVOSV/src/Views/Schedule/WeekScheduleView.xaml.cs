@@ -1,7 +1,3 @@
-using EVBERA.Business;
-using EVBERA.Common.Languages;
-using EVBERA.Common.Threading;
-using EVBERA.GALMEVO.SV.ViewModels.CalendarAcademic;
 using EVBERA.GALMEVO.SV.ViewModels.Schedule;
 using Syncfusion.XForms.Buttons;
 using System;

@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Device = Xamarin.Forms.Device;
+using RadioButton = Plugin.InputKit.Shared.Controls.RadioButton;
 
 namespace EVBERA.GALMEVO.SV.Views.Survey
 {

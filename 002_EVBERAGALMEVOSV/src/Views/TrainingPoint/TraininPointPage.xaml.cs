@@ -1,4 +1,3 @@
-using EVBERA.GALMEVO.SV.Helpers;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
 using EVBERA.GALMEVO.SV.ViewModels.TrainingPoint;
 using Syncfusion.SfChart.XForms;

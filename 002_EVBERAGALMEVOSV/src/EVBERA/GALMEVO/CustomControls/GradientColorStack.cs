@@ -8,5 +8,10 @@ namespace EVBERA.GALMEVO.CustomControls
     /// <seealso cref="StackLayout" />
     public class GradientColorStack : StackLayout
     {
+        public static readonly BindableProperty StartColorProperty = BindableProperty.Create(nameof(StartColor), typeof(Color), typeof(GradientColorStack), Color.Default);
+        public static readonly BindableProperty EndColorProperty = BindableProperty.Create(nameof(EndColor), typeof(Color), typeof(GradientColorStack), Color.Default);
+
+        public Color StartColor { get => (Color)GetValue(StartColorProperty); set => SetValue(StartColorProperty, value); }
+        public Color EndColor { get => (Color)GetValue(EndColorProperty); set => SetValue(EndColorProperty, value); }
 	}
 }

@@ -1,51 +1,12 @@
 using System;
-using EVBERA.GALMEVO.Common.Model;
-using EVBERA.GALMEVO.SV.Utils;
-using EVBERA.GALMEVO.SV.ViewModels.Debt.GeneralReceipt;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DetailGeneralReceiptPage : ContentPage
     {
-        bool IsLoading = false;
-        public DetailGeneralReceiptPage()
-        {
-            InitializeComponent();
-            // Runs for every GeneralReceiptAdjustItemModel message for as long as this page stays
-            // subscribed; the handler is async void, so any exception not caught here would be
-            // lost.
-            MessageCentral.Instance.Subscribe<GeneralReceiptAdjustItemModel>(this, async (vm, item) =>
-            {
-                try
-                {
-                    // A message that arrives while an update is still awaiting is dropped, not
-                    // queued, so that item's change is not applied by this page.
-                    if (IsLoading)
-                    {
-                        return;
-                    }
-                    // The flag is set before the first await, so a second message handled on the
-                    // same thread already sees it.
-                    IsLoading = true;
-                    await VM.UpdateHocPhiDaNopAsync(item);
-                }
-                catch (Exception ex)
-                {
-
-                }
-                finally
-                {
-                    // Cleared on success and on failure alike; without this, one failed update
-                    // would block every later one.
-                    IsLoading = false;
-                }
-            });
-        }
-
         /// <summary>
         /// Builds one receipt line as seven auto-height rows: rows 0 to 3 hold content, rows 4 and
         /// 5 stay empty, and row 6 holds the separator.

@@ -1,12 +1,8 @@
-using EVBERA.GALMEVO.SV.CoreCore.Models.Debt.GeneralReceipt;
-using EVBERA.GALMEVO.SV.CoreServices.Debt.GeneralReceipt;
-using EVBERA.GALMEVO.SV.Helper;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DetailGeneralReceiptPage : ContentPage
     {
         /// <summary>

@@ -1,17 +1,11 @@
-using EVBERA.GALMEVO.CustomControls.NavigationBar.View;
-using EVBERA.GALMEVO.SV.ViewModels.CommonViewModel;
-using EVBERA.GALMEVO.Interfaces;
-using EVBERA.GALMEVO.SV.Models.Debt.GeneralReceipt;
-using EVBERA.GALMEVO.SV.ViewModels.Debt.GeneralReceipt;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.CommunityToolkit.UI.Views.Options;
-using EVBERA.GALMEVO.Utils;
-using EVBERA.GALMEVO.SV.Models.CommonModel.ItemMenuModel;
-using EVBERA.GALMEVO.SV.ViewModels.CommonViewModel.ItemMenuViewModel;
-using EVBERA.GALMEVO.SV.Views.CommonView;
-using EVBERA.GALMEVO.CustomControls.FontAwesomeIcon;
 using EVBERA.GALMEVO.MarkupExtension;
+using EVBERA.GALMEVO.SV.Models;
+using EVBERA.GALMEVO.SV.ViewModels.Dept;
+using EVBERA.GALMEVO.SV.ViewModels.Master;
+using static EVBERA.GALMEVO.CustomControls.FontAwesomeIcon;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -25,10 +19,26 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
         /// resolves against BindingContext, which this page never sets, so the caller must assign
         /// the view model.
         /// </summary>
-        public DetailGeneralReceiptPage()
+        private Grid gridNavBar;
+        private Image navBarBackground;
+        private RowDefinition statusBarRow;
+        private RowDefinition navBarRow;
+        private StackLayout toolBarItemsContain;
+        private ListView lvReceiptDetail;
+
+        public DetailGeneralReceiptPage(MDeptGeneralReceipt receipt)
         {
+            var viewModel = App.container.GetInstance<VMDetailGeneralReceipt>();
+            viewModel.Receipt = receipt;
+            BindingContext = viewModel;
             InitializeComponent();
+            gridNavBar.BindingContext = new VMNavigationBar(this);
+            viewModel.RefreshCommand.Execute(null);
         }
+
+        private object LoadHeaderTemplate() => LoadDataTemplate();
+        private object LoadItemTemplate() => CreateReceiptItemCell();
+        private object LoadFooterTemplate() => CreateEmptyItemTemplate().CreateContent();
 
         /// <summary>
         /// Templates are registered before the list view reads them back by key.

@@ -3,7 +3,6 @@ using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.Services.Interface;
 using EVBERA.GALMEVO.SV.ViewModels;
 using EVBERA.GALMEVO.SV.ViewModels.Master;
-using EVBERA.GALMEVO.SV.Views.Debt.ElectricityBilling;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

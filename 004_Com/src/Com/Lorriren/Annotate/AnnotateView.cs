@@ -9,7 +9,7 @@ namespace Com.Lorriren.Annotate {
 	///Annotate绘制类。<para> 该类提供了线条、曲线、箭头、多边形、文字等基础绘制功能。</para>
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/annotate/AnnotateView", DoNotGenerateAcw=true)]
-	public class AnnotateView : global::Android.Views.SurfaceView, global::Android.Views.ISurfaceHolderCallback, global::ZoomAnnotate.IZoomAnnotateUIListener, global::US.Torletor.Androidlib.Util.IListener {
+	public class AnnotateView : global::Android.Views.SurfaceView, global::Android.Views.ISurfaceHolderCallback, global::Com.Lorriren.Annotate.ZoomAnnotate.IZoomAnnotateUIListener, global::US.Torletor.Androidlib.Util.IListener {
 		/// <summary>
 		/// Holds the JNI type and member lookup for the Java class this type binds. Every handle
 		/// and ID below is resolved through it.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Annotate {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.annotate']/class[@name='ShareScreenAnnoToolbar']"
 	[Register ("com/lorriren/annotate/ShareScreenAnnoToolbar", DoNotGenerateAcw=true)]
-	public class ShareScreenAnnoToolbar : global::Java.Lang.Object, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.Share.IColorChangedListener {
+	public unsafe class ShareScreenAnnoToolbar : global::Java.Lang.Object, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.Share.IColorChangedListener {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.lorriren.annotate']/class[@name='ShareScreenAnnoToolbar']/interface[@name='Listener']"
 		[Register ("com/lorriren/annotate/ShareScreenAnnoToolbar$Listener", "", "Com.Lorriren.Annotate.ShareScreenAnnoToolbar/IListenerInvoker")]

@@ -12,7 +12,7 @@ namespace Com.Lorriren.Videobox
     /// Java class must already exist in the bound library.
     /// </summary>
     [Register("com/lorriren/videobox/AudioOptionActivity", DoNotGenerateAcw = true)]
-    public class AudioOptionActivity : ZMActivity
+    public unsafe class AudioOptionActivity : ZMActivity
     {
         /// <summary>
         /// The Register name must match the Java constant exactly, since intents built on either

@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox
     /// interfaces so it can be registered with either event source.
     /// </summary>
     [Register("com/lorriren/videobox/AutoRecoveryUtil", DoNotGenerateAcw = true)]
-    public class AutoRecoveryUtil : Java.Lang.Object, US.Torletor.Androidlib.Util.IListener, Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener
+    public unsafe class AutoRecoveryUtil : Java.Lang.Object, US.Torletor.Androidlib.Util.IListener, Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/AutoRecoveryUtil", typeof(AutoRecoveryUtil));
 

@@ -12,7 +12,7 @@ namespace Com.Lorriren.Videobox
     /// stop it.
     /// </summary>
     [Register("com/lorriren/videobox/BaseVideoBoxApplication", DoNotGenerateAcw = true)]
-    public class BaseVideoBoxApplication : ContextWrapper
+    public unsafe class BaseVideoBoxApplication : ContextWrapper
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/BaseVideoBoxApplication", typeof(BaseVideoBoxApplication));
 
@@ -251,7 +251,7 @@ namespace Com.Lorriren.Videobox
         /// conference process.
         /// </summary>
         [Register("com/lorriren/videobox/BaseVideoBoxApplication$ConfProcessDeathHandler", DoNotGenerateAcw = true)]
-        protected internal class ConfProcessDeathHandler : Java.Lang.Object, IBinderDeathRecipient
+        protected internal unsafe class ConfProcessDeathHandler : Java.Lang.Object, IBinderDeathRecipient
         {
             static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/BaseVideoBoxApplication$ConfProcessDeathHandler", typeof(ConfProcessDeathHandler));
 

@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox {
 
 	/// <java-name>com/lorriren/videobox/IConfService$Stub</java-name>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/IConfService$Stub", DoNotGenerateAcw=true)]
-	public abstract class ConfServiceStub : global::Android.OS.Binder, global::Com.Lorriren.Videobox.IConfService {
+	public abstract unsafe class ConfServiceStub : global::Android.OS.Binder, global::Com.Lorriren.Videobox.IConfService {
 
 		/// <summary>
 		/// Method lookup table for the Java class IConfService$Stub. The name must match the

@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox']/class[@name='IPTService.Stub']"
     [global::Android.Runtime.Register("com/lorriren/videobox/IPTService$Stub", DoNotGenerateAcw=true)]
-    public abstract class PTServiceStub : global::Android.OS.Binder, global::Com.Lorriren.Videobox.IPTService
+    public abstract unsafe class PTServiceStub : global::Android.OS.Binder, global::Com.Lorriren.Videobox.IPTService
     {
         /// <summary>
         /// Binds the Java class IPTService$Stub to this abstract managed type. Every method ID used

@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox;
 /// and this type only binds to it.
 /// </summary>
 [Register("com/lorriren/videobox/SettingActivity", DoNotGenerateAcw = true)]
-public class SettingActivity : US.Torletor.Androidlib.App.ZMActivity
+public unsafe class SettingActivity : US.Torletor.Androidlib.App.ZMActivity
 {
 	private static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/SettingActivity", typeof(SettingActivity));
 

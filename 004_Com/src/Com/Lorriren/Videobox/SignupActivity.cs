@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox;
 
 [Register("com/lorriren/videobox/SignupActivity", DoNotGenerateAcw = true)]
-public class SignupActivity : US.Torletor.Androidlib.App.ZMActivity
+public unsafe class SignupActivity : US.Torletor.Androidlib.App.ZMActivity
 {
 	private static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/SignupActivity", typeof(SignupActivity));
 

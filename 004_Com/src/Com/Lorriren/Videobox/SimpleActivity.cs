@@ -562,7 +562,7 @@ namespace Com.Lorriren.Videobox {
 		/// interface when they reach managed code.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/lorriren/videobox/SimpleActivity$ExtListener", "", "Com.Lorriren.Videobox.SimpleActivity/IExtListenerInvoker")]
-		public interface IExtListener : global::Java.Interop.IJavaPeerable {
+		public interface IExtListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox']/class[@name='SimpleActivity.ExtListener']/method[@name='onBackPressed' and count(parameter)=0]"
 			[Register ("onBackPressed", "()Z", "GetOnBackPressedHandler:Com.Lorriren.Videobox.SimpleActivity/IExtListenerInvoker, MobileRTC_Droid")]
 			bool OnBackPressed ();

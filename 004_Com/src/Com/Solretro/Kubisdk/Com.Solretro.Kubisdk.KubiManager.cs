@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Solretro.Kubisdk {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solretro.kubisdk']/class[@name='KubiManager']"

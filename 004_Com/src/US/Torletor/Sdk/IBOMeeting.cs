@@ -9,7 +9,7 @@ namespace US.Torletor.Sdk
 	/// Managed view of a Java breakout-room object; every member is read-only and each read goes
 	/// through JNI.
 	/// </summary>
-	public interface IBOMeeting
+	public interface IBOMeeting : IJavaObject
 	{
 		string BoId { get; }
 

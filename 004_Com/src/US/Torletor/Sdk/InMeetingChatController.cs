@@ -6,7 +6,7 @@ namespace US.Torletor.Sdk
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='us.zoom.sdk']/class[@name='InMeetingChatController']"
     [Register("us/zoom/sdk/InMeetingChatController", DoNotGenerateAcw = true)]
-    public interface IInMeetingChatController : global::Java.Lang.IObject
+    public interface IInMeetingChatController : global::Android.Runtime.IJavaObject
     {
         #region Abstract methods
 

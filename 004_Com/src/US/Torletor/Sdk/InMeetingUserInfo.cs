@@ -7,7 +7,7 @@ namespace US.Torletor.Sdk
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='us.zoom.sdk']/class[@name='InMeetingUserInfo']"
 	[global::Android.Runtime.Register ("us/zoom/sdk/InMeetingUserInfo", DoNotGenerateAcw=true)]
-	public class InMeetingUserInfo : global::Java.Lang.Object {
+	public unsafe class InMeetingUserInfo : global::Java.Lang.Object {
 
 
 		// Metadata.xml and custom.cs XPath class reference: path="/api/package[@name='us.zoom.sdk']/class[@name='InMeetingUserInfo']/field[@name='Audio_Type_None']"

@@ -6,7 +6,7 @@ namespace US.Torletor.Sdk {
 
 	// Metadata.xml XPath enum reference: path="/api/package[@name='us.zoom.sdk']/enum[@name='IxvoFenRawDataMemoryMode']"
 	[global::Android.Runtime.Register ("us/zoom/sdk/IxvoFenRawDataMemoryMode", DoNotGenerateAcw=true)]
-	public sealed class IxvoFenRawDataMemoryMode : global::Java.Lang.Enum {
+	public sealed unsafe class IxvoFenRawDataMemoryMode : global::Java.Lang.Enum {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='us.zoom.sdk']/enum[@name='IxvoFenRawDataMemoryMode']/field[@name='IxvoFenRawDataMemoryModeHeap']"
 		[Register ("IxvoFenRawDataMemoryModeHeap")]

@@ -6,7 +6,7 @@ namespace US.Torletor.Sdk {
 
 	// Metadata.xml XPath enum reference: path="/api/package[@name='us.zoom.sdk']/enum[@name='IxvoFenRawDataType']"
 	[global::Android.Runtime.Register ("us/zoom/sdk/IxvoFenRawDataType", DoNotGenerateAcw=true)]
-	public sealed class IxvoFenRawDataType : global::Java.Lang.Enum {
+	public sealed unsafe class IxvoFenRawDataType : global::Java.Lang.Enum {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='us.zoom.sdk']/enum[@name='IxvoFenRawDataType']/field[@name='RAW_DATA_TYPE_SHARE']"
 		[Register ("RAW_DATA_TYPE_SHARE")]

@@ -100,7 +100,6 @@ namespace US.Torletor.Sdk
 
 		internal
 #pragma warning disable 0109
-		new
 #pragma warning restore 0109
 		MeetingItemAudioType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

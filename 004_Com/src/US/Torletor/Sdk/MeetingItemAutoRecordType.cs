@@ -93,7 +93,6 @@ namespace US.Torletor.Sdk
 		/// </summary>
 		internal
 #pragma warning disable 0109
-		new
 #pragma warning restore 0109
 		MeetingItemAutoRecordType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox.Common
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.common']/class[@name='ZMConfiguration']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/common/ZMConfiguration", DoNotGenerateAcw=true)]
-	public class ZMConfiguration : global::Java.Lang.Object {
+	public unsafe class ZMConfiguration : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.common']/class[@name='ZMConfiguration']/field[@name='CONF_TOOLBAR_TIMEOUT']"
 		[Register ("CONF_TOOLBAR_TIMEOUT")]
 		public const int ConfToolbarTimeout = (int) 5000;

@@ -6,9 +6,6 @@ namespace Com.Lorriren.Videobox.Confapp {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.confapp']/class[@name='AttentionTrackEventSinkUI']"
 	[Register ("com/lorriren/videobox/confapp/AttentionTrackEventSinkUI", DoNotGenerateAcw=true)]
-	#if NETSTANDARD || NETCOREAPP
-	[global::System.Runtime.Versioning.NullableContextAttribute (1)]
-	#endif
 	public class AttentionTrackEventSinkUI : global::Java.Lang.Object {
 
 

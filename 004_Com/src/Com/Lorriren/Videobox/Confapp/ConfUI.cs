@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Confapp {
 	/// <java-name>com/lorriren/videobox/confapp/ConfUI</java-name>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/confapp/ConfUI", DoNotGenerateAcw=true)]
-	public sealed class ConfUI : global::Java.Lang.Object, global::US.Torletor.Androidlib.Util.HeadsetUtil.IHeadsetConnectionListener, global::US.Torletor.Androidlib.Util.IListener {
+	public sealed unsafe class ConfUI : global::Java.Lang.Object, global::US.Torletor.Androidlib.Util.HeadsetUtil.IHeadsetConnectionListener, global::US.Torletor.Androidlib.Util.IListener {
 
 		/// <summary>
 		/// Managed peer for the Java ConfUI object. The class is sealed and has only the internal

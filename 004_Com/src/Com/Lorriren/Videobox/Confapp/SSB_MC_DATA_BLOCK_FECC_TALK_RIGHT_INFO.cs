@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.Confapp
     /// exist in the bound jar under exactly this JNI name.
     /// </summary>
     [Register("com/lorriren/videobox/confapp/SSB_MC_DATA_BLOCK_FECC_TALK_RIGHT_INFO", DoNotGenerateAcw = true)]
-    public class SSB_MC_DATA_BLOCK_FECC_TALK_RIGHT_INFO : Java.Lang.Object
+    public unsafe class SSB_MC_DATA_BLOCK_FECC_TALK_RIGHT_INFO : Java.Lang.Object
     {
         [Register("camera_index")]
         public long CameraIndex

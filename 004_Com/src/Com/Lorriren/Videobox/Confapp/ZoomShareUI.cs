@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox.Confapp
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.confapp']/class[@name='ZoomShareUI']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/confapp/ZoomShareUI", DoNotGenerateAcw=true)]
-	public class ZoomShareUI : global::Java.Lang.Object {
+	public unsafe class ZoomShareUI : global::Java.Lang.Object {
 		/// <summary>
 		/// Class reference for the Java ZoomShareUI type, taken from the shared peer-member table
 		/// rather than looked up on each access.

@@ -7,7 +7,7 @@ namespace Com.Lorriren.Videobox.Config
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.config']/class[@name='ConfigWriter']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/config/ConfigWriter", DoNotGenerateAcw=true)]
-	public class ConfigWriter : global::Android.Content.BroadcastReceiver {
+	public unsafe class ConfigWriter : global::Android.Content.BroadcastReceiver {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.config']/class[@name='ConfigWriter']/field[@name='ACTION_CHANGE_CONFIG']"
 		[global::Android.Runtime.Register ("ACTION_CHANGE_CONFIG")]
 		public const string ActionChangeConfig = "us.zoom.videomeetings.intent.action.CHANGE_CONFIG";

@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.Dialog
     /// class.
     /// </summary>
     [Register("com/lorriren/videobox/dialog/CmrFullStorageDialog", DoNotGenerateAcw = true)]
-    public class CmrFullStorageDialog : ZMDialogFragment, Android.Views.View.IOnClickListener
+    public unsafe class CmrFullStorageDialog : ZMDialogFragment, Android.Views.View.IOnClickListener
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/dialog/CmrFullStorageDialog", typeof(CmrFullStorageDialog));
         internal new static IntPtr class_ref

@@ -11,7 +11,7 @@ namespace Com.Lorriren.Videobox.Dialog
      * 
      */
     [Register("com/lorriren/videobox/dialog/ConfAllowTalkDialog", DoNotGenerateAcw = true)]
-    public class ConfAllowTalkDialog : ZMDialogFragment
+    public unsafe class ConfAllowTalkDialog : ZMDialogFragment
     {
         /// <summary>
         /// All members resolve against the Java dialog class that this name identifies.

@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.Dialog
 	/// time.
 	/// </summary>
 	[Register("com/lorriren/videobox/dialog/FingerprintAuthenticationDialog", DoNotGenerateAcw=true)]
-	public class FingerprintAuthenticationDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment
+	public unsafe class FingerprintAuthenticationDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/dialog/FingerprintAuthenticationDialog", typeof(FingerprintAuthenticationDialog));
 

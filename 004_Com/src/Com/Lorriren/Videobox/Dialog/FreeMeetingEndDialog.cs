@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Dialog
 {
 	[Register("com/lorriren/videobox/dialog/FreeMeetingEndDialog", DoNotGenerateAcw=true)]
-	public class FreeMeetingEndDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment
+	public unsafe class FreeMeetingEndDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/dialog/FreeMeetingEndDialog", typeof(FreeMeetingEndDialog));
 

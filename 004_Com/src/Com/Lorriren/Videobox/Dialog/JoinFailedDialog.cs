@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Dialog
 {
 	[Register("com/lorriren/videobox/dialog/JoinFailedDialog", DoNotGenerateAcw=true)]
-	public class JoinFailedDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment
+	public unsafe class JoinFailedDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/dialog/JoinFailedDialog", typeof(JoinFailedDialog));
 
@@ -70,7 +70,7 @@ namespace Com.Lorriren.Videobox.Dialog
 		/// this wrapper.
 		/// </summary>
 		[Register("com/lorriren/videobox/dialog/JoinFailedDialog$JoinFailedDialogParam", DoNotGenerateAcw=true)]
-		public class JoinFailedDialogParam : Java.Lang.Object, global::Android.OS.IParcelable
+		public unsafe class JoinFailedDialogParam : Java.Lang.Object, global::Android.OS.IParcelable
 		{
 			static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/dialog/JoinFailedDialog$JoinFailedDialogParam", typeof(JoinFailedDialogParam));
 

@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.Dialog
 	/// inherited member implements it.
 	/// </summary>
 	[Register("com/lorriren/videobox/dialog/LeaveAlertDialog", DoNotGenerateAcw=true)]
-	public class LeaveAlertDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Content.IDialogInterfaceOnCancelListener
+	public unsafe class LeaveAlertDialog : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Content.IDialogInterfaceOnCancelListener
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/dialog/LeaveAlertDialog", typeof(LeaveAlertDialog));
 

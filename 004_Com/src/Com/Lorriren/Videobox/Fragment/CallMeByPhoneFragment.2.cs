@@ -5,13 +5,13 @@ using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Fragment
 {
-	public partial class CallMeByPhoneFragment : US.Torletor.Androidlib.App.ZMDialogFragment, View.IOnClickListener
+	public partial class CallMeByPhoneFragment : US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener
 	{
 		/// <summary>
 		/// Java clicks reach C# overrides through the handler named in this attribute.
 		/// </summary>
 		[Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-		public virtual unsafe void OnClick(View v)
+		public virtual unsafe void OnClick(global::Android.Views.View v)
 		{
 			const string __id = "onClick.(Landroid/view/View;)V";
 			try {

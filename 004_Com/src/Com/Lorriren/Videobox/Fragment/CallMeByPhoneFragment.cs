@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Fragment
 {
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/CallMeByPhoneFragment", DoNotGenerateAcw = true)]
-	public partial class CallMeByPhoneFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener
+	public unsafe partial class CallMeByPhoneFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener
 	{
 		/// <summary>
 		/// Peer table shared by both partial files of CallMeByPhoneFragment. The Java class name

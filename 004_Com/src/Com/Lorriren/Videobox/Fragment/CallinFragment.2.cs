@@ -7,7 +7,7 @@ using View = Android.Views.View;
 namespace Com.Lorriren.Videobox.Fragment
 {
 	[Register("com/lorriren/videobox/fragment/CallinFragment", DoNotGenerateAcw = true)]
-	public partial class CallinFragment : US.Torletor.Androidlib.App.ZMTipFragment, View.IOnClickListener
+	public unsafe partial class CallinFragment : US.Torletor.Androidlib.App.ZMTipFragment, global::Android.Views.View.IOnClickListener
 	{
 		/// <summary>
 		/// A C# const is compiled into each caller, so this must keep the same value as the Java
@@ -122,7 +122,7 @@ namespace Com.Lorriren.Videobox.Fragment
 		/// GetOnClick_Landroid_view_View_Handler, which the attribute names by string.
 		/// </summary>
 		[Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-		public virtual unsafe void OnClick(View v)
+		public virtual unsafe void OnClick(global::Android.Views.View v)
 		{
 			const string __id = "onClick.(Landroid/view/View;)V";
 			try {

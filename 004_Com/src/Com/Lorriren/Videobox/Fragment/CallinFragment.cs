@@ -7,7 +7,7 @@ namespace Com.Lorriren.Videobox.Fragment
 	public partial class CallinFragment
 	{
 		[Register ("com/lorriren/videobox/fragment/CallinFragment$PhoneCallConfirmDialog", DoNotGenerateAcw = true)]
-		public partial class PhoneCallConfirmDialog : US.Torletor.Androidlib.App.ZMDialogFragment
+		public unsafe partial class PhoneCallConfirmDialog : US.Torletor.Androidlib.App.ZMDialogFragment
 		{
 			/// <summary>
 			/// Peer table for the nested Java class ("$" separates outer and inner). Every method

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Fragment {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='ConfChatFragment']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/ConfChatFragment", DoNotGenerateAcw=true)]
-	public class ConfChatFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.AbsListView.IOnScrollListener, global::Android.Widget.TextView.IOnEditorActionListener, global::SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.View.ConfChatListView.IOnClickMessageListener {
+	public class ConfChatFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.AbsListView.IOnScrollListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.View.ConfChatListView.IOnClickMessageListener {
 		/// <summary>
 		/// All four peer members read from the one static _members table, so the JNI class name and
 		/// managed type stay consistent across lookups and virtual dispatch.

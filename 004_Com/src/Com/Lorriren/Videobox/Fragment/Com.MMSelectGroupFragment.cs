@@ -20,14 +20,14 @@ namespace Com.Lorriren.Videobox.Fragment
 	//     Select groups fragment
 	[Register("com/lorriren/videobox/fragment/MMSelectGroupFragment", DoNotGenerateAcw = true)]
 	
-	public class MMSelectGroupFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable, Android.Widget.AdapterView.IOnItemClickListener, US.Torletor.Androidlib.Widget.ZMKeyboardDetector.IKeyboardListener
+	public unsafe class MMSelectGroupFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable, Android.Widget.AdapterView.IOnItemClickListener, US.Torletor.Androidlib.Widget.ZMKeyboardDetector.IKeyboardListener
 	{
 		/// <summary>
 		/// Managed peer of the Java inner runnable that holds the search key and applies the filter
 		/// when run; Run and Key go to the Java implementation.
 		/// </summary>
 		[Register("com/lorriren/videobox/fragment/MMSelectGroupFragment$SearchFilterRunnable", DoNotGenerateAcw = true)]
-		public class SearchFilterRunnable : Java.Lang.Object, Java.Lang.IRunnable, IJavaObject, IDisposable, Java.Interop.IJavaPeerable
+		public unsafe class SearchFilterRunnable : Java.Lang.Object, Java.Lang.IRunnable, IJavaObject, IDisposable, Java.Interop.IJavaPeerable
 		{
 			private static Delegate cb_getKey;
 
@@ -237,12 +237,12 @@ namespace Com.Lorriren.Videobox.Fragment
 		private static void n_OnClick_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_v)
 		{
 			MMSelectGroupFragment mMSelectGroupFragment = Java.Lang.Object.GetObject<MMSelectGroupFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			View @object = Java.Lang.Object.GetObject<View>(native_v, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View @object = Java.Lang.Object.GetObject<global::Android.Views.View>(native_v, JniHandleOwnership.DoNotTransfer);
 			mMSelectGroupFragment.OnClick(@object);
 		}
 
 		[Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-		public virtual unsafe void OnClick(View v)
+		public virtual unsafe void OnClick(global::Android.Views.View v)
 		{
 			try
 			{
@@ -272,12 +272,12 @@ namespace Com.Lorriren.Videobox.Fragment
 		{
 			MMSelectGroupFragment mMSelectGroupFragment = Java.Lang.Object.GetObject<MMSelectGroupFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			AdapterView parent = Java.Lang.Object.GetObject<AdapterView>(native_parent, JniHandleOwnership.DoNotTransfer);
-			View view = Java.Lang.Object.GetObject<View>(native_view, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_view, JniHandleOwnership.DoNotTransfer);
 			mMSelectGroupFragment.OnItemClick(parent, view, position, id);
 		}
 
 		[Register("onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V", "GetOnItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJHandler")]
-		public virtual unsafe void OnItemClick(AdapterView parent, View view, int position, long id)
+		public virtual unsafe void OnItemClick(AdapterView parent, global::Android.Views.View view, int position, long id)
 		{
 			try
 			{

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Fragment {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='DiagnosticsFragment']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/DiagnosticsFragment", DoNotGenerateAcw=true)]
-	public class DiagnosticsFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::SimpleActivity.IExtListener {
+	public class DiagnosticsFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener {
 		/// <summary>
 		/// Peer table for DiagnosticsFragment; it also implements the SimpleActivity.IExtListener
 		/// callbacks bound below.

@@ -12,7 +12,7 @@ namespace Com.Lorriren.Videobox.Fragment
     /// it.
     /// </summary>
     [Register("com/lorriren/videobox/fragment/DiagnosticsTypeFragment", DoNotGenerateAcw = true)]
-    public class DiagnosticsTypeFragment : ZMDialogFragment, IOnClickListener, SimpleActivity.IExtListener
+    public unsafe class DiagnosticsTypeFragment : ZMDialogFragment, IOnClickListener, SimpleActivity.IExtListener
     {
         /// <summary>
         /// Every member lookup below goes through this table. Its JNI name must match the Register
@@ -118,12 +118,12 @@ namespace Com.Lorriren.Videobox.Fragment
         private static void n_OnClick_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_v)
         {
             var fragment = Java.Lang.Object.GetObject<DiagnosticsTypeFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var view = Java.Lang.Object.GetObject<View>(native_v, JniHandleOwnership.DoNotTransfer);
+            var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_v, JniHandleOwnership.DoNotTransfer);
             fragment.OnClick(view);
         }
 
         [Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-        public virtual unsafe void OnClick(View v)
+        public virtual unsafe void OnClick(global::Android.Views.View v)
         {
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
@@ -235,7 +235,7 @@ namespace Com.Lorriren.Videobox.Fragment
     /// entry points.
     /// </summary>
     [Register("com/lorriren/videobox/fragment/EndRepeatFragment", DoNotGenerateAcw = true)]
-    public class EndRepeatFragment : ZMDialogFragment
+    public unsafe class EndRepeatFragment : ZMDialogFragment
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/fragment/EndRepeatFragment", typeof(EndRepeatFragment));
 

@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox.Fragment
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='HostMeetingFragment_v2']"
 	[global::Android.Runtime.Register("com/lorriren/videobox/fragment/HostMeetingFragment_v2", DoNotGenerateAcw=true)]
-	public class HostMeetingFragment_v2 : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
+	public unsafe class HostMeetingFragment_v2 : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
 		[Register ("REQUEST_SCHEDULE")]
 		public const int RequestSchedule = 100;
 

@@ -6,7 +6,7 @@ using Java.Interop;
 using AndroidX.Fragment.App;
 using US.Torletor.Androidlib.App;
 using US.Torletor.Androidlib.Util;
-using SimpleActivity;
+using static Com.Lorriren.Videobox.SimpleActivity;
 using Android.Widget;
 using Android.Views.InputMethods;
 using static Com.Lorriren.Videobox.Ptapp.PTUI;
@@ -14,7 +14,7 @@ using static Com.Lorriren.Videobox.Ptapp.PTUI;
 namespace Com.Lorriren.Videobox.Fragment {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='IMBuddyListFragment']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/IMBuddyListFragment", DoNotGenerateAcw=true)]
-	public class IMBuddyListFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
+	public class IMBuddyListFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='IMBuddyListFragment']/field[@name='ARG_SHOW_BACK_BUTTON']"
 		[global::Android.Runtime.Register ("ARG_SHOW_BACK_BUTTON")]
 		public const string ArgShowBackButton = (string) "showBackButton";

@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.Fragment {
 	/// the registered name must match it exactly.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/IMSavedSessionsFragment", DoNotGenerateAcw=true)]
-	public class IMSavedSessionsFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Android.Widget.TextView.IOnEditorActionListener, global::SimpleActivity.IExtListener {
+	public class IMSavedSessionsFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener {
 		/// <summary>
 		/// Returns the JNI class handle held by the shared member table, so it is valid for the
 		/// life of the process.

@@ -11,7 +11,7 @@ namespace Com.Lorriren.Videobox.Fragment
 	/// </summary>
 	/// <java-name>com/lorriren/videobox/fragment/IMSearchFragment</java-name>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/IMSearchFragment", DoNotGenerateAcw=true)]
-	public class IMSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::SimpleActivity.IExtListener {
+	public class IMSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener {
 		/// <summary>
 		/// JNI handle of the Java class, owned by _members. Callers must not delete it.
 		/// </summary>

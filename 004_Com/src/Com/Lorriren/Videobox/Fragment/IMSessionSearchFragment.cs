@@ -11,7 +11,7 @@ namespace Com.Lorriren.Videobox.Fragment
 	/// type lookups fail at run time rather than at build time.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/IMSessionSearchFragment", DoNotGenerateAcw=true)]
-	public class IMSessionSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.View.MM.IOnContentFileOperatorListener
+	public class IMSessionSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.View.MM.IOnContentFileOperatorListener
 	{
 		/// <summary>
 		/// These constants are copied into callers at compile time. They mirror the Java fields

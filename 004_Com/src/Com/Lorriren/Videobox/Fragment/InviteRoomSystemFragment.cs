@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Fragment {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='InviteRoomSystemFragment']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/InviteRoomSystemFragment", DoNotGenerateAcw=true)]
-	public partial class InviteRoomSystemFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TabHost.ITabContentFactory, global::SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.View.IRoomSystemCallViewListener {
+	public partial class InviteRoomSystemFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TabHost.ITabContentFactory, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.View.IRoomSystemCallViewListener {
 		/// <summary>
 		/// One member table per Java class; the JNI class handle and the method IDs used by every
 		/// call below are looked up through it and cached.

@@ -8,7 +8,7 @@ namespace Com.Lorriren.Videobox.Fragment {
 	/// in the SDK.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/MMNotificationGroupSettingsFragment", DoNotGenerateAcw=true)]
-	public class MMNotificationGroupSettingsFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener {
+	public unsafe class MMNotificationGroupSettingsFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener {
 
 		/// <summary>
 		/// Intent extra key under which the result carries the chat type.

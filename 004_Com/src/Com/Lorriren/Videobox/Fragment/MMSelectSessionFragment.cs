@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.Fragment {
 	/// generated, so that Java class must already exist in the app.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/fragment/MMSelectSessionFragment", DoNotGenerateAcw = true)]
-	public class MMSelectSessionFragment : global::US.Torletor.Androidlib.App.ZMFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.Ptapp.ABContactsCache.IABContactsCacheListener, global::US.Torletor.Androidlib.Util.IListener {
+	public class MMSelectSessionFragment : global::US.Torletor.Androidlib.App.ZMFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.Ptapp.ABContactsCache.IABContactsCacheListener, global::US.Torletor.Androidlib.Util.IListener {
 		/// <summary>
 		/// The Register attribute maps this constant to the Java field of the same name. The value
 		/// should stay equal to the Java one, or request codes from that side will not match.

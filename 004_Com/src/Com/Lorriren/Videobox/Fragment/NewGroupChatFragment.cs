@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.Fragment
     /// Dialog to create a new Group Chat
     /// </summary>
     [Register("com/lorriren/videobox/fragment/NewGroupChatFragment", DoNotGenerateAcw = true)]
-    public class NewGroupChatFragment : ZMDialogFragment, View.IOnClickListener
+    public class NewGroupChatFragment : ZMDialogFragment, global::Android.Views.View.IOnClickListener
     {
         /// <summary>
         /// Constant values are compiled into calling assemblies and must match the Java field named
@@ -85,12 +85,12 @@ namespace Com.Lorriren.Videobox.Fragment
         {
             // Both references are borrowed from the JNI call, so no ownership is taken.
             NewGroupChatFragment fragment = Java.Lang.Object.GetObject<NewGroupChatFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            View v = Java.Lang.Object.GetObject<View>(native_v, JniHandleOwnership.DoNotTransfer);
+            global::Android.Views.View v = Java.Lang.Object.GetObject<global::Android.Views.View>(native_v, JniHandleOwnership.DoNotTransfer);
             fragment.OnClick(v);
         }
 
         [Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-        public virtual unsafe void OnClick(View v)
+        public virtual unsafe void OnClick(global::Android.Views.View v)
         {
             try
             {

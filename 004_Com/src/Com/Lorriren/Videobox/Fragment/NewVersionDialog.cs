@@ -429,7 +429,7 @@ namespace Com.Lorriren.Videobox.Fragment
         [Register("com/lorriren/videobox/fragment/NewVersionDialog$RetainedFragment", DoNotGenerateAcw = true)]
         public class RetainedFragment : ZMFragment
         {
-            static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/fragment/NewVersionDialog$RetainedFragment", typeof(ZMFragment.RetainedFragment));
+            static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/fragment/NewVersionDialog$RetainedFragment", typeof(NewVersionDialog.RetainedFragment));
 
             static Delegate cb_restoreRequestPermissionListener;
             static Delegate cb_saveRequestPermissionListener_Lcom_lorriren_videobox_fragment_NewVersionDialog_RequestPermissionListener_;
@@ -482,7 +482,7 @@ namespace Com.Lorriren.Videobox.Fragment
 
             static IntPtr n_RestoreRequestPermissionListener(IntPtr jnienv, IntPtr native__this)
             {
-                RetainedFragment fragment = Java.Lang.Object.GetObject<RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                NewVersionDialog.RetainedFragment fragment = Java.Lang.Object.GetObject<NewVersionDialog.RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // ToLocalJniHandle returns a new local reference that the JNI caller owns. A null
                 // listener becomes a zero handle.
                 return JNIEnv.ToLocalJniHandle(fragment.RestoreRequestPermissionListener());
@@ -506,7 +506,7 @@ namespace Com.Lorriren.Videobox.Fragment
 
             static void n_SaveRequestPermissionListener_Lcom_lorriren_videobox_fragment_NewVersionDialog_RequestPermissionListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_requestPermissionListener)
             {
-                RetainedFragment fragment = Java.Lang.Object.GetObject<RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                NewVersionDialog.RetainedFragment fragment = Java.Lang.Object.GetObject<NewVersionDialog.RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The reference is borrowed from the JNI call. A Java-only listener is wrapped by
                 // the invoker.
                 IRequestPermissionListener requestPermissionListener = Java.Lang.Object.GetObject<IRequestPermissionListener>(native_requestPermissionListener, JniHandleOwnership.DoNotTransfer);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Com.Lorriren.Videobox;
-using US.Torletor.Androidlib.Widget.QuickSearchListView;
+using static US.Torletor.Androidlib.Widget.QuickSearchListView;
 
 namespace Com.Lorriren.Videobox.Fragment
 {

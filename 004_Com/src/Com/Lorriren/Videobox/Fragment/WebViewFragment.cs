@@ -13,7 +13,7 @@ namespace Com.Lorriren.Videobox.Fragment
     /// ShowAsActivity.
     /// </summary>
     [Register("com/lorriren/videobox/fragment/WebViewFragment", DoNotGenerateAcw = true)]
-    public class WebViewFragment : ZMDialogFragment, View.IOnClickListener
+    public class WebViewFragment : ZMDialogFragment, global::Android.Views.View.IOnClickListener
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.fragment']/class[@name='WebViewFragment']/field[@name='TITLE']"
         [Register("TITLE")]

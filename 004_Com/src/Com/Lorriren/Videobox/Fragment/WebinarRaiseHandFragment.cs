@@ -13,7 +13,7 @@ namespace Com.Lorriren.Videobox.Fragment
     /// generated for this type; every call is forwarded to the existing Java implementation.
     /// </summary>
     [Register("com/lorriren/videobox/fragment/WebinarRaiseHandFragment", DoNotGenerateAcw = true)]
-    public class WebinarRaiseHandFragment : ZMDialogFragment, View.IOnClickListener
+    public class WebinarRaiseHandFragment : ZMDialogFragment, global::Android.Views.View.IOnClickListener
     {
         internal static IntPtr class_ref
         {

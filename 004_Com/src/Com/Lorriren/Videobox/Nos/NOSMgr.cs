@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.Nos
     /// is generated.
     /// </summary>
     [Register("com/lorriren/videobox/nos/NOSMgr", DoNotGenerateAcw = true)]
-    public class NOSMgr : Java.Lang.Object
+    public unsafe class NOSMgr : Java.Lang.Object
     {
         /// <summary>
         /// Codes mirror Java constants and must stay equal to them; 4 is named audio here but voice

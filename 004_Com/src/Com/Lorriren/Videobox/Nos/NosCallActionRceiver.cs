@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.Nos
     /// so the Java class must already ship in the app for this peer to resolve.
     /// </summary>
     [Register("com/lorriren/videobox/nos/NosCallActionRceiver", DoNotGenerateAcw = true)]
-    public class NosCallActionRceiver : BroadcastReceiver
+    public unsafe class NosCallActionRceiver : BroadcastReceiver
     {
         /// <summary>
         /// All JNI lookups for this type go through this one member table, keyed by the JNI class

@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.Nos
     /// here.
     /// </summary>
     [Register("com/lorriren/videobox/nos/PushMessageType", DoNotGenerateAcw = true)]
-    public class PushMessageType : Java.Lang.Object
+    public unsafe class PushMessageType : Java.Lang.Object
     {
         /// <summary>
         /// Shares values 1 to 8 with NOSMgr, and 4 is named voice message here rather than audio.

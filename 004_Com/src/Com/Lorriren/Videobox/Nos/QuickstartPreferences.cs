@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.Nos
     /// and writes.
     /// </summary>
     [Register("com/lorriren/videobox/nos/QuickstartPreferences", DoNotGenerateAcw = true)]
-    public class QuickstartPreferences : Java.Lang.Object
+    public unsafe class QuickstartPreferences : Java.Lang.Object
     {
         /// <summary>
         /// Renaming these values would make stored flags unreadable under the old key.

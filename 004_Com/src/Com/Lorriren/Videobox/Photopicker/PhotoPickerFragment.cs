@@ -7,7 +7,7 @@ using System;
 namespace Com.Lorriren.Videobox.Photopicker
 {
     [Register("com/lorriren/videobox/photopicker/PhotoPickerFragment", DoNotGenerateAcw = true)]
-    public class PhotoPickerFragment : Fragment
+    public class PhotoPickerFragment : global::AndroidX.Fragment.App.Fragment
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/photopicker/PhotoPickerFragment", typeof(PhotoPickerFragment));
 

@@ -125,7 +125,7 @@ namespace Com.Lorriren.Videobox.Photopicker {
 		/// </summary>
 		private static IntPtr n_GetView_ILandroid_view_View_Landroid_view_ViewGroup_(IntPtr jnienv, IntPtr native__this, int position, IntPtr native_convertView, IntPtr native_parent) {
 			var adapter = Java.Lang.Object.GetObject<PopupDirectoryListAdapter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var convertView = Java.Lang.Object.GetObject<View>(native_convertView, JniHandleOwnership.DoNotTransfer);
+			var convertView = Java.Lang.Object.GetObject<global::Android.Views.View>(native_convertView, JniHandleOwnership.DoNotTransfer);
 			var parent = Java.Lang.Object.GetObject<ViewGroup>(native_parent, JniHandleOwnership.DoNotTransfer);
 			// The returned view is passed back as a new local reference, and Java takes ownership
 			// of it.
@@ -133,7 +133,7 @@ namespace Com.Lorriren.Videobox.Photopicker {
 		}
 
 		[Register("getView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", "GetGetView_ILandroid_view_View_Landroid_view_ViewGroup_Handler")]
-		public override unsafe View GetView(int position, View convertView, ViewGroup parent) {
+		public override unsafe global::Android.Views.View GetView(int position, global::Android.Views.View convertView, ViewGroup parent) {
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue[3];
 				args[0] = new JniArgumentValue(position);
@@ -141,7 +141,7 @@ namespace Com.Lorriren.Videobox.Photopicker {
 				args[1] = new JniArgumentValue(convertView == null ? IntPtr.Zero : convertView.Handle);
 				args[2] = new JniArgumentValue(parent == null ? IntPtr.Zero : parent.Handle);
 				var result = _members.InstanceMethods.InvokeVirtualObjectMethod("getView.(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", this, args);
-				return Java.Lang.Object.GetObject<View>(result.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Views.View>(result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps both wrappers alive until the JNI call returns, so their handles are not
 				// collected in the middle of the call.

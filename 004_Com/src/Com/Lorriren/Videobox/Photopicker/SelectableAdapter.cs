@@ -55,8 +55,8 @@ namespace Com.Lorriren.Videobox.Photopicker
 			{
 				// The result is wrapped as a live JavaList over the Java list. Changes made
 				// through it reach the Java object.
-				var field = _members.InstanceFields.GetObjectValue("photoDirectories.Ljava/util/List;", this);
-				return JavaList.FromJniHandle(field.Handle, JniHandleOwnership.TransferLocalRef);
+				var @field = _members.InstanceFields.GetObjectValue("photoDirectories.Ljava/util/List;", this);
+				return JavaList.FromJniHandle(@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set
 			{

@@ -16,8 +16,7 @@ namespace Com.Lorriren.Videobox.Poll {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.poll']/interface[@name='IPollingAnswer']/method[@name='isChecked' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.poll']/interface[@name='IPollingAnswer']/method[@name='setChecked' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("isChecked", "()Z", "GetIsCheckedHandler:Com.Lorriren.Videobox.Poll.IPollingAnswerInvoker, MobileRTC_Droid"), Register ("setChecked", "(Z)V", "GetSetChecked_ZHandler:Com.Lorriren.Videobox.Poll.IPollingAnswerInvoker, MobileRTC_Droid")]
-		bool Checked { get; set; }
+		bool Checked { [Register ("isChecked", "()Z", "GetIsCheckedHandler:Com.Lorriren.Videobox.Poll.IPollingAnswerInvoker, MobileRTC_Droid")] get; [Register ("setChecked", "(Z)V", "GetSetChecked_ZHandler:Com.Lorriren.Videobox.Poll.IPollingAnswerInvoker, MobileRTC_Droid")] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.poll']/interface[@name='IPollingAnswer']/method[@name='getSelectedCount' and count(parameter)=0]"
 		[Register ("getSelectedCount", "()I", "GetGetSelectedCountHandler:Com.Lorriren.Videobox.Poll.IPollingAnswerInvoker, MobileRTC_Droid")]

@@ -219,14 +219,14 @@ namespace Com.Lorriren.Videobox.Poll
         static IntPtr n_GetView_ILandroid_view_View_Landroid_view_ViewGroup_ (IntPtr jnienv, IntPtr native__this, int position, IntPtr native_convertView, IntPtr native_parent)
         {
             var adapter = Java.Lang.Object.GetObject<PollingResultListAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var convertView = Java.Lang.Object.GetObject<View> (native_convertView, JniHandleOwnership.DoNotTransfer);
+            var convertView = Java.Lang.Object.GetObject<global::Android.Views.View> (native_convertView, JniHandleOwnership.DoNotTransfer);
             var parent = Java.Lang.Object.GetObject<ViewGroup> (native_parent, JniHandleOwnership.DoNotTransfer);
             // A null view from GetView becomes a null reference for Java.
             return JNIEnv.ToLocalJniHandle (adapter.GetView (position, convertView, parent));
         }
 
         [Register ("getView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", "GetGetView_ILandroid_view_View_Landroid_view_ViewGroup_Handler")]
-        public override unsafe View GetView (int position, View convertView, ViewGroup parent)
+        public override unsafe global::Android.Views.View GetView (int position, global::Android.Views.View convertView, ViewGroup parent)
         {
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
@@ -237,7 +237,7 @@ namespace Com.Lorriren.Videobox.Poll
                 args [2] = new JniArgumentValue (parent == null ? IntPtr.Zero : parent.Handle);
                 var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getView.(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", this, args);
                 // The returned view's local reference is owned by the wrapper from here on.
-                return Java.Lang.Object.GetObject<View> (result.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Android.Views.View> (result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Both views are kept alive until Java has returned, since only their raw handles
                 // were passed.

@@ -1,5 +1,4 @@
 using System;
-using Java.Runtime;
 using Android.Runtime;
 
 

@@ -227,6 +227,17 @@ namespace Com.Lorriren.Videobox.Ptapp
 			return new INetworkConnectionListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_SetNetworkConnectionListener;
+
+		[Register ("setNetworkConnectionListener", "(Lcom/lorriren/videobox/ptapp/PTUI$INetworkConnectionListener;)V", "")]
+		public unsafe void SetNetworkConnectionListener (global::Com.Lorriren.Videobox.Ptapp.PTUI.INetworkConnectionListener? listener)
+		{
+			const string __id = "setNetworkConnectionListener.(Lcom/lorriren/videobox/ptapp/PTUI$INetworkConnectionListener;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
 		/// <summary>
 		/// Wraps a Java object that implements IAuthHandlerListener, so managed code can call into
 		/// it. DoNotGenerateAcw means no Java class is produced for this wrapper.
@@ -653,9 +664,23 @@ namespace Com.Lorriren.Videobox.Ptapp
 					cb_onCallMeStatusChanged_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnCallMeStatusChanged_I);
 				return cb_onCallMeStatusChanged_I;
 			}
+
+			static void n_OnCallMeStatusChanged_I (IntPtr jnienv, IntPtr native__this, int p0)
+			{
+				global::Com.Lorriren.Videobox.Ptapp.PTUI.ICallMeListener? __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.PTUI.ICallMeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnCallMeStatusChanged (p0);
+			}
 #pragma warning restore 0169
 
 			IntPtr id_onCallMeStatusChanged_I;
+			public unsafe void OnCallMeStatusChanged (int p0)
+			{
+				if (id_onCallMeStatusChanged_I == IntPtr.Zero)
+					id_onCallMeStatusChanged_I = JNIEnv.GetMethodID (class_ref, "onCallMeStatusChanged", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onCallMeStatusChanged_I, __args);
+			}
 		}
 	}
 }

@@ -11,7 +11,6 @@ namespace Com.Lorriren.Videobox.Ptapp {
 		/// dots. Every member lookup below resolves names and signatures against this class, so the
 		/// path must match the Java class exactly.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/ptapp/ZoomMessengerUI", typeof (ZoomMessengerUI));
 
 		/// <summary>
 		/// The three arguments are the Java method name, its JNI signature and the name of the

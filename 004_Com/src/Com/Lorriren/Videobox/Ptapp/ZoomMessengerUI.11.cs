@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
 using Java.Interop;
-using Com.Lorriren.Videobox.Ptapp.Mm;
+using Com.Lorriren.Videobox.Ptapp.MM;
 
 namespace Com.Lorriren.Videobox.Ptapp
 {
-    [Register("com/lorriren/videobox/ptapp/ZoomMessengerUI", DoNotGenerateAcw = true)]
     public partial class ZoomMessengerUI : Java.Lang.Object
     {
-        [Register("com/lorriren/videobox/ptapp/ZoomMessengerUI$SimpleZoomMessengerUIListener", DoNotGenerateAcw = true)]
         public abstract partial class SimpleZoomMessengerUIListener : Java.Lang.Object
         {
             /// <summary>

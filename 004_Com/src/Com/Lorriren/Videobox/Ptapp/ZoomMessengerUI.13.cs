@@ -10,9 +10,7 @@ using Android.Util;
 using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Ptapp {
-	[global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/ZoomMessengerUI", DoNotGenerateAcw=true)]
 	public partial class ZoomMessengerUI : global::Java.Lang.Object {
-		[global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/ZoomMessengerUI$SimpleZoomMessengerUIListener", DoNotGenerateAcw=true)]
 		public abstract partial class SimpleZoomMessengerUIListener : global::Java.Lang.Object {
 			/// <summary>
 			/// The JNI signature in this attribute must match the Java method exactly. A mismatch

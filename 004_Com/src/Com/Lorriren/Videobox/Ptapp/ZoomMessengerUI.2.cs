@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Ptapp {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.ptapp']/class[@name='ZoomMessengerUI']"
-	[global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/ZoomMessengerUI", DoNotGenerateAcw=true)]
 	public partial class ZoomMessengerUI : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.ptapp']/class[@name='ZoomMessengerUI']/method[@name='FT_OnDownloadByFileIDTimeOut' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("FT_OnDownloadByFileIDTimeOut", "(Ljava/lang/String;Ljava/lang/String;)V", "GetFT_OnDownloadByFileIDTimeOut_Ljava_lang_String_Ljava_lang_String_Handler")]

@@ -8,7 +8,6 @@ using Android.Database;
 using Java.Interop;
 namespace Com.Lorriren.Videobox.Ptapp
 {
-    [global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/ZoomMessengerUI", DoNotGenerateAcw=true)]
     public partial class ZoomMessengerUI : global::Java.Lang.Object {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.ptapp']/class[@name='ZoomMessengerUI']/method[@name='notify_SessionMarkUnread' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.util.List']]"

@@ -543,6 +543,24 @@ namespace Com.Lorriren.Videobox.Ptapp
                     JNIEnv.DeleteLocalRef(native_buddyJid);
                 }
             }
+            [Register("NotifyChatUnavailable", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyChatUnavailable_Ljava_lang_String_Ljava_lang_String_Handler")]
+            public virtual unsafe void NotifyChatUnavailable(string sessionID, string messageID)
+            {
+                IntPtr native_sessionID = JNIEnv.NewString(sessionID);
+                IntPtr native_messageID = JNIEnv.NewString(messageID);
+                try
+                {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                    __args[0] = new JniArgumentValue(native_sessionID);
+                    __args[1] = new JniArgumentValue(native_messageID);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("NotifyChatUnavailable.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_sessionID);
+                    JNIEnv.DeleteLocalRef(native_messageID);
+                }
+            }
 #pragma warning disable 0169
             static Delegate GetNotifyChatUnavailable_Ljava_lang_String_Ljava_lang_String_Handler()
             {

@@ -10,7 +10,73 @@ namespace Com.Lorriren.Videobox.Ptapp {
 	/// com/lorriren/videobox/ptapp/PTUI
 	/// </java-name>
 	public sealed partial class PTUI : global::Java.Lang.Object {
-		internal partial class INetworkConnectionListenerInvoker {
+		[global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/PTUI$INetworkConnectionListener", DoNotGenerateAcw=true)]
+		internal partial class INetworkConnectionListenerInvoker : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Ptapp.PTUI.INetworkConnectionListener {
+			IntPtr class_ref;
+			static Delegate cb_onProxySettingNotification_Ljava_lang_String_I;
+			IntPtr id_onProxySettingNotification_Ljava_lang_String_I;
+			IntPtr id_onSSLCertVerifyNotification_Lcom_lorriren_videobox_ptapp_VerifyCertEvent_;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override global::System.IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			public static new global::Com.Lorriren.Videobox.Ptapp.PTUI.INetworkConnectionListener GetObject (global::System.IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.PTUI.INetworkConnectionListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.lorriren.videobox.ptapp.PTUI.INetworkConnectionListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public INetworkConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnProxySettingNotification_Ljava_lang_String_IHandler ()
+			{
+				if (cb_onProxySettingNotification_Ljava_lang_String_I == null)
+					cb_onProxySettingNotification_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_OnProxySettingNotification_Ljava_lang_String_I);
+				return cb_onProxySettingNotification_Ljava_lang_String_I;
+			}
+
+			static void n_OnProxySettingNotification_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+			{
+				global::Com.Lorriren.Videobox.Ptapp.PTUI.INetworkConnectionListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Ptapp.PTUI.INetworkConnectionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				string? p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnProxySettingNotification (p0, p1);
+			}
+#pragma warning restore 0169
+
 			public unsafe void OnProxySettingNotification (string p0, int p1)
 			{
 				// The method ID is looked up once and reused; it depends only on class_ref, which
@@ -28,6 +94,7 @@ namespace Com.Lorriren.Videobox.Ptapp {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
 
+			static Delegate cb_onSSLCertVerifyNotification_Lcom_lorriren_videobox_ptapp_VerifyCertEvent_;
 #pragma warning disable 0169
 			static Delegate GetOnSSLCertVerifyNotification_Lcom_lorriren_videobox_ptapp_VerifyCertEvent_Handler ()
 			{

@@ -113,7 +113,7 @@ namespace Com.Lorriren.Videobox.Stabilility {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null thread or ex passes as a Java null and is forwarded unchanged.
 				__args [0] = new JniArgumentValue (thread == null ? IntPtr.Zero : ((global::Java.Lang.Object) thread).Handle);
-				__args [1] = new JniArgumentValue (ex == null ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [1] = new JniArgumentValue (ex == null ? IntPtr.Zero : ex.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("uncaughtException.(Ljava/lang/Thread;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				// Keeps both wrappers alive until the Java handler returns.

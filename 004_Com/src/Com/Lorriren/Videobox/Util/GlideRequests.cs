@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Util {
 	//Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.util']/class[@name='GlideRequests']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/util/GlideRequests", DoNotGenerateAcw=true)]
-	public class GlideRequests : global::Java.Lang.Object {
+	public unsafe class GlideRequests : global::Java.Lang.Object {
 		/// <summary>
 		/// Binds to the Java GlideRequests class; its methods return the same type so calls can be
 		/// chained.

@@ -361,7 +361,7 @@ public class AvatarView : global::Android.Widget.LinearLayout {
 	/// pointing at that exact name.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/AvatarView$ParamsBuilder", DoNotGenerateAcw=true)]
-	public class ParamsBuilder : global::Java.Lang.Object {
+	public unsafe class ParamsBuilder : global::Java.Lang.Object {
 		static Delegate cb_setName_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetName_Ljava_lang_String_Ljava_lang_String_Handler ()

@@ -9,7 +9,7 @@ using Android.Telephony;
 namespace Com.Lorriren.Videobox.View {
 // Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view']/class[@name='BaseAttendeeItem']"
 [Register ("com/lorriren/videobox/view/BaseAttendeeItem", DoNotGenerateAcw=true)]
-public abstract class BaseAttendeeItem : global::Java.Lang.Object, global::Java.IO.ISerializable {
+public abstract unsafe class BaseAttendeeItem : global::Java.Lang.Object, global::Java.IO.ISerializable {
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.view']/class[@name='BaseAttendeeItem']/field[@name='audioOn']"
 	[Register ("audioOn")]

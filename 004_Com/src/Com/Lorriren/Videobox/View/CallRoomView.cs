@@ -139,7 +139,7 @@ namespace Com.Lorriren.Videobox.View
         /// wraps existing Java code and does not generate its own wrapper.
         /// </summary>
         [global::Android.Runtime.Register("com/lorriren/videobox/view/CallRoomView$CallRoomRecentMeetingsDialog", DoNotGenerateAcw = true)]
-        public class CallRoomRecentMeetingsDialog : US.Torletor.Androidlib.App.ZMDialogFragment
+        public unsafe class CallRoomRecentMeetingsDialog : US.Torletor.Androidlib.App.ZMDialogFragment
         {
             static Delegate cb_setOnMeetingItemSelectListener_Lcom_lorriren_videobox_view_CallRoomView_CallRoomRecentMeetingsDialog_OnMeetingItemSelectListener_;
 
@@ -460,7 +460,7 @@ namespace Com.Lorriren.Videobox.View
         /// only construction and the static Show.
         /// </summary>
         [global::Android.Runtime.Register("com/lorriren/videobox/view/CallRoomView$CannotJoinDialog", DoNotGenerateAcw = true)]
-        public class CannotJoinDialog : US.Torletor.Androidlib.App.ZMDialogFragment
+        public unsafe class CannotJoinDialog : US.Torletor.Androidlib.App.ZMDialogFragment
         {
             internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
 

@@ -106,40 +106,40 @@ namespace Com.Lorriren.Videobox.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view']/class[@name='ConfNumberMgr']/method[@name='loadConfNumberFromDB' and count(parameter)=0]"
 		[Register ("loadConfNumberFromDB", "()Ljava/util/List;", "")]
-		public static unsafe global::System.Collections.Generic.IList<global::CmmSavedMeeting> LoadConfNumberFromDB ()
+		public static unsafe global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.CmmSavedMeeting> LoadConfNumberFromDB ()
 		{
 			const string __id = "loadConfNumberFromDB.()Ljava/util/List;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// TransferLocalRef gives ownership of the returned list reference to the wrapper;
 				// freeing it again here would release it twice.
-				return global::Android.Runtime.JavaList<global::CmmSavedMeeting>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.CmmSavedMeeting>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view']/class[@name='ConfNumberMgr']/method[@name='loadConfUrlFromDB' and count(parameter)=0]"
 		[Register ("loadConfUrlFromDB", "()Ljava/util/ArrayList;", "")]
-		public static unsafe global::System.Collections.Generic.IList<global::CmmSavedMeeting> LoadConfUrlFromDB ()
+		public static unsafe global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.CmmSavedMeeting> LoadConfUrlFromDB ()
 		{
 			const string __id = "loadConfUrlFromDB.()Ljava/util/ArrayList;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// The Java signature returns ArrayList, yet it is wrapped as the same list type as
 				// the other loaders.
-				return global::Android.Runtime.JavaList<global::CmmSavedMeeting>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.CmmSavedMeeting>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view']/class[@name='ConfNumberMgr']/method[@name='loadVanityUrlFromDB' and count(parameter)=0]"
 		[Register ("loadVanityUrlFromDB", "()Ljava/util/List;", "")]
-		public static unsafe global::System.Collections.Generic.IList<global::CmmSavedMeeting> LoadVanityUrlFromDB ()
+		public static unsafe global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.CmmSavedMeeting> LoadVanityUrlFromDB ()
 		{
 			const string __id = "loadVanityUrlFromDB.()Ljava/util/List;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return global::Android.Runtime.JavaList<global::CmmSavedMeeting>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.CmmSavedMeeting>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -1128,7 +1128,7 @@ namespace Com.Lorriren.Videobox.View
         [Register("com/lorriren/videobox/view/ZMBaseMeetingOptionLayout$RetainedFragment", DoNotGenerateAcw = true)]
         public class RetainedFragment : ZMFragment
         {
-            static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/view/ZMBaseMeetingOptionLayout$RetainedFragment", typeof(ZMFragment.RetainedFragment));
+            static readonly JniPeerMembers _members = new XAPeerMembers("com/lorriren/videobox/view/ZMBaseMeetingOptionLayout$RetainedFragment", typeof(ZMBaseMeetingOptionLayout.RetainedFragment));
 
             static Delegate cb_restoreAudioOptionParcelItem;
             static Delegate cb_restoreManualInputEmails;
@@ -1187,7 +1187,7 @@ namespace Com.Lorriren.Videobox.View
             /// </summary>
             static IntPtr n_RestoreAudioOptionParcelItem(IntPtr jnienv, IntPtr native__this)
             {
-                var self = global::Java.Lang.Object.GetObject<RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var self = global::Java.Lang.Object.GetObject<ZMBaseMeetingOptionLayout.RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 return JNIEnv.ToLocalJniHandle(self.RestoreAudioOptionParcelItem());
             }
 
@@ -1209,7 +1209,7 @@ namespace Com.Lorriren.Videobox.View
 
             static IntPtr n_RestoreManualInputEmails(IntPtr jnienv, IntPtr native__this)
             {
-                var self = global::Java.Lang.Object.GetObject<RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var self = global::Java.Lang.Object.GetObject<ZMBaseMeetingOptionLayout.RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The managed set is copied into a new Java set, and Java takes ownership of the
                 // returned local reference.
                 return JavaSet<string>.ToLocalJniHandle(self.RestoreManualInputEmails());
@@ -1233,7 +1233,7 @@ namespace Com.Lorriren.Videobox.View
 
             static void n_SavManualInputEmails_Ljava_util_Set_(IntPtr jnienv, IntPtr native__this, IntPtr native_items)
             {
-                var self = global::Java.Lang.Object.GetObject<RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var self = global::Java.Lang.Object.GetObject<ZMBaseMeetingOptionLayout.RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The set is wrapped without taking ownership, since the reference belongs to the
                 // calling Java frame.
                 var items = JavaSet<string>.FromJniHandle(native_items, JniHandleOwnership.DoNotTransfer);
@@ -1271,7 +1271,7 @@ namespace Com.Lorriren.Videobox.View
 
             static void n_SaveAudioOptionParcelItem_Lcom_lorriren_videobox_confapp_meeting_AudioOptionParcelItem_(IntPtr jnienv, IntPtr native__this, IntPtr native_audioOptionParcelItem)
             {
-                var self = global::Java.Lang.Object.GetObject<RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var self = global::Java.Lang.Object.GetObject<ZMBaseMeetingOptionLayout.RetainedFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 var audioOptionParcelItem = global::Java.Lang.Object.GetObject<AudioOptionParcelItem>(native_audioOptionParcelItem, JniHandleOwnership.DoNotTransfer);
                 self.SaveAudioOptionParcelItem(audioOptionParcelItem);
             }

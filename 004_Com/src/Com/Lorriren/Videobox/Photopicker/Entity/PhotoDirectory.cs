@@ -13,7 +13,7 @@ namespace Com.Lorriren.Videobox.Photopicker.Entity
 	/// com/lorriren/videobox/photopicker/entity/PhotoDirectory
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/photopicker/entity/PhotoDirectory", DoNotGenerateAcw=true)]
-	public class PhotoDirectory : global::Java.Lang.Object {
+	public unsafe class PhotoDirectory : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Static handle of the Java class, taken from the shared peer-members table, so every

@@ -555,50 +555,6 @@ namespace Com.Lorriren.Videobox.Ptapp.MM
             return JNIEnv.NewString(__ret);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.ptapp.mm']/class[@name='ZoomMessenger']/method[@name='sendMessageForGiphy' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String[]']]"
-        [Register("sendMessageForGiphy", "(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;)I", "GetSendMessageForGiphy_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Handler")]
-        public unsafe virtual int SendMessageForGiphy(int commandType, string sessionId, string giphyId, string text, string searchKeyword, string[] msgId)
-        {
-            const string __id = "sendMessageForGiphy.(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;)I";
-
-            IntPtr native_sessionId = JNIEnv.NewString(sessionId);
-            IntPtr native_giphyId = JNIEnv.NewString(giphyId);
-            IntPtr native_text = JNIEnv.NewString(text);
-            IntPtr native_searchKeyword = JNIEnv.NewString(searchKeyword);
-            IntPtr native_msgId = JNIEnv.NewArray(msgId);
-            try
-            {
-                JniArgumentValue* __args = stackalloc JniArgumentValue[6];
-                // commandType is the first argument, because the signature starts with 'I'. It is
-                // a value, not a reference, so it needs no cleanup.
-                __args[0] = new JniArgumentValue(commandType);
-                __args[1] = new JniArgumentValue(native_sessionId);
-                __args[2] = new JniArgumentValue(native_giphyId);
-                __args[3] = new JniArgumentValue(native_text);
-                __args[4] = new JniArgumentValue(native_searchKeyword);
-                // The array is the last argument, matching the trailing String[] in the signature.
-                __args[5] = new JniArgumentValue(native_msgId);
-                int __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
-                return __rm;
-            }
-            finally
-            {
-                JNIEnv.DeleteLocalRef(native_sessionId);
-                JNIEnv.DeleteLocalRef(native_giphyId);
-                JNIEnv.DeleteLocalRef(native_text);
-                JNIEnv.DeleteLocalRef(native_searchKeyword);
-                if (msgId != null)
-                {
-                    // Same copy-back as in SendFile. The Java side may fill msgId, and the caller
-                    // sees those entries only through this copy into the managed array.
-                    JNIEnv.CopyArray(native_msgId, msgId);
-                    JNIEnv.DeleteLocalRef(native_msgId);
-                }
-                // Keeps msgId alive until the copy-back above has completed.
-                GC.KeepAlive(msgId);
-            }
-        }
-
         static Delegate GetSendMessageForGiphy_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Handler()
         {
             if (cb_sendMessageForGiphy_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_ == null)

@@ -5,7 +5,6 @@ using Java.Interop;
 
 
 namespace Com.Lorriren.Videobox.Ptapp.MM {
-	[global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/mm/ZoomMessenger", DoNotGenerateAcw=true)]
 	public partial class ZoomMessenger : global::Java.Lang.Object {
 #pragma warning disable 0169
 		/// <summary>

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Ptapp.MM
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.ptapp.mm']/class[@name='ZoomMessenger']"
-	[global::Android.Runtime.Register ("com/lorriren/videobox/ptapp/mm/ZoomMessenger", DoNotGenerateAcw = true)]
 	public partial class ZoomMessenger : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.ptapp.mm']/class[@name='ZoomMessenger']/method[@name='hasFailedMessage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -6,8 +6,8 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Sip.Server
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.sip.server']/class[@name='CmmSIPCallManager']"
-	[global::Android.Runtime.Register ("com/lorriren/videobox/sip/server/CmmSIPCallManager", DoNotGenerateAcw=true)]
 	public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
+		static Delegate cb_getReceiveCallsFromCallQueueBit;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime looks up this connector by the name given in the Register attribute on
@@ -49,6 +49,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getReceiveCallsFromSLGBit;
 #pragma warning disable 0169
 		/// <summary>
 		/// The cached delegate is handed to the runtime by name from the Register attribute on
@@ -80,6 +81,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getSelectedLine;
 #pragma warning disable 0169
 		/// <summary>
 		/// The _JniMarshal_PP_L shape means the callback takes the env and this pointers and
@@ -115,6 +117,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getSelectedLineId;
 #pragma warning disable 0169
 		static Delegate GetGetSelectedLineIdHandler ()
 		{
@@ -144,6 +147,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getSharedLineGroupEnabledBit;
 #pragma warning disable 0169
 		static Delegate GetGetSharedLineGroupEnabledBitHandler ()
 		{
@@ -171,6 +175,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getSipCallConfigration;
 #pragma warning disable 0169
 		static Delegate GetGetSipCallConfigrationHandler ()
 		{
@@ -201,6 +206,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getSipCallIds;
 #pragma warning disable 0169
 		static Delegate GetGetSipCallIdsHandler ()
 		{
@@ -230,6 +236,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getSipIdCountInCache;
 #pragma warning disable 0169
 		/// <summary>
 		/// The _JniMarshal_PP_I shape returns a 32-bit int, which matches a Java int return.
@@ -260,6 +267,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isShowSipRegisterError;
 #pragma warning disable 0169
 		static Delegate GetIsShowSipRegisterErrorHandler ()
 		{
@@ -291,6 +299,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipAvailable;
 #pragma warning disable 0169
 		static Delegate GetIsSipAvailableHandler ()
 		{
@@ -318,6 +327,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipCallEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsSipCallEnabledHandler ()
 		{
@@ -344,6 +354,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipCallExists;
 #pragma warning disable 0169
 		static Delegate GetIsSipCallExistsHandler ()
 		{
@@ -370,6 +381,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipError;
 #pragma warning disable 0169
 		static Delegate GetIsSipErrorHandler ()
 		{
@@ -396,6 +408,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipInited;
 #pragma warning disable 0169
 		static Delegate GetIsSipInitedHandler ()
 		{
@@ -426,6 +439,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipNotRegisted;
 #pragma warning disable 0169
 		static Delegate GetIsSipNotRegistedHandler ()
 		{
@@ -456,6 +470,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipRegisterError;
 #pragma warning disable 0169
 		static Delegate GetIsSipRegisterErrorHandler ()
 		{
@@ -482,6 +497,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSipRegistered;
 #pragma warning disable 0169
 		static Delegate GetIsSipRegisteredHandler ()
 		{
@@ -508,6 +524,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isSpeakerMuted;
 #pragma warning disable 0169
 		static Delegate GetIsSpeakerMutedHandler ()
 		{
@@ -534,6 +551,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_isVideoTurnOffWhileJoinMeeting;
 #pragma warning disable 0169
 		static Delegate GetIsVideoTurnOffWhileJoinMeetingHandler ()
 		{
@@ -560,6 +578,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getLBREnabledBit;
 #pragma warning disable 0169
 		static Delegate GetGetLBREnabledBitHandler ()
 		{
@@ -586,6 +605,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getMyselfSipNo;
 #pragma warning disable 0169
 		static Delegate GetGetMyselfSipNoHandler ()
 		{
@@ -613,6 +633,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getOutOfServiceTime;
 #pragma warning disable 0169
 		static Delegate GetGetOutOfServiceTimeHandler ()
 		{
@@ -639,6 +660,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getPBXFeatureOptions;
 #pragma warning disable 0169
 		static Delegate GetGetPBXFeatureOptionsHandler ()
 		{
@@ -665,6 +687,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getPendingNumber;
 #pragma warning disable 0169
 		static Delegate GetGetPendingNumberHandler ()
 		{
@@ -684,6 +707,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setPendingNumber_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The connector name here must match the one in the Register attribute on the
@@ -746,6 +770,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getPreviousCalloutNumber;
 #pragma warning disable 0169
 		static Delegate GetGetPreviousCalloutNumberHandler ()
 		{
@@ -773,6 +798,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getRegisterErrorString;
 #pragma warning disable 0169
 		static Delegate GetGetRegisterErrorStringHandler ()
 		{
@@ -800,6 +826,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 			}
 		}
 
+		static Delegate cb_getServiceRangeState;
 #pragma warning disable 0169
 		/// <summary>
 		/// The connector is cached for the ServiceRangeState getter. The setter has its own
@@ -819,6 +846,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setServiceRangeState_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// The "_I" suffix and the _JniMarshal_PPI_V shape encode one int parameter and a void

@@ -14,6 +14,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_getUnreadVoiceMailCount;
         /// <summary>
         /// The delegate is made once and kept in a static field, so later lookups return the same
         /// instance and it is not collected while native code can still call it.
@@ -41,6 +42,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_getUserInCallQueueBit;
         static Delegate GetGetUserInCallQueueBitHandler ()
         {
             if (cb_getUserInCallQueueBit == null)
@@ -68,6 +70,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_getUserInSLGBit;
         static Delegate GetGetUserInSLGBitHandler ()
         {
             if (cb_getUserInSLGBit == null)
@@ -90,6 +93,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_acceptAndEndCall_Ljava_lang_String_;
         static Delegate GetAcceptAndEndCall_Ljava_lang_String_Handler ()
         {
             if (cb_acceptAndEndCall_Ljava_lang_String_ == null)
@@ -129,6 +133,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_acceptAndHoldCall_Ljava_lang_String_;
         static Delegate GetAcceptAndHoldCall_Ljava_lang_String_Handler ()
         {
             if (cb_acceptAndHoldCall_Ljava_lang_String_ == null)
@@ -160,6 +165,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_acceptCall_Ljava_lang_String_;
         static Delegate GetAcceptCall_Ljava_lang_String_Handler ()
         {
             if (cb_acceptCall_Ljava_lang_String_ == null)
@@ -190,6 +196,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_addJoinMeetingRequest_Ljava_lang_String_Lcom_lorriren_videobox_sip_PBXJoinMeetingRequest_;
         static Delegate GetAddJoinMeetingRequest_Ljava_lang_String_Lcom_lorriren_videobox_sip_PBXJoinMeetingRequest_Handler ()
         {
             if (cb_addJoinMeetingRequest_Ljava_lang_String_Lcom_lorriren_videobox_sip_PBXJoinMeetingRequest_ == null)
@@ -226,6 +233,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_addNetworkListener_Lus_zoom_androidlib_util_NetworkStatusReceiver_SimpleNetworkStatusListener_;
         static Delegate GetAddNetworkListener_Lus_zoom_androidlib_util_NetworkStatusReceiver_SimpleNetworkStatusListener_Handler ()
         {
             if (cb_addNetworkListener_Lus_zoom_androidlib_util_NetworkStatusReceiver_SimpleNetworkStatusListener_ == null)
@@ -260,6 +268,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_addPBXLoginConflictListener_Lcom_lorriren_videobox_sip_server_PBXLoginConflictListenerUI_PBXLoginConflictListener_;
         static Delegate GetAddPBXLoginConflictListener_Lcom_lorriren_videobox_sip_server_PBXLoginConflictListenerUI_PBXLoginConflictListener_Handler ()
         {
             if (cb_addPBXLoginConflictListener_Lcom_lorriren_videobox_sip_server_PBXLoginConflictListenerUI_PBXLoginConflictListener_ == null)
@@ -291,6 +300,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_addSip2Cache_Ljava_lang_String_;
         static Delegate GetAddSip2Cache_Ljava_lang_String_Handler ()
         {
             if (cb_addSip2Cache_Ljava_lang_String_ == null)
@@ -321,6 +331,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_callPeer_Lcom_lorriren_videobox_sip_CmmCallPeerDataBean_Z;
         static Delegate GetCallPeer_Lcom_lorriren_videobox_sip_CmmCallPeerDataBean_ZHandler ()
         {
             if (cb_callPeer_Lcom_lorriren_videobox_sip_CmmCallPeerDataBean_Z == null)
@@ -353,6 +364,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_callPeer_Ljava_lang_String_;
         static Delegate GetCallPeer_Ljava_lang_String_Handler ()
         {
             if (cb_callPeer_Ljava_lang_String_ == null)
@@ -384,6 +396,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_callPeer_Ljava_lang_String_ILjava_lang_String_;
         static Delegate GetCallPeer_Ljava_lang_String_ILjava_lang_String_Handler ()
         {
             if (cb_callPeer_Ljava_lang_String_ILjava_lang_String_ == null)
@@ -424,6 +437,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_callPeer_Ljava_lang_String_Ljava_lang_String_;
         static Delegate GetCallPeer_Ljava_lang_String_Ljava_lang_String_Handler ()
         {
             if (cb_callPeer_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -456,6 +470,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        static Delegate cb_callPeer_Ljava_lang_String_Ljava_lang_String_Z;
         static Delegate GetCallPeer_Ljava_lang_String_Ljava_lang_String_ZHandler ()
         {
             if (cb_callPeer_Ljava_lang_String_Ljava_lang_String_Z == null)
@@ -490,6 +505,28 @@ namespace Com.Lorriren.Videobox.Sip.Server {
             }
         }
 
+        [Register ("callPeer", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)I", "GetCallPeer_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IZHandler")]
+        public virtual unsafe int CallPeer (string peerUri, string peerDisplayName, string displayNumber, int countryCode, bool isCheckOther)
+        {
+            IntPtr native_peerUri = JNIEnv.NewString (peerUri);
+            IntPtr native_peerDisplayName = JNIEnv.NewString (peerDisplayName);
+            IntPtr native_displayNumber = JNIEnv.NewString (displayNumber);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+                __args [0] = new JniArgumentValue (native_peerUri);
+                __args [1] = new JniArgumentValue (native_peerDisplayName);
+                __args [2] = new JniArgumentValue (native_displayNumber);
+                __args [3] = new JniArgumentValue (countryCode);
+                __args [4] = new JniArgumentValue (isCheckOther);
+                return _members.InstanceMethods.InvokeVirtualInt32Method ("callPeer.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)I", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_peerUri);
+                JNIEnv.DeleteLocalRef (native_peerDisplayName);
+                JNIEnv.DeleteLocalRef (native_displayNumber);
+            }
+        }
+
+        static Delegate cb_callPeer_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IZ;
         static Delegate GetCallPeer_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IZHandler ()
         {
             if (cb_callPeer_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IZ == null)

@@ -35,6 +35,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getCallItemByCallID_Ljava_lang_String_;
         /// <summary>
         /// The marshalling delegate is built on first use and then reused from the static field.
         /// Java keeps calling through it, so the field also keeps it from being collected.
@@ -82,6 +83,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getCallItemByIndex_I;
         static Delegate GetGetCallItemByIndex_IHandler()
         {
             if (cb_getCallItemByIndex_I == null)
@@ -110,6 +112,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             return global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Sip.Server.CmmSIPCallItem>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate cb_getCallItemByPeerUri_Ljava_lang_String_;
         static Delegate GetGetCallItemByPeerUri_Ljava_lang_String_Handler()
         {
             if (cb_getCallItemByPeerUri_Ljava_lang_String_ == null)
@@ -142,6 +145,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getCallerId_Landroid_content_Context_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         static Delegate GetGetCallerId_Landroid_content_Context_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler()
         {
             if (cb_getCallerId_Landroid_content_Context_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -186,6 +190,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getCallerInfoForCallpeer;
         static Delegate GetGetCallerInfoForCallpeerHandler()
         {
             if (cb_getCallerInfoForCallpeer == null)
@@ -212,6 +217,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             return (string[]?)JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
         }
 
+        static Delegate cb_getDisplayName_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         static Delegate GetGetDisplayName_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler()
         {
             if (cb_getDisplayName_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -246,6 +252,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getDisplayName_Ljava_lang_String_;
         static Delegate GetGetDisplayName_Ljava_lang_String_Handler()
         {
             if (cb_getDisplayName_Ljava_lang_String_ == null)
@@ -284,6 +291,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getJoinMeetingRequest_Ljava_lang_String_;
         static Delegate GetGetJoinMeetingRequest_Ljava_lang_String_Handler()
         {
             if (cb_getJoinMeetingRequest_Ljava_lang_String_ == null)
@@ -319,6 +327,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getMyCarrierNumber_Landroid_content_Context_;
         static Delegate GetGetMyCarrierNumber_Landroid_content_Context_Handler()
         {
             if (cb_getMyCarrierNumber_Landroid_content_Context_ == null)
@@ -352,6 +361,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getOtherSIPCallItem_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         static Delegate GetGetOtherSIPCallItem_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler()
         {
             if (cb_getOtherSIPCallItem_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -388,6 +398,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getOtherSIPCallItem_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Z;
         /// <summary>
         /// The boolean overload has its own delegate, keyed by the Z in its signature.
         /// </summary>
@@ -430,6 +441,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getRecordErrorString_I;
         static Delegate GetGetRecordErrorString_IHandler()
         {
             if (cb_getRecordErrorString_I == null)
@@ -457,6 +469,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate cb_getSipCallDisplayName_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         static Delegate GetGetSipCallDisplayName_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler()
         {
             if (cb_getSipCallDisplayName_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -490,6 +503,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_getZoomBuddyBySipPhone_Ljava_lang_String_;
         static Delegate GetGetZoomBuddyBySipPhone_Ljava_lang_String_Handler()
         {
             if (cb_getZoomBuddyBySipPhone_Ljava_lang_String_ == null)
@@ -527,6 +541,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_handleCallWithReason_Ljava_lang_String_II;
         /// <summary>
         /// The delegate type matches a Java method that takes a String and two ints and returns a
         /// boolean. Its parameter types must match the native callback's parameters.

@@ -35,6 +35,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isNeedRing_Ljava_lang_String_;
         /// <summary>
         /// Java asks for this handler when it registers the native method for a managed override.
         /// The delegate is built once and cached in a static field so every registration reuses the
@@ -84,6 +85,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isNumberFailed_Ljava_lang_String_;
         /// <summary>
         /// The delegate is cached the same way as the other handlers. The _JniMarshal_PPL_Z shape
         /// means env, this and one reference argument, returning a boolean.
@@ -146,6 +148,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isRecordingIdle_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         /// <summary>
         /// Overloads share the Java name isRecordingIdle, so each handler and cache field carries
         /// the mangled signature to stay distinct.
@@ -186,6 +189,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isRecordingIdle_Ljava_lang_String_;
         /// <summary>
         /// This handler is cached separately from the item overload's handler, because each JNI
         /// signature is registered on its own.
@@ -224,6 +228,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isRecordingStarted_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         /// <summary>
         /// This is the cached delegate for the item overload of isRecordingStarted.
         /// </summary>
@@ -261,6 +266,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isRecordingStarted_Ljava_lang_String_;
         /// <summary>
         /// This handler is cached apart from the item overload, keyed by its own signature.
         /// </summary>
@@ -305,6 +311,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isSameCompany_Ljava_lang_String_Ljava_lang_String_;
         /// <summary>
         /// _JniMarshal_PPLL_Z covers env, this and two reference arguments, returning a boolean.
         /// </summary>
@@ -344,6 +351,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isSameCompanyWithLoginUser_Ljava_lang_String_;
         /// <summary>
         /// This is the cached delegate for isSameCompanyWithLoginUser.
         /// </summary>
@@ -380,6 +388,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isTransferring_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
         /// <summary>
         /// This handler is cached per signature, like the other item overloads.
         /// </summary>
@@ -416,6 +425,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isTransferring_Ljava_lang_String_;
         /// <summary>
         /// This handler is cached separately from the item overload of isTransferring.
         /// </summary>
@@ -448,6 +458,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("isValidInCallStatus.(I)Z", this, __args);
         }
 
+        static Delegate cb_isValidInCallStatus_I;
         /// <summary>
         /// _JniMarshal_PPI_Z covers env, this and one int, returning a boolean.
         /// </summary>
@@ -483,6 +494,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_isValidIncomingCall_Ljava_lang_String_;
         /// <summary>
         /// This is the cached delegate for isValidIncomingCall.
         /// </summary>
@@ -520,6 +532,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_joinMeeting_Ljava_lang_String_;
         /// <summary>
         /// This delegate is distinct from the three- and four-argument joinMeeting handlers.
         /// </summary>
@@ -564,6 +577,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_joinMeeting_Ljava_lang_String_JLjava_lang_String_;
         /// <summary>
         /// _JniMarshal_PPLJL_Z covers env, this, a reference, a long and a reference, returning a
         /// boolean.
@@ -609,6 +623,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             }
         }
 
+        static Delegate cb_joinMeeting_Ljava_lang_String_JLjava_lang_String_Z;
         /// <summary>
         /// _JniMarshal_PPLJLZ_Z adds the trailing boolean to the three-argument shape.
         /// </summary>
@@ -640,6 +655,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             _members.InstanceMethods.InvokeVirtualVoidMethod("leaveMeeting.()V", this, null);
         }
 
+        static Delegate cb_leaveMeeting;
         /// <summary>
         /// This is the cached delegate for leaveMeeting. _JniMarshal_PP_V takes only env and this.
         /// </summary>
@@ -668,6 +684,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             _members.InstanceMethods.InvokeVirtualVoidMethod("logout.()V", this, null);
         }
 
+        static Delegate cb_logout;
         /// <summary>
         /// This is the cached delegate for logout.
         /// </summary>
@@ -687,6 +704,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
             __this.Logout ();
         }
 
+        static Delegate cb_mergeCall_Ljava_lang_String_Ljava_lang_String_;
         /// <summary>
         /// This handler caches a delegate of the two-reference, boolean-returning shape for the
         /// mergeCall signature, in the same way as isSameCompany.

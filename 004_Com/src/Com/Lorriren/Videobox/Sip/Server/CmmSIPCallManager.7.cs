@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Sip.Server {
 	public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
+		static Delegate cb_refreshVCardByNumber_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetRefreshVCardByNumber_Ljava_lang_String_Handler ()
 		{
@@ -50,6 +51,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_removeJoinMeetingRequest_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetRemoveJoinMeetingRequest_Ljava_lang_String_Handler ()
 		{
@@ -79,6 +81,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_removeNetworkListener_Lus_zoom_androidlib_util_NetworkStatusReceiver_SimpleNetworkStatusListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveNetworkListener_Lus_zoom_androidlib_util_NetworkStatusReceiver_SimpleNetworkStatusListener_Handler ()
 		{
@@ -114,6 +117,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_removePBXLoginConflictListener_Lcom_lorriren_videobox_sip_server_PBXLoginConflictListenerUI_PBXLoginConflictListener_;
 #pragma warning disable 0169
 		static Delegate GetRemovePBXLoginConflictListener_Lcom_lorriren_videobox_sip_server_PBXLoginConflictListenerUI_PBXLoginConflictListener_Handler ()
 		{
@@ -144,6 +148,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_resetAudioDevice;
 #pragma warning disable 0169
 		static Delegate GetResetAudioDeviceHandler ()
 		{
@@ -167,6 +172,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("resetAudioDevice.()V", this, null);
 		}
 
+		static Delegate cb_resetCurrentCall_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetResetCurrentCall_Ljava_lang_String_Handler ()
 		{
@@ -196,6 +202,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_resumeCall_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetResumeCall_Ljava_lang_String_Handler ()
 		{
@@ -232,6 +239,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_selectBlockedCallerID_Z;
 #pragma warning disable 0169
 		static Delegate GetSelectBlockedCallerID_ZHandler ()
 		{
@@ -258,6 +266,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("selectBlockedCallerID.(Z)Z", this, __args);
 		}
 
+		static Delegate cb_sendDTMF_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSendDTMF_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -297,6 +306,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_setCallFromNumber_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetCallFromNumber_Ljava_lang_String_Handler ()
 		{
@@ -327,6 +337,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_setE911ServicePromptAsReaded;
 #pragma warning disable 0169
 		static Delegate GetSetE911ServicePromptAsReadedHandler ()
 		{
@@ -349,6 +360,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setE911ServicePromptAsReaded.()Z", this, null);
 		}
 
+		static Delegate cb_setMediaMode_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetSetMediaMode_Ljava_lang_String_IHandler ()
 		{
@@ -381,6 +393,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_setPreviousCalloutNumber_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPreviousCalloutNumber_Ljava_lang_String_Handler ()
 		{
@@ -411,6 +424,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_showErrorDialog_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetShowErrorDialog_Ljava_lang_String_Ljava_lang_String_IHandler ()
 		{
@@ -447,6 +461,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_showErrorDialog_Ljava_lang_String_Ljava_lang_String_IJ;
 #pragma warning disable 0169
 		static Delegate GetShowErrorDialog_Ljava_lang_String_Ljava_lang_String_IJHandler ()
 		{
@@ -491,6 +506,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_showErrorDialogImmediately_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetShowErrorDialogImmediately_Ljava_lang_String_Ljava_lang_String_IHandler ()
 		{
@@ -529,6 +545,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_showJoinMeetingUI_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetShowJoinMeetingUI_Ljava_lang_String_Handler ()
 		{

@@ -77,6 +77,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_showJoinMeetingUI_Ljava_lang_String_JLjava_lang_String_;
 #pragma warning disable 0169
 	/// <summary>
 	/// The delegate is cached in a static field so one instance stays reachable for as long as Java
@@ -128,6 +129,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_showSipInCallUI_Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetShowSipInCallUI_Ljava_lang_String_Handler ()
 	{
@@ -159,6 +161,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_showTipsOnUITop_Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetShowTipsOnUITop_Ljava_lang_String_Handler ()
 	{
@@ -186,6 +189,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 
+	static Delegate cb_showTipsOnUITop_Ljava_lang_String_I;
 #pragma warning disable 0169
 	/// <summary>
 	/// This handler is separate from the one-argument overload because the signature differs. Each
@@ -221,6 +225,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_skipInCQ_Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetSkipInCQ_Ljava_lang_String_Handler ()
 	{
@@ -253,6 +258,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_startMeeting_Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetStartMeeting_Ljava_lang_String_Handler ()
 	{
@@ -282,6 +288,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_switchCallToCarrier_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetSwitchCallToCarrier_Ljava_lang_String_Ljava_lang_String_Handler ()
 	{
@@ -318,6 +325,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_toggleSpeakerState_Z;
 #pragma warning disable 0169
 	static Delegate GetToggleSpeakerState_ZHandler ()
 	{
@@ -343,6 +351,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod ("toggleSpeakerState.(Z)V", this, __args);
 	}
 	
+	static Delegate cb_transferCall_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
 	/// <summary>
 	/// TransferCall has two overloads, and they differ in JNI signature and in the delegate type
@@ -381,6 +390,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_transferCall_Ljava_lang_String_Ljava_lang_String_II;
 #pragma warning disable 0169
 	static Delegate GetTransferCall_Ljava_lang_String_Ljava_lang_String_IIHandler ()
 	{
@@ -419,6 +429,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_updateReceiveCallsFromCallQueues_ZZ;
 #pragma warning disable 0169
 	static Delegate GetUpdateReceiveCallsFromCallQueues_ZZHandler ()
 	{
@@ -446,6 +457,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		return __rm;
 	}
 	
+	static Delegate cb_updateReceiveCallsFromSLG_ZZ;
 #pragma warning disable 0169
 	static Delegate GetUpdateReceiveCallsFromSLG_ZZHandler ()
 	{
@@ -470,6 +482,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		return __rm;
 	}
 	
+	static Delegate cb_updateWebSIPConfiguration;
 #pragma warning disable 0169
 	static Delegate GetUpdateWebSIPConfigurationHandler ()
 	{
@@ -491,6 +504,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		return JniPeerMembers.InstanceMethods.InvokeVirtualBooleanMethod ("updateWebSIPConfiguration.()Z", this, null);
 	}
 	
+	static Delegate cb_upgradeToMeeting_Ljava_lang_String_JLjava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetUpgradeToMeeting_Ljava_lang_String_JLjava_lang_String_Handler ()
 	{
@@ -531,6 +545,7 @@ namespace Com.Lorriren.Videobox.Sip.Server
 		}
 	}
 	
+	static Delegate cb_uploadExceptionMemoryLog_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetUploadExceptionMemoryLog_ILjava_lang_String_Ljava_lang_String_Handler ()
 	{

@@ -6,7 +6,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Sip.Server {
-	public partial class CmmSIPNosManager : global::Com.Lorriren.Videobox.Sip.SIPCallEventListenerUI.SimpleSIPCallEventListener {
+	public partial class CmmSIPNosManager : global::Com.Lorriren.Videobox.Sip.Server.SIPCallEventListenerUI.SimpleSIPCallEventListener {
 
 		/// <summary>
 		/// Register ties this constant to the Java field PUSH_CALL_LOG. The value is a bare file

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Sip.Server {
 	public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
@@ -55,6 +56,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_muteCall_Z;
 		/// <summary>
 		/// The delegate is created once and kept in a static field. That keeps it reachable for as
 		/// long as native code may call through it. Without the cache, the delegate could be
@@ -95,6 +97,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return __rm;
 		}
 
+		static Delegate cb_muteSpeaker_Z;
 		static Delegate GetMuteSpeaker_ZHandler ()
 		{
 			if (cb_muteSpeaker_Z == null)
@@ -120,6 +123,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return __rm;
 		}
 
+		static Delegate cb_onAcceptMeeting;
 		static Delegate GetOnAcceptMeetingHandler ()
 		{
 			if (cb_onAcceptMeeting == null)
@@ -147,6 +151,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onCallEstablished;
 		static Delegate GetOnCallEstablishedHandler ()
 		{
 			if (cb_onCallEstablished == null)
@@ -169,6 +174,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onCallIncoming_Ljava_lang_String_;
 		static Delegate GetOnCallIncoming_Ljava_lang_String_Handler ()
 		{
 			if (cb_onCallIncoming_Ljava_lang_String_ == null)
@@ -203,6 +209,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_onCallIncoming_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Z;
 		/// <summary>
 		/// The delegate type name encodes the native shape: two pointers, four object references, a
 		/// boolean, and a void return. It has to agree with the five-parameter signature, or the
@@ -262,6 +269,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_onCallTerminated_Ljava_lang_String_I;
 		static Delegate GetOnCallTerminated_Ljava_lang_String_IHandler ()
 		{
 			if (cb_onCallTerminated_Ljava_lang_String_I == null)
@@ -327,6 +335,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_onDataNetworkStatusChanged_Z;
 		static Delegate GetOnDataNetworkStatusChanged_ZHandler ()
 		{
 			if (cb_onDataNetworkStatusChanged_Z == null)
@@ -355,6 +364,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_onNetworkState_ZILjava_lang_String_;
 		static Delegate GetOnNetworkState_ZILjava_lang_String_Handler ()
 		{
 			if (cb_onNetworkState_ZILjava_lang_String_ == null)
@@ -393,6 +403,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_onPTAppCustomEvent_IJ;
 		static Delegate GetOnPTAppCustomEvent_IJHandler ()
 		{
 			if (cb_onPTAppCustomEvent_IJ == null)
@@ -424,6 +435,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_onPTAppEvent_IJ;
 		static Delegate GetOnPTAppEvent_IJHandler ()
 		{
 			if (cb_onPTAppEvent_IJ == null)
@@ -453,6 +465,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_onSipActivated;
 		static Delegate GetOnSipActivatedHandler ()
 		{
 			if (cb_onSipActivated == null)
@@ -475,6 +488,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onSipCallServiceStoped;
 		/// <summary>
 		/// "Stoped" is spelled the same as in the Java method name, so the registration lookup
 		/// succeeds. Renaming it on this side alone would break the binding.
@@ -501,6 +515,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onSipCallStatusChange_ILjava_lang_String_;
 		static Delegate GetOnSipCallStatusChange_ILjava_lang_String_Handler ()
 		{
 			if (cb_onSipCallStatusChange_ILjava_lang_String_ == null)
@@ -538,6 +553,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_onSipInactivated;
 		static Delegate GetOnSipInactivatedHandler ()
 		{
 			if (cb_onSipInactivated == null)
@@ -560,6 +576,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onZoomLoginFinished;
 		/// <summary>
 		/// This is a no-argument callback like the other sign-in state handlers. Only the peer
 		/// lookup runs before dispatch.
@@ -586,6 +603,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onZoomLogoutFinished;
 		static Delegate GetOnZoomLogoutFinishedHandler ()
 		{
 			if (cb_onZoomLogoutFinished == null)
@@ -608,6 +626,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_playTone_Ljava_lang_String_II;
 		static Delegate GetPlayTone_Ljava_lang_String_IIHandler ()
 		{
 			if (cb_playTone_Ljava_lang_String_II == null)
@@ -647,6 +666,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_playToneOnRemoveMergerEvent_I;
 		static Delegate GetPlayToneOnRemoveMergerEvent_IHandler ()
 		{
 			if (cb_playToneOnRemoveMergerEvent_I == null)
@@ -675,6 +695,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return __rm;
 		}
 
+		static Delegate cb_queryUserPbxInfo;
 		static Delegate GetQueryUserPbxInfoHandler ()
 		{
 			if (cb_queryUserPbxInfo == null)
@@ -701,6 +722,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return __rm;
 		}
 
+		static Delegate cb_refreshVCardByCallId_Ljava_lang_String_;
 		static Delegate GetRefreshVCardByCallId_Ljava_lang_String_Handler ()
 		{
 			if (cb_refreshVCardByCallId_Ljava_lang_String_ == null)

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Lorriren.Videobox.Sip.Server {
-	[global::Android.Runtime.RegisterAttribute ("com/lorriren/videobox/sip/server/CmmSIPCallManager", DoNotGenerateAcw=true)]
 	public partial class CmmSIPCallManager : Java.Lang.Object, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener {
 		/// <summary>
 		/// Java calls this when a managed subclass overrides HandleCallWithReason. The JNI
@@ -47,6 +46,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_handleRecording_Ljava_lang_String_I;
 		/// <summary>
 		/// The delegate is made the first time it is needed and stored in a static field. That
 		/// field keeps it reachable for as long as Java may call through it, so the collector
@@ -89,6 +89,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_hangupAllCalls;
 		static Delegate GetHangupAllCallsHandler ()
 		{
 			if (cb_hangupAllCalls == null)
@@ -114,6 +115,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hangupAllCalls.()Z", this, null);
 		}
 
+		static Delegate cb_hangupCall;
 		static Delegate GetHangupCallHandler ()
 		{
 			if (cb_hangupCall == null)
@@ -140,6 +142,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hangupCall.()Z", this, null);
 		}
 
+		static Delegate cb_hangupCall_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
 		static Delegate GetHangupCall_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler ()
 		{
 			if (cb_hangupCall_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -178,6 +181,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_hangupCall_Ljava_lang_String_;
 		static Delegate GetHangupCall_Ljava_lang_String_Handler ()
 		{
 			if (cb_hangupCall_Ljava_lang_String_ == null)
@@ -211,6 +215,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_hangupCallsWithoutCallId_arrayLjava_lang_String_;
 		/// <summary>
 		/// The delegate type ends in V because the Java method returns nothing.
 		/// </summary>
@@ -266,6 +271,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_hasOtherTransfering_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
 		static Delegate GetHasOtherTransfering_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler ()
 		{
 			if (cb_hasOtherTransfering_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -300,6 +306,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_holdCall;
 		static Delegate GetHoldCallHandler ()
 		{
 			if (cb_holdCall == null)
@@ -324,6 +331,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("holdCall.()Z", this, null);
 		}
 
+		static Delegate cb_holdCall_Ljava_lang_String_;
 		static Delegate GetHoldCall_Ljava_lang_String_Handler ()
 		{
 			if (cb_holdCall_Ljava_lang_String_ == null)
@@ -357,6 +365,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_holdInCall;
 		static Delegate GetHoldInCallHandler ()
 		{
 			if (cb_holdInCall == null)
@@ -380,6 +389,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("holdInCall.()Z", this, null);
 		}
 
+		static Delegate cb_initSIPCall;
 		/// <summary>
 		/// The delegate type ends in V because initSIPCall returns nothing.
 		/// </summary>
@@ -407,6 +417,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("initSIPCall.()V", this, null);
 		}
 
+		static Delegate cb_initSipIPC;
 		static Delegate GetInitSipIPCHandler ()
 		{
 			if (cb_initSipIPC == null)
@@ -430,6 +441,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("initSipIPC.()V", this, null);
 		}
 
+		static Delegate cb_isAccepted_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
 		static Delegate GetIsAccepted_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler ()
 		{
 			if (cb_isAccepted_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -464,6 +476,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_isAccepted_Ljava_lang_String_;
 		static Delegate GetIsAccepted_Ljava_lang_String_Handler ()
 		{
 			if (cb_isAccepted_Ljava_lang_String_ == null)
@@ -497,6 +510,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_isAutoRecordingPoliciesEnable_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
 		static Delegate GetIsAutoRecordingPoliciesEnable_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler ()
 		{
 			if (cb_isAutoRecordingPoliciesEnable_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -530,6 +544,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_isCallExecutive_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
 		static Delegate GetIsCallExecutive_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler ()
 		{
 			if (cb_isCallExecutive_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)
@@ -562,6 +577,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_isCallExecutive_Ljava_lang_String_;
 		static Delegate GetIsCallExecutive_Ljava_lang_String_Handler ()
 		{
 			if (cb_isCallExecutive_Ljava_lang_String_ == null)
@@ -595,6 +611,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_isCallOffLoad_Ljava_lang_String_;
 		static Delegate GetIsCallOffLoad_Ljava_lang_String_Handler ()
 		{
 			if (cb_isCallOffLoad_Ljava_lang_String_ == null)
@@ -628,6 +645,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 			}
 		}
 
+		static Delegate cb_isCallQueue_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_;
 		static Delegate GetIsCallQueue_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_Handler ()
 		{
 			if (cb_isCallQueue_Lcom_lorriren_videobox_sip_server_CmmSIPCallItem_ == null)

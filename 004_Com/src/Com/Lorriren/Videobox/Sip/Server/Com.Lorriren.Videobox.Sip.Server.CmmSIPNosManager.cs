@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Sip.Server {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.sip.server']/class[@name='CmmSIPNosManager']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/sip/server/CmmSIPNosManager", DoNotGenerateAcw=true)]
-	public partial class CmmSIPNosManager : global::Com.Lorriren.Videobox.Sip.SIPCallEventListenerUI.SimpleSIPCallEventListener {
+	public partial class CmmSIPNosManager : global::Com.Lorriren.Videobox.Sip.Server.SIPCallEventListenerUI.SimpleSIPCallEventListener {
 
 		/// <summary>
 		/// Every "name.signature" id below is looked up against this JNI class name, so the string

@@ -1360,7 +1360,7 @@ namespace Com.Lorriren.Videobox.Sip.Server {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.sip.server']/interface[@name='ISIPCallRepositoryEventSinkListenerUI']/interface[@name='SimpleISIPCallRepositoryEventSinkListener']"
 		[Register ("com/lorriren/videobox/sip/server/ISIPCallRepositoryEventSinkListenerUI$SimpleISIPCallRepositoryEventSinkListener", DoNotGenerateAcw=true)]
-		public class SimpleISIPCallRepositoryEventSinkListener : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Sip.Server.ISIPCallRepositoryEventSinkListenerUI.ISIPCallRepositoryEventSinkListener {
+		public unsafe class SimpleISIPCallRepositoryEventSinkListener : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Sip.Server.ISIPCallRepositoryEventSinkListenerUI.ISIPCallRepositoryEventSinkListener {
 			internal static IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Com.Lorriren.Videobox.Sip.Server {
 
 public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.Lorriren.Videobox.Ptapp.PTUI.IPTUIListener, global::US.Torletor.Androidlib.Util.IListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	static Delegate cb_getInCallItem;
 	/// <summary>
 	/// Creates the delegate once and keeps it in a static field, so every later registration reuses
 	/// the same instance. Java calls reach an override of InCallItem in a managed subclass through
@@ -58,6 +59,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_getIncomingCall;
 	/// <summary>
 	/// Caches the connector for getIncomingCall so a managed override of IncomingCall can be
 	/// reached from Java. This is the same lazy single-creation rule as the other connectors.
@@ -133,6 +135,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_hasOtherRinging;
 	/// <summary>
 	/// Lazily creates the HasOtherRinging connector. It is built on first use only, and the static
 	/// field then keeps the delegate alive for the life of the process.
@@ -170,6 +173,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_hasSipCallsInCache;
 	/// <summary>
 	/// Connector for hasSipCallsInCache. It follows the same lazy-cache rule as the other
 	/// connectors.
@@ -203,6 +207,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isBlockedCallerIDSelected;
 	/// <summary>
 	/// Connector for isBlockedCallerIDSelected. The casing of the Java name is kept exactly as it
 	/// appears in the signature.
@@ -235,6 +240,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isCallExists;
 	/// <summary>
 	/// Connector for isCallExists. The name follows the Java method unchanged.
 	/// </summary>
@@ -264,6 +270,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isCallMuted;
 	/// <summary>
 	/// Connector for isCallMuted. A managed override is invoked when Java asks the object for its
 	/// mute state.
@@ -294,6 +301,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isCallerIdLocked;
 	/// <summary>
 	/// Connector for isCallerIdLocked.
 	/// </summary>
@@ -323,6 +331,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isCloudPBXAvaliable;
 	/// <summary>
 	/// Connector for isCloudPBXAvaliable. The spelling must match the Java method exactly;
 	/// correcting it here alone would break the lookup.
@@ -355,6 +364,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isCloudPBXEnabled;
 	/// <summary>
 	/// Connector for isCloudPBXEnabled. It is distinct from isCloudPBXAvaliable above, with a
 	/// separate Java method and a separate cached delegate.
@@ -385,6 +395,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isCurrentCallLocal;
 	/// <summary>
 	/// Connector for isCurrentCallLocal.
 	/// </summary>
@@ -414,6 +425,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isE911ServicePromptReaded;
 	/// <summary>
 	/// Connector for isE911ServicePromptReaded. The name is kept as the Java method spells it.
 	/// </summary>
@@ -443,6 +455,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isEnableADHocCallRecording;
 	/// <summary>
 	/// Connector for isEnableADHocCallRecording. The mixed casing must match the Java name.
 	/// </summary>
@@ -472,6 +485,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isEnableHasCallingPlan;
 	/// <summary>
 	/// Connector for isEnableHasCallingPlan.
 	/// </summary>
@@ -501,6 +515,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInCall;
 	/// <summary>
 	/// Connector for isInCall. Each property has its own static delegate field, so caching one
 	/// never affects another.
@@ -531,6 +546,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInCallQueues;
 	/// <summary>
 	/// Connector for isInCallQueues. It is separate from isReceiveCallsFromCallQueues further down.
 	/// </summary>
@@ -560,6 +576,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInDND;
 	/// <summary>
 	/// Connector for isInDND.
 	/// </summary>
@@ -589,6 +606,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInMaxCallsCount;
 	/// <summary>
 	/// Connector for isInMaxCallsCount.
 	/// </summary>
@@ -618,6 +636,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInOffline;
 	/// <summary>
 	/// Connector for isInOffline.
 	/// </summary>
@@ -647,6 +666,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInSLG;
 	/// <summary>
 	/// Connector for isInSLG.
 	/// </summary>
@@ -676,6 +696,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isInSipAudio;
 	/// <summary>
 	/// Connector for isInSipAudio.
 	/// </summary>
@@ -722,6 +743,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isLBREnabled;
 	/// <summary>
 	/// Connector for isLBREnabled.
 	/// </summary>
@@ -751,6 +773,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isLoginConflict;
 	/// <summary>
 	/// Connector for isLoginConflict.
 	/// </summary>
@@ -780,6 +803,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isMultiCalls;
 	/// <summary>
 	/// Connector for isMultiCalls.
 	/// </summary>
@@ -809,6 +833,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isOldAccount;
 	/// <summary>
 	/// Connector for isOldAccount.
 	/// </summary>
@@ -838,6 +863,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isPBXActive;
 	/// <summary>
 	/// Connector for isPBXActive. IsPBXInactive below is a separate Java method, so one value is
 	/// not derived from the other here.
@@ -868,6 +894,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isPBXInactive;
 	/// <summary>
 	/// Connector for isPBXInactive. It is read independently from isPBXActive, so both may be
 	/// queried and compared.
@@ -914,6 +941,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isReceiveCallsFromCallQueues;
 	/// <summary>
 	/// Connector for isReceiveCallsFromCallQueues.
 	/// </summary>
@@ -943,6 +971,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isReceiveCallsFromSLG;
 	/// <summary>
 	/// Connector for isReceiveCallsFromSLG.
 	/// </summary>
@@ -972,6 +1001,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isSharedLineEnabled;
 	/// <summary>
 	/// Connector for isSharedLineEnabled.
 	/// </summary>
@@ -1001,6 +1031,7 @@ public partial class CmmSIPCallManager : global::Java.Lang.Object, global::Com.L
 		}
 	}
 
+	static Delegate cb_isSharedLineGroupEnabled;
 	/// <summary>
 	/// Connector for isSharedLineGroupEnabled. It keeps its own cached delegate like every other
 	/// connector in this class.

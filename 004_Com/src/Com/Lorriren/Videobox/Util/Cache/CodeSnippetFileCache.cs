@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.Util.Cache {
 	/// Java callable wrapper under the same name.
 	/// </summary>
 	[Register ("com/lorriren/videobox/util/cache/CodeSnippetFileCache", DoNotGenerateAcw=true)]
-	public class CodeSnippetFileCache : Com.Lorriren.Videobox.Util.Cache.FileCacheMgr {
+	public unsafe class CodeSnippetFileCache : Com.Lorriren.Videobox.Util.Cache.FileCacheMgr {
 
 		internal new static IntPtr class_ref {
 			get {

@@ -7,7 +7,7 @@ namespace Com.Lorriren.Videobox.Util.Cache {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.util.cache']/class[@name='FileCacheMgr']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/util/cache/FileCacheMgr", DoNotGenerateAcw=true)]
-	public abstract class FileCacheMgr : global::Java.Lang.Object {
+	public abstract unsafe class FileCacheMgr : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.util.cache']/class[@name='FileCacheMgr']/method[@name='getCacheDir' and count(parameter)=0]"
 		public abstract global::Java.IO.File CacheDir {

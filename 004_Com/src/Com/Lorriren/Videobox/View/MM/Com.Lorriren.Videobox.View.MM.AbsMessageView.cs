@@ -4,8 +4,57 @@ using Java.Interop;
 
 namespace Com.Lorriren.Videobox.View.MM {
 	public abstract partial class AbsMessageView : global::Android.Widget.LinearLayout {
+		[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/AbsMessageView$OnShowContextMenuListener", DoNotGenerateAcw=true)]
 		internal partial class IOnShowContextMenuListenerInvoker : global::Java.Lang.Object, global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnShowContextMenuListener {
+			IntPtr class_ref;
 
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			public static global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnShowContextMenuListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnShowContextMenuListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.lorriren.videobox.view.mm.AbsMessageView.OnShowContextMenuListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public IOnShowContextMenuListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+			IntPtr id_onShowContextMenu_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
+			IntPtr id_onShowLinkContextMenu_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Ljava_lang_String_;
+
+			static Delegate cb_onShowContextMenu_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Supplies the native callback for onShowContextMenu when Java calls into a managed
@@ -52,6 +101,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 				return __rm;
 			}
 
+			static Delegate cb_onShowLinkContextMenu_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Ljava_lang_String_;
 			/// <summary>
 			/// Supplies the native callback for onShowLinkContextMenu; the marshaller takes three
 			/// object references and returns a boolean.

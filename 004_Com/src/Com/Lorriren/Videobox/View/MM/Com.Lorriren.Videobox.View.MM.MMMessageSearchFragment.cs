@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.View.MM {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm']/class[@name='MMMessageSearchFragment']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMMessageSearchFragment", DoNotGenerateAcw=true)]
-	public partial class MMMessageSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, SimpleActivity.IExtListener {
+	public unsafe partial class MMMessageSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, SimpleActivity.IExtListener {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view.mm']/class[@name='MMMessageSearchFragment']/method[@name='onBackPressed' and count(parameter)=0]"
 		[Register ("onBackPressed", "()Z", "GetOnBackPressedHandler")]
 		public virtual bool OnBackPressed ()

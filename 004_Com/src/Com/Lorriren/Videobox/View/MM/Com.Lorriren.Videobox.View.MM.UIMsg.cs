@@ -678,6 +678,179 @@ namespace Com.Lorriren.Videobox.View.MM {
 #pragma warning restore 0169
 
 			IntPtr id_onClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
+			public unsafe void OnClickAddReactionLabel (global::Android.Views.View? p0, global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1)
+			{
+				if (id_onClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == IntPtr.Zero)
+					id_onClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ = JNIEnv.GetMethodID (class_ref, "onClickAddReactionLabel", "(Landroid/view/View;Lcom/lorriren/videobox/view/mm/MMMessageItem;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_, __args);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_ZHandler ()
+			{
+				if (cb_onClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z == null)
+					cb_onClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLZ_V) n_OnClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z);
+				return cb_onClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z;
+			}
+
+			static void n_OnClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, bool p3)
+			{
+				global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1 = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMMessageItem> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Lorriren.Videobox.View.MM.MMCommentsEmojiCountItem? p2 = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMCommentsEmojiCountItem> (native_p2, JniHandleOwnership.DoNotTransfer);
+				__this.OnClickReactionLabel (p0, p1, p2, p3);
+			}
+#pragma warning restore 0169
+
+			public unsafe void OnClickReactionLabel (global::Android.Views.View? p0, global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1, global::Com.Lorriren.Videobox.View.MM.MMCommentsEmojiCountItem? p2, bool p3)
+			{
+				if (id_onClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z == IntPtr.Zero)
+					id_onClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z = JNIEnv.GetMethodID (class_ref, "onClickReactionLabel", "(Landroid/view/View;Lcom/lorriren/videobox/view/mm/MMMessageItem;Lcom/lorriren/videobox/view/mm/MMCommentsEmojiCountItem;Z)V");
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Z, __args);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Handler ()
+			{
+				if (cb_onLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == null)
+					cb_onLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_OnLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_);
+				return cb_onLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
+			}
+
+			static bool n_OnLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1 = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMMessageItem> (native_p1, JniHandleOwnership.DoNotTransfer);
+				return __this.OnLongClickAddReactionLabel (p0, p1);
+			}
+#pragma warning restore 0169
+
+			public unsafe bool OnLongClickAddReactionLabel (global::Android.Views.View? p0, global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1)
+			{
+				if (id_onLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == IntPtr.Zero)
+					id_onLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ = JNIEnv.GetMethodID (class_ref, "onLongClickAddReactionLabel", "(Landroid/view/View;Lcom/lorriren/videobox/view/mm/MMMessageItem;)Z");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onLongClickAddReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_, __args);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_Handler ()
+			{
+				if (cb_onLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_ == null)
+					cb_onLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_Z) n_OnLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_);
+				return cb_onLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_;
+			}
+
+			static bool n_OnLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			{
+				global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1 = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMMessageItem> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Lorriren.Videobox.View.MM.MMCommentsEmojiCountItem? p2 = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMCommentsEmojiCountItem> (native_p2, JniHandleOwnership.DoNotTransfer);
+				return __this.OnLongClickReactionLabel (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			public unsafe bool OnLongClickReactionLabel (global::Android.Views.View? p0, global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1, global::Com.Lorriren.Videobox.View.MM.MMCommentsEmojiCountItem? p2)
+			{
+				if (id_onLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_ == IntPtr.Zero)
+					id_onLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_ = JNIEnv.GetMethodID (class_ref, "onLongClickReactionLabel", "(Landroid/view/View;Lcom/lorriren/videobox/view/mm/MMMessageItem;Lcom/lorriren/videobox/view/mm/MMCommentsEmojiCountItem;)Z");
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onLongClickReactionLabel_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Lcom_lorriren_videobox_view_mm_MMCommentsEmojiCountItem_, __args);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_Handler ()
+			{
+				if (cb_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == null)
+					cb_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_);
+				return cb_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
+			}
+
+			static void n_OnMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1 = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMMessageItem> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.OnMoreReply (p0, p1);
+			}
+#pragma warning restore 0169
+
+			public unsafe void OnMoreReply (global::Android.Views.View? p0, global::Com.Lorriren.Videobox.View.MM.MMMessageItem? p1)
+			{
+				if (id_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == IntPtr.Zero)
+					id_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_ = JNIEnv.GetMethodID (class_ref, "onMoreReply", "(Landroid/view/View;Lcom/lorriren/videobox/view/mm/MMMessageItem;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onMoreReply_Landroid_view_View_Lcom_lorriren_videobox_view_mm_MMMessageItem_, __args);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnReachReactionLimitHandler ()
+			{
+				if (cb_onReachReactionLimit == null)
+					cb_onReachReactionLimit = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnReachReactionLimit);
+				return cb_onReachReactionLimit;
+			}
+
+			static void n_OnReachReactionLimit (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnReachReactionLimit ();
+			}
+#pragma warning restore 0169
+
+			public unsafe void OnReachReactionLimit ()
+			{
+				if (id_onReachReactionLimit == IntPtr.Zero)
+					id_onReachReactionLimit = JNIEnv.GetMethodID (class_ref, "onReachReactionLimit", "()V");
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReachReactionLimit);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnShowFloatingText_Landroid_view_View_IZHandler ()
+			{
+				if (cb_onShowFloatingText_Landroid_view_View_IZ == null)
+					cb_onShowFloatingText_Landroid_view_View_IZ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIZ_V) n_OnShowFloatingText_Landroid_view_View_IZ);
+				return cb_onShowFloatingText_Landroid_view_View_IZ;
+			}
+
+			static void n_OnShowFloatingText_Landroid_view_View_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, bool p2)
+			{
+				global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.AbsMessageView.IOnClickReactionLabelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnShowFloatingText (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			public unsafe void OnShowFloatingText (global::Android.Views.View? p0, int p1, bool p2)
+			{
+				if (id_onShowFloatingText_Landroid_view_View_IZ == IntPtr.Zero)
+					id_onShowFloatingText_Landroid_view_View_IZ = JNIEnv.GetMethodID (class_ref, "onShowFloatingText", "(Landroid/view/View;IZ)V");
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onShowFloatingText_Landroid_view_View_IZ, __args);
+			}
+
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/AbsMessageView$OnClickReactionLabelListener", typeof (IOnClickReactionLabelListenerInvoker));
 		}
 	}
 }

@@ -54,7 +54,7 @@ namespace Com.Lorriren.Videobox.View.MM
         static IntPtr Validate (IntPtr handle)
         {
             if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-                throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"com.lorriren.videobox.view.mm.OnclickTemplateListener"}'.");
+                throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"com.lorriren.videobox.view.mm.OnclickTemplateListener"}'.");
             return handle;
         }
 

@@ -7,7 +7,7 @@ using Org.W3c.Dom;
 namespace Com.Lorriren.Videobox.View.MM;
 
 [global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage", DoNotGenerateAcw=true)]
-public partial class MMAddonMessage : global::Java.Lang.Object {
+public unsafe partial class MMAddonMessage : global::Java.Lang.Object {
 
 
 	/// <summary>
@@ -654,7 +654,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	public const int TypeUnkown = 0;
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$ActionNode", DoNotGenerateAcw=true)]
-	public partial class ActionNode : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class ActionNode : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		/// <summary>
@@ -752,7 +752,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$AddonNode", DoNotGenerateAcw=true)]
-	public partial class AddonNode : global::Java.Lang.Object {
+	public unsafe partial class AddonNode : global::Java.Lang.Object {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$AddonNode", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode));
@@ -904,7 +904,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeBR", DoNotGenerateAcw=true)]
-	public partial class NodeBR : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class NodeBR : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeBR", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.NodeBR));
@@ -942,7 +942,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeFooter", DoNotGenerateAcw=true)]
-	public partial class NodeFooter : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class NodeFooter : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeFooter", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.NodeFooter));
@@ -980,7 +980,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeImg", DoNotGenerateAcw=true)]
-	public partial class NodeImg : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class NodeImg : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeImg", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.NodeImg));
@@ -1018,7 +1018,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeLabel", DoNotGenerateAcw=true)]
-	public partial class NodeLabel : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class NodeLabel : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeLabel", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.NodeLabel));
@@ -1056,7 +1056,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeMsgHref", DoNotGenerateAcw=true)]
-	public partial class NodeMsgHref : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class NodeMsgHref : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeMsgHref", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.NodeMsgHref));
@@ -1147,7 +1147,7 @@ public partial class MMAddonMessage : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeP", DoNotGenerateAcw=true)]
-	public partial class NodeP : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
+	public unsafe partial class NodeP : global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.AddonNode {
 
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMAddonMessage$NodeP", typeof (global::Com.Lorriren.Videobox.View.MM.MMAddonMessage.NodeP));

@@ -11,7 +11,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 	/// name given to _members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMContactSearchFragment", DoNotGenerateAcw=true)]
-	public class MMContactSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::SimpleActivity.IExtListener
+	public class MMContactSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener
 	{
 	
 		/// <summary>

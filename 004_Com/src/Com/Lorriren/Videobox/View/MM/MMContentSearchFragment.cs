@@ -14,7 +14,6 @@ using System.Collections;
 using Com.Lorriren.Videobox.Tempbean;
 using Java.Util;
 using Com.Lorriren.Videobox;
-using US.Torletor.Androidlib.Resource;
 using Android.Views.Animations;
 using Java.Interop;
 

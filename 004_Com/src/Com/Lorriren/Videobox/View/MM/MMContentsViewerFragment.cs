@@ -51,11 +51,11 @@ namespace Com.Lorriren.Videobox.View.MM
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType ());
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The new local reference becomes owned by this object, which turns it into a global
 			// reference.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view.mm']/class[@name='MMContentsViewerFragment']/method[@name='showAsActivity' and count(parameter)=5 and parameter[1][@type='androidx.fragment.app.Fragment'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.util.List'] and parameter[5][@type='int']]"

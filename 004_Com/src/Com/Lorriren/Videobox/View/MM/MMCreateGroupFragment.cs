@@ -56,9 +56,9 @@ namespace Com.Lorriren.Videobox.View.MM
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType ());
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		/// <summary>
 		/// Caches the marshaling delegate so it is built once and then reused for every onClick

@@ -13,7 +13,7 @@ namespace Com.Lorriren.Videobox.View.MM
 	/// for it. The registered name must match that class exactly, or type lookup fails at run time.
 	/// </summary>
 	[Register("com/lorriren/videobox/view/mm/MMSessionDescriptionFragment", DoNotGenerateAcw = true)]
-	public class MMSessionDescriptionFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener
+	public unsafe class MMSessionDescriptionFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener
 	{
 		internal new static nint class_ref
 		{

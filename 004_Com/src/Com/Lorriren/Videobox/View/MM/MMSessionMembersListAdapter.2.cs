@@ -16,7 +16,7 @@ using Java.Util;
 namespace Com.Lorriren.Videobox.View.MM
 {
     [global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMSessionMembersListAdapter", DoNotGenerateAcw=true)]
-    public partial class MMSessionMembersListAdapter : RecyclerView.Adapter
+    public unsafe partial class MMSessionMembersListAdapter : RecyclerView.Adapter
     {
         /// <summary>
         /// Binds this managed type to the Java class by its JNI name. Every instance call below

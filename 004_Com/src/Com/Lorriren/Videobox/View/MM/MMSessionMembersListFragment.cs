@@ -15,7 +15,7 @@ namespace Com.Lorriren.Videobox.View.MM
 	/// IOnRecyclerViewListener.
 	/// </summary>
 	[Register("com/lorriren/videobox/view/mm/MMSessionMembersListFragment", DoNotGenerateAcw = true)]
-	public class MMSessionMembersListFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener, Com.Lorriren.Videobox.View.MM.MMSessionMembersListAdapter.IOnRecyclerViewListener
+	public unsafe class MMSessionMembersListFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Android.Views.View.IOnClickListener, Com.Lorriren.Videobox.View.MM.MMSessionMembersListAdapter.IOnRecyclerViewListener
 	{
 		internal new static nint class_ref {
 			get => _members.JniPeerType.PeerReference.Handle;

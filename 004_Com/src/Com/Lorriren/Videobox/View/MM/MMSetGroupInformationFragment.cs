@@ -4,7 +4,6 @@ using Android.Views;
 using AndroidX.Fragment.App;
 using Java.Interop;
 using US.Torletor.Androidlib.App;
-using US.Torletor.Androidlib.Utils;
 
 namespace Com.Lorriren.Videobox.View.MM
 {
@@ -13,10 +12,10 @@ namespace Com.Lorriren.Videobox.View.MM
     /// is generated, so the Java class must already exist at runtime.
     /// </summary>
     [Register("com/lorriren/videobox/view/mm/MMSetGroupInformationFragment", DoNotGenerateAcw = true)]
-    public class MMSetGroupInformationFragment : ZMDialogFragment, Android.Views.View.IOnClickListener
+    public unsafe class MMSetGroupInformationFragment : ZMDialogFragment, Android.Views.View.IOnClickListener
     {
         [Register("com/lorriren/videobox/view/mm/MMSetGroupInformationFragment$ShowConvertDialog", DoNotGenerateAcw = true)]
-        public class ShowConvertDialog : ZMDialogFragment
+        public unsafe class ShowConvertDialog : ZMDialogFragment
         {
             /// <summary>
             /// Static peer lookup keyed by the nested Java name; the '$' separator must match the
@@ -121,7 +120,7 @@ namespace Com.Lorriren.Videobox.View.MM
         protected MMSetGroupInformationFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register("showAsActivity", "(Landroidx/fragment/app/Fragment;Ljava/lang/String;I)V", "")]
-        public static unsafe void ShowAsActivity(Fragment fragment, string groupJid, int requestCode)
+        public static unsafe void ShowAsActivity(global::AndroidX.Fragment.App.Fragment fragment, string groupJid, int requestCode)
         {
             // A null groupJid yields a zero handle, which Java receives as null; the local
             // reference must be freed in finally.

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 namespace Com.Lorriren.Videobox.View.MM
 {
     [Register("com/lorriren/videobox/view/mm/MMShareZoomFileDialogFragment", DoNotGenerateAcw = true)]
-    public class MMShareZoomFileDialogFragment : DialogFragment
+    public unsafe class MMShareZoomFileDialogFragment : DialogFragment
     {
         /// <summary>
         /// Key used in the result bundle to identify the share request; must stay "reqId" to match
@@ -88,7 +88,7 @@ namespace Com.Lorriren.Videobox.View.MM
         /// back to that fragment.
         /// </summary>
         [Register("showShareFileDialog", "(Landroidx/fragment/app/FragmentManager;Ljava/util/ArrayList;Ljava/lang/String;Landroidx/fragment/app/Fragment;I)V", "")]
-        public static unsafe void ShowShareFileDialog(FragmentManager fm, IList<string> sharees, string fileId, Fragment targetFragment, int requestCode)
+        public static unsafe void ShowShareFileDialog(FragmentManager fm, IList<string> sharees, string fileId, global::AndroidX.Fragment.App.Fragment targetFragment, int requestCode)
         {
             IntPtr nativeSharees = JavaList<string>.ToLocalJniHandle(sharees);
             IntPtr nativeFileId = JNIEnv.NewString(fileId);
@@ -118,7 +118,7 @@ namespace Com.Lorriren.Videobox.View.MM
         /// still matches the signature, so the compiler will not catch it.
         /// </summary>
         [Register("showShareFileDialog", "(Landroidx/fragment/app/FragmentManager;Ljava/util/ArrayList;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroidx/fragment/app/Fragment;I)V", "")]
-        public static unsafe void ShowShareFileDialog(FragmentManager fm, IList<string> sharees, string fileId, string xmppid, string sessionid, Fragment targetFragment, int requestCode)
+        public static unsafe void ShowShareFileDialog(FragmentManager fm, IList<string> sharees, string fileId, string xmppid, string sessionid, global::AndroidX.Fragment.App.Fragment targetFragment, int requestCode)
         {
             IntPtr nativeSharees = JavaList<string>.ToLocalJniHandle(sharees);
             IntPtr nativeFileId = JNIEnv.NewString(fileId);

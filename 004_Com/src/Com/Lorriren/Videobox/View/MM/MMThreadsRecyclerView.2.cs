@@ -45,6 +45,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_addNewMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_;
 		/// <summary>
 		/// The runtime finds this handler by the exact name given in the Register attribute when it
 		/// binds the native method, so renaming either one breaks the binding.
@@ -96,6 +97,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_addNewMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_Z;
 		static Delegate GetAddNewMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_ZHandler ()
 		{
 			if (cb_addNewMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_Z == null)
@@ -134,6 +136,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_cleanUnreadCommentCount_Ljava_lang_String_;
 		static Delegate GetCleanUnreadCommentCount_Ljava_lang_String_Handler ()
 		{
 			if (cb_cleanUnreadCommentCount_Ljava_lang_String_ == null)
@@ -170,6 +173,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_containAnchorMessage_Ljava_util_List_;
 		static Delegate GetContainAnchorMessage_Ljava_util_List_Handler ()
 		{
 			if (cb_containAnchorMessage_Ljava_util_List_ == null)
@@ -207,6 +211,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_e2eMessageStateUpdate_Ljava_lang_String_Ljava_lang_String_I;
 		static Delegate GetE2eMessageStateUpdate_Ljava_lang_String_Ljava_lang_String_IHandler ()
 		{
 			if (cb_e2eMessageStateUpdate_Ljava_lang_String_Ljava_lang_String_I == null)
@@ -244,6 +249,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_findMessageItemByStamp_J;
 		static Delegate GetFindMessageItemByStamp_JHandler ()
 		{
 			if (cb_findMessageItemByStamp_J == null)
@@ -275,6 +281,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			return global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.View.MM.MMMessageItem> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
+		static Delegate cb_findThread_Ljava_lang_String_;
 		static Delegate GetFindThread_Ljava_lang_String_Handler ()
 		{
 			if (cb_findThread_Ljava_lang_String_ == null)
@@ -309,6 +316,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_getItemByMessageId_Ljava_lang_String_;
 		static Delegate GetGetItemByMessageId_Ljava_lang_String_Handler ()
 		{
 			if (cb_getItemByMessageId_Ljava_lang_String_ == null)
@@ -340,6 +348,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_getMessageLocationOnScreen_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 		static Delegate GetGetMessageLocationOnScreen_Lcom_lorriren_videobox_view_mm_MMMessageItem_Handler ()
 		{
 			if (cb_getMessageLocationOnScreen_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == null)
@@ -378,6 +387,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_getMsgDirection_Ljava_lang_String_;
 		static Delegate GetGetMsgDirection_Ljava_lang_String_Handler ()
 		{
 			if (cb_getMsgDirection_Ljava_lang_String_ == null)
@@ -412,6 +422,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_getMsgDirection_J;
 		static Delegate GetGetMsgDirection_JHandler ()
 		{
 			if (cb_getMsgDirection_J == null)
@@ -442,6 +453,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			return __rm;
 		}
 
+		static Delegate cb_hasMessageFromJid_Ljava_lang_String_;
 		static Delegate GetHasMessageFromJid_Ljava_lang_String_Handler ()
 		{
 			if (cb_hasMessageFromJid_Ljava_lang_String_ == null)
@@ -473,6 +485,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_insertTimedChatMsg;
 		static Delegate GetInsertTimedChatMsgHandler ()
 		{
 			// Like the other handlers, this delegate is created once and then reused for later
@@ -496,6 +509,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("insertTimedChatMsg.()V", this, null);
 		}
 
+		static Delegate cb_isLoading_I;
 		static Delegate GetInvokeIsLoading_IHandler ()
 		{
 			// The field and Java names say isLoading, while the managed method is InvokeIsLoading.
@@ -527,6 +541,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			return __rm;
 		}
 
+		static Delegate cb_isMsgShow_Ljava_lang_String_;
 		static Delegate GetIsMsgShow_Ljava_lang_String_Handler ()
 		{
 			if (cb_isMsgShow_Ljava_lang_String_ == null)
@@ -559,6 +574,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_isThreadVisible_I;
 		static Delegate GetIsThreadVisible_IHandler ()
 		{
 			if (cb_isThreadVisible_I == null)
@@ -589,6 +605,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			return __rm;
 		}
 
+		static Delegate cb_isThreadVisible_Ljava_lang_String_;
 		static Delegate GetIsThreadVisible_Ljava_lang_String_Handler ()
 		{
 			if (cb_isThreadVisible_Ljava_lang_String_ == null)

@@ -35,6 +35,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onSaveInstanceState;
 		static Delegate GetOnSaveInstanceStateHandler ()
 		{
 			// The delegate is created once and cached in a static field. The cached copy keeps the
@@ -71,6 +72,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onSentMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_;
 		static Delegate GetOnSentMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_Handler ()
 		{
 			if (cb_onSentMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_ == null)
@@ -108,6 +110,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onStartToDownloadFileForMessage_Lcom_lorriren_videobox_view_mm_MMMessageItem_;
 		static Delegate GetOnStartToDownloadFileForMessage_Lcom_lorriren_videobox_view_mm_MMMessageItem_Handler ()
 		{
 			if (cb_onStartToDownloadFileForMessage_Lcom_lorriren_videobox_view_mm_MMMessageItem_ == null)
@@ -138,6 +141,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_refreshStarMsgs;
 		static Delegate GetRefreshStarMsgsHandler ()
 		{
 			if (cb_refreshStarMsgs == null)
@@ -165,6 +169,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_removeScrollBottomMsg;
 		static Delegate GetRemoveScrollBottomMsgHandler ()
 		{
 			if (cb_removeScrollBottomMsg == null)
@@ -188,6 +193,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_scrollToBottom_Z;
 		static Delegate GetScrollToBottom_ZHandler ()
 		{
 			if (cb_scrollToBottom_Z == null)
@@ -215,6 +221,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_scrollToMessage_Ljava_lang_String_;
 		static Delegate GetScrollToMessage_Ljava_lang_String_Handler ()
 		{
 			if (cb_scrollToMessage_Ljava_lang_String_ == null)
@@ -261,6 +268,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_scrollToMessage_J;
 		static Delegate GetScrollToMessage_JHandler ()
 		{
 			if (cb_scrollToMessage_J == null)
@@ -295,6 +303,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setAnchorMessageItem_Lcom_lorriren_videobox_view_mm_MMContentMessageItem_MMContentMessageAnchorInfo_;
 		static Delegate GetSetAnchorMessageItem_Lcom_lorriren_videobox_view_mm_MMContentMessageItem_MMContentMessageAnchorInfo_Handler ()
 		{
 			if (cb_setAnchorMessageItem_Lcom_lorriren_videobox_view_mm_MMContentMessageItem_MMContentMessageAnchorInfo_ == null)
@@ -329,6 +338,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setIsE2EChat_Z;
 		static Delegate GetSetIsE2EChat_ZHandler ()
 		{
 			if (cb_setIsE2EChat_Z == null)
@@ -354,6 +364,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setIsResume_Z;
 		static Delegate GetSetIsResume_ZHandler ()
 		{
 			if (cb_setIsResume_Z == null)
@@ -379,6 +390,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setMessageHelper_Lcom_lorriren_videobox_util_MMMessageHelper_;
 		static Delegate GetSetMessageHelper_Lcom_lorriren_videobox_util_MMMessageHelper_Handler ()
 		{
 			if (cb_setMessageHelper_Lcom_lorriren_videobox_util_MMMessageHelper_ == null)
@@ -407,6 +419,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setMessageViewMargin_Lcom_lorriren_videobox_view_mm_MMMessageItem_I;
 		static Delegate GetSetMessageViewMargin_Lcom_lorriren_videobox_view_mm_MMMessageItem_IHandler ()
 		{
 			if (cb_setMessageViewMargin_Lcom_lorriren_videobox_view_mm_MMMessageItem_I == null)
@@ -443,6 +456,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setParentFragment_Lcom_lorriren_videobox_fragment_MMThreadsFragment_;
 		static Delegate GetSetParentFragment_Lcom_lorriren_videobox_fragment_MMThreadsFragment_Handler ()
 		{
 			if (cb_setParentFragment_Lcom_lorriren_videobox_fragment_MMThreadsFragment_ == null)
@@ -470,6 +484,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setSessionInfo_Ljava_lang_String_Z;
 		static Delegate GetSetSessionInfo_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_setSessionInfo_Ljava_lang_String_Z == null)
@@ -506,6 +521,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setUICallBack_Lcom_lorriren_videobox_view_mm_MMThreadsRecyclerView_ThreadsUICallBack_;
 		static Delegate GetSetUICallBack_Lcom_lorriren_videobox_view_mm_MMThreadsRecyclerView_ThreadsUICallBack_Handler ()
 		{
 			if (cb_setUICallBack_Lcom_lorriren_videobox_view_mm_MMThreadsRecyclerView_ThreadsUICallBack_ == null)
@@ -539,6 +555,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_setUnreadMsgInfo_IJ;
 		static Delegate GetSetUnreadMsgInfo_IJHandler ()
 		{
 			if (cb_setUnreadMsgInfo_IJ == null)
@@ -571,6 +588,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_showLatestThreads;
 		static Delegate GetShowLatestThreadsHandler ()
 		{
 			if (cb_showLatestThreads == null)
@@ -594,6 +612,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_showMessage_Ljava_lang_String_;
 		static Delegate GetShowMessage_Ljava_lang_String_Handler ()
 		{
 			if (cb_showMessage_Ljava_lang_String_ == null)

@@ -16,6 +16,8 @@ namespace Com.Lorriren.Videobox.View.MM {
         /// </summary>
         private static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/mm/MMThreadsRecyclerView", typeof (MMThreadsRecyclerView));
 
+        protected MMThreadsRecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
         [Register ("showMessage", "(Ljava/lang/String;)Z", "GetShowMessage_Ljava_lang_String_Handler")]
         public virtual unsafe bool ShowMessage (string msgId)
         {
@@ -38,6 +40,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_tryDecryptVisiableE2EMesssage;
 #pragma warning disable 0169
         /// <summary>
         /// Caching the delegate in a static field creates it only once and keeps it from being
@@ -78,6 +81,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateComment_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_;
 #pragma warning disable 0169
         static Delegate GetUpdateComment_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_Handler() {
             if (cb_updateComment_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_ == null)
@@ -114,6 +118,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateEmptyView;
 #pragma warning disable 0169
         static Delegate GetUpdateEmptyViewHandler() {
             if (cb_updateEmptyView == null)
@@ -138,6 +143,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_;
 #pragma warning disable 0169
         static Delegate GetUpdateMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_Handler() {
             if (cb_updateMessage_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_ == null)
@@ -167,6 +173,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateMessageEmojiCountInfo_Lcom_lorriren_videobox_view_mm_MMMessageItem_Z;
 #pragma warning disable 0169
         static Delegate GetUpdateMessageEmojiCountInfo_Lcom_lorriren_videobox_view_mm_MMMessageItem_ZHandler() {
             if (cb_updateMessageEmojiCountInfo_Lcom_lorriren_videobox_view_mm_MMMessageItem_Z == null)
@@ -198,6 +205,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateThread_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_;
 #pragma warning disable 0169
         static Delegate GetUpdateThread_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_Handler() {
             if (cb_updateThread_Lcom_lorriren_videobox_ptapp_mm_ZoomMessage_ == null)
@@ -227,6 +235,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateThread_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetUpdateThread_Ljava_lang_String_Handler() {
             if (cb_updateThread_Ljava_lang_String_ == null)
@@ -263,6 +272,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateUI;
 #pragma warning disable 0169
         static Delegate GetUpdateUIHandler() {
             if (cb_updateUI == null)
@@ -287,6 +297,7 @@ namespace Com.Lorriren.Videobox.View.MM {
             }
         }
 
+        static Delegate cb_updateVisibleMessageState;
 #pragma warning disable 0169
         static Delegate GetUpdateVisibleMessageStateHandler() {
             if (cb_updateVisibleMessageState == null)

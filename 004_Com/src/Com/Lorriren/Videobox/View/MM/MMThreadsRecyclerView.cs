@@ -67,6 +67,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_FT_OnDownloadByMsgIDTimeOut_Ljava_lang_String_Ljava_lang_String_;
         /// <summary>
         /// The callback delegate is created once and kept in a static field. The runtime registers
         /// a native pointer to it, so it must stay reachable; a collected delegate would leave Java
@@ -118,6 +119,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_FT_OnPause_Ljava_lang_String_Ljava_lang_String_;
         /// <summary>
         /// Uses the same delegate type as the two time-out callbacks, because all three take
         /// exactly two strings.
@@ -163,6 +165,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_FT_OnProgress_Ljava_lang_String_Ljava_lang_String_IJJ;
         /// <summary>
         /// Uses a different delegate type from the download-by-file progress callback, because this
         /// signature has long size and rate arguments.
@@ -214,6 +217,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_FT_OnResumed_Ljava_lang_String_Ljava_lang_String_I;
         /// <summary>
         /// Shares its delegate type with FT_OnSent and Indicate_FileDownloaded, since all three
         /// take two strings and an int.
@@ -258,6 +262,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_FT_OnSent_Ljava_lang_String_Ljava_lang_String_I;
         /// <summary>
         /// Same shape as the resumed callback, but registered under its own name and descriptor.
         /// Each connector must name its own n_ method.
@@ -303,6 +308,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_FT_UploadFileInChatTimeOut_Ljava_lang_String_Ljava_lang_String_;
         /// <summary>
         /// Uses the two-string delegate type shared with the download time-out and pause callbacks.
         /// </summary>
@@ -346,6 +352,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_Indicate_FileActionStatus_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
         /// <summary>
         /// This is the only callback whose first parameter is primitive: the int actionType comes
         /// before five strings. Its delegate type therefore differs from every other handler here.
@@ -410,6 +417,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_Indicate_FileDownloaded_Ljava_lang_String_Ljava_lang_String_I;
         /// <summary>
         /// Uses the same two-strings-plus-int delegate type as the resumed and sent callbacks.
         /// </summary>
@@ -454,6 +462,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_Indicate_FileForwarded_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
         /// <summary>
         /// Four strings followed by an int, so this needs its own delegate type.
         /// </summary>
@@ -509,6 +518,7 @@ namespace Com.Lorriren.Videobox.View.MM
             }
         }
 
+        static Delegate cb_Indicate_FileShared_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
         /// <summary>
         /// Five strings followed by an int is the longest reference list among these callbacks. The
         /// delegate type must match all six trailing parameters.

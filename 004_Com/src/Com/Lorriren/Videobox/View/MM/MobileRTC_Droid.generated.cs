@@ -25,6 +25,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_loadMoreThreads_I;
 #pragma warning disable 0169
 		static Delegate GetLoadMoreThreads_IHandler ()
 		{
@@ -62,6 +63,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			return __rm;
 		}
 
+		static Delegate cb_loadThreads_Z;
 #pragma warning disable 0169
 		static Delegate GetLoadThreads_ZHandler ()
 		{
@@ -88,6 +90,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_loadThreads_ZZ;
 #pragma warning disable 0169
 		static Delegate GetLoadThreads_ZZHandler ()
 		{
@@ -117,6 +120,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_loadThreads_ZZLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLoadThreads_ZZLjava_lang_String_Handler ()
 		{
@@ -155,6 +159,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_loadThreads_ZZLjava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetLoadThreads_ZZLjava_lang_String_ZHandler ()
 		{
@@ -192,6 +197,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_loadThreads_ZLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLoadThreads_ZLjava_lang_String_Handler ()
 		{
@@ -225,6 +231,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_markALlMsgReadBeforeMsgId_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMarkALlMsgReadBeforeMsgId_Ljava_lang_String_Handler ()
 		{
@@ -259,6 +266,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_needJumpToStart;
 #pragma warning disable 0169
 		static Delegate GetNeedJumpToStartHandler ()
 		{
@@ -285,6 +293,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			return __rm;
 		}
 
+		static Delegate cb_notifyDataSetChanged;
 #pragma warning disable 0169
 		static Delegate GetNotifyDataSetChangedHandler ()
 		{
@@ -311,6 +320,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_notifyDataSetChanged_Z;
 #pragma warning disable 0169
 		static Delegate GetNotifyDataSetChanged_ZHandler ()
 		{
@@ -338,6 +348,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_notifyStarMessageDataUpdate;
 #pragma warning disable 0169
 		static Delegate GetNotifyStarMessageDataUpdateHandler ()
 		{
@@ -362,6 +373,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate cb_onConnectReturn_I;
 #pragma warning disable 0169
 		static Delegate GetOnConnectReturn_IHandler ()
 		{
@@ -388,6 +400,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_onGroupMessage_ILcom_lorriren_videobox_ptapp_mm_ZoomMessage_;
 #pragma warning disable 0169
 		static Delegate GetOnGroupMessage_ILcom_lorriren_videobox_ptapp_mm_ZoomMessage_Handler ()
 		{
@@ -427,6 +440,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onIndicateInfoUpdatedWithJID_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnIndicateInfoUpdatedWithJID_Ljava_lang_String_Handler ()
 		{
@@ -460,6 +474,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onMessageSync_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnMessageSync_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -504,6 +519,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onRecallComment_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnRecallComment_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -542,6 +558,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onRecallMessage_ZLcom_lorriren_videobox_ptapp_mm_ZoomMessage_Ljava_lang_String_J;
 #pragma warning disable 0169
 		static Delegate GetOnRecallMessage_ZLcom_lorriren_videobox_ptapp_mm_ZoomMessage_Ljava_lang_String_JHandler ()
 		{
@@ -587,6 +604,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 			}
 		}
 
+		static Delegate cb_onRestoreInstanceState_Landroid_os_Parcelable_;
 #pragma warning disable 0169
 		static Delegate GetOnRestoreInstanceState_Landroid_os_Parcelable_Handler ()
 		{

@@ -8,7 +8,7 @@ namespace Com.Lorriren.Videobox.View.MM {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm']/class[@name='MMCommentsAdapter']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/MMCommentsAdapter", DoNotGenerateAcw=true)]
-	public class MMCommentsAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter {
+	public unsafe class MMCommentsAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.view.mm']/class[@name='MMCommentsAdapter']/field[@name='TYPE_THREAD_START']"
 		[Register ("TYPE_THREAD_START")]

@@ -11,7 +11,7 @@ namespace Com.Lorriren.Videobox.View.Sip
   /// Get...Handler that let Java overrides land in managed subclasses.
   /// </summary>
   [global::Android.Runtime.Register ("com/lorriren/videobox/view/sip/PhoneCallFragment", DoNotGenerateAcw=true)]
-  public class PhoneCallFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.Ptapp.MM.ZMBuddySyncInstance.IZMBuddyListListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::US.Torletor.Androidlib.Util.IListener, global::IMView.IOnFragmentShowListener
+  public class PhoneCallFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Com.Lorriren.Videobox.Ptapp.MM.ZMBuddySyncInstance.IZMBuddyListListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::US.Torletor.Androidlib.Util.IListener, global::Com.Lorriren.Videobox.View.IMView.IOnFragmentShowListener
   {
     /// <summary>
     /// JNI class handle, owned by the shared _members table and resolved from the registered type

@@ -7,7 +7,7 @@ namespace Com.Lorriren.Videobox.View.Sip {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.sip']/class[@name='PBXFilterAdapter']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/sip/PBXFilterAdapter", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string[]{"T extends us.zoom.androidlib.widget.IZMListItem"})]
-	public class PBXFilterAdapter : global::ZMListAdapter {
+	public class PBXFilterAdapter : global::Com.Lorriren.Videobox.View.ZMListAdapter {
 
 		// This is the peer table for the adapter's Java class. The Java type parameter T is
 		// erased, so the managed class is not generic.

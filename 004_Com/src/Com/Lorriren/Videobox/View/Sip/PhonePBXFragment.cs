@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.View.Sip
 {
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/sip/PhonePBXFragment", DoNotGenerateAcw=true)]
-	public partial class PhonePBXFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.Ptapp.MM.ZMBuddySyncInstance.IZMBuddyListListener, global::IMView.IOnFragmentShowListener, global::US.Torletor.Androidlib.Util.IListener, global::Java.Util.IObserver {
+	public partial class PhonePBXFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.Ptapp.MM.ZMBuddySyncInstance.IZMBuddyListListener, global::Com.Lorriren.Videobox.View.IMView.IOnFragmentShowListener, global::US.Torletor.Androidlib.Util.IListener, global::Java.Util.IObserver {
 
 		/// <summary>
 		/// Request codes for runtime permission prompts. They come back as requestCode in

@@ -10,7 +10,7 @@ namespace Com.Lorriren.Videobox.View.Sip {
 	/// wrapper is emitted, so the Java class must already exist in the bound library at runtime.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/sip/PhoneSearchFragment", DoNotGenerateAcw=true)]
-	public class PhoneSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.View.Sip.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.Ptapp.MM.ZMBuddySyncInstance.IZMBuddyListListener, global::US.Torletor.Androidlib.Util.IListener {
+	public class PhoneSearchFragment : global::US.Torletor.Androidlib.App.ZMDialogFragment, global::Android.Views.View.IOnClickListener, global::Android.Widget.TextView.IOnEditorActionListener, global::Com.Lorriren.Videobox.SimpleActivity.IExtListener, global::Com.Lorriren.Videobox.Ptapp.MM.ZMBuddySyncInstance.IZMBuddyListListener, global::US.Torletor.Androidlib.Util.IListener {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorriren.videobox.view.sip']/class[@name='PhoneSearchFragment']/field[@name='ACTION_PICK_SIP']"
 		[Register ("ACTION_PICK_SIP")]
 		public const int ActionPickSip = 1090;

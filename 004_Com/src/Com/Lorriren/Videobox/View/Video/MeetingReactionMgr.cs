@@ -1,7 +1,7 @@
 using Android.Runtime;
 using System;
 using Com.Lorriren.Videobox.Confapp;
-using Com.Lorriren.Videobox.Confapp.ConfUI;
+using static Com.Lorriren.Videobox.Confapp.ConfUI;
 using US.Torletor.Androidlib.Util;
 using Android.Graphics;
 

@@ -257,17 +257,17 @@ namespace Com.Lorriren.Videobox.Confapp.Meeting.Confhelper
 			global::Com.Lorriren.Videobox.Confapp.Meeting.Confhelper.BOComponent __this = global::Java.Lang.Object.GetObject<global::Com.Lorriren.Videobox.Confapp.Meeting.Confhelper.BOComponent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list wraps the Java list without copying it, so it is only valid while the Java
 			// reference is alive, which is the length of this callback.
-			global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.Confapp.ConfUserInfoEvent> userIds = global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.Confapp.ConfUserInfoEvent>.FromJniHandle (native_userIds, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.Confapp.Meeting.ConfUserInfoEvent> userIds = global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.Confapp.Meeting.ConfUserInfoEvent>.FromJniHandle (native_userIds, JniHandleOwnership.DoNotTransfer);
 			__this.OnUserEventForBO (eventType, userIds);
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("onUserEventForBO", "(ILjava/util/List;)V", "GetOnUserEventForBO_ILjava_util_List_Handler")]
-		public virtual unsafe void OnUserEventForBO (int eventType, global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.Confapp.ConfUserInfoEvent> userIds)
+		public virtual unsafe void OnUserEventForBO (int eventType, global::System.Collections.Generic.IList<global::Com.Lorriren.Videobox.Confapp.Meeting.ConfUserInfoEvent> userIds)
 		{
 			// The managed list is turned into a local Java list reference, which the finally block
 			// deletes after the call.
-			IntPtr native_userIds = global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.Confapp.ConfUserInfoEvent>.ToLocalJniHandle (userIds);
+			IntPtr native_userIds = global::Android.Runtime.JavaList<global::Com.Lorriren.Videobox.Confapp.Meeting.ConfUserInfoEvent>.ToLocalJniHandle (userIds);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (eventType);

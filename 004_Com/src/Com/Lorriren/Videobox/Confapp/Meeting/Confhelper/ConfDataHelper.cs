@@ -1,3 +1,4 @@
+using Java.Interop;
 namespace Com.Lorriren.Videobox.Confapp.Meeting.Confhelper
 {
 	using global::System;

@@ -44,7 +44,7 @@ namespace Com.Lorriren.Videobox.Fragment.Meeting.QA
 				const string __id = "()V";
 				// StartCreateInstance gets the runtime type, so a managed subclass gets its own
 				// Java class instead of the base one.
-				IntPtr native = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				IntPtr native = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args).Handle;
 				// The local reference from creation is handed to this object, which then owns it;
 				// it must be set before FinishCreateInstance runs the Java constructor.
 				SetHandle (native, JniHandleOwnership.TransferLocalRef);

@@ -48,7 +48,7 @@ namespace Com.Lorriren.Videobox.Fragment.Meeting.QA
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				const string __id = "()V";
-				IntPtr native = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				IntPtr native = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args).Handle;
 				SetHandle (native, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

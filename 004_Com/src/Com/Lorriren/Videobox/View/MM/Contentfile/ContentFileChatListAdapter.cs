@@ -16,7 +16,7 @@ namespace Com.Lorriren.Videobox.View.MM.Contentfile
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.contentfile']/class[@name='ContentFileChatListAdapter']"
 	[global::Android.Runtime.Register("com/lorriren/videobox/view/mm/contentfile/ContentFileChatListAdapter", DoNotGenerateAcw=true)]
-	public class ContentFileChatListAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter
+	public unsafe class ContentFileChatListAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter
 	{
 		internal static IntPtr class_ref {
 			get {

@@ -12,7 +12,7 @@ namespace Com.Lorriren.Videobox.View.MM.Contentfile {
 	/// the Java class breaks every lookup in this file.
 	/// </summary>
 	[Android.Runtime.Register ("com/lorriren/videobox/view/mm/contentfile/ContentFileChatListFragment", DoNotGenerateAcw=true)]
-	public class ContentFileChatListFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Com.Lorriren.Videobox.View.MM.Contentfile.ContentFileChatListAdapter.IOnRecyclerViewListener {
+	public unsafe class ContentFileChatListFragment : US.Torletor.Androidlib.App.ZMDialogFragment, Com.Lorriren.Videobox.View.MM.Contentfile.ContentFileChatListAdapter.IOnRecyclerViewListener {
 		/// <summary>
 		/// One shared lookup table for the Java class; every method call below resolves its JNI
 		/// signature through it, so the type name here must match the Register attribute above.

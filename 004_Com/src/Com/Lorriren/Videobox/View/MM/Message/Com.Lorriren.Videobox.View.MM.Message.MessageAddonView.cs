@@ -7,7 +7,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.message']/class[@name='MessageAddonView']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/message/MessageAddonView", DoNotGenerateAcw=true)]
-	public class MessageAddonView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView {
+	public class MessageAddonView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView {
 		/// <summary>
 		/// Cached JNI field ID for the Java field mActionBarLinear; it starts at zero and is looked
 		/// up on first use, then reused for every instance because field IDs belong to the class,

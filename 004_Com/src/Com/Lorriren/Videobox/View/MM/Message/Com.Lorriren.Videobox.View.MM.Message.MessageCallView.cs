@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.View.MM.Message
 {
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/message/MessageCallView", DoNotGenerateAcw=true)]
-	public class MessageCallView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView {
+	public class MessageCallView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView {
 
 		/// <summary>
 		/// All field, method and constructor lookups below resolve through this one table keyed on

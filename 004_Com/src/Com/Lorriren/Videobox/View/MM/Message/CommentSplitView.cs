@@ -7,7 +7,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.message']/class[@name='CommentSplitView']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/message/CommentSplitView", DoNotGenerateAcw=true)]
-	public class CommentSplitView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView
+	public class CommentSplitView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView
 	{
 		/// <summary>
 		/// Resolves the Java class and method IDs for this type once; every call below goes through

@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.message']/class[@name='MessageBelowNewMsgView']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/message/MessageBelowNewMsgView", DoNotGenerateAcw=true)]
-	public class MessageBelowNewMsgView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView {
+	public class MessageBelowNewMsgView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view.mm.message']/class[@name='MessageBelowNewMsgView']/method[@name='getMessageItem' and count(parameter)=0]"
 		static Delegate cb_getMessageItem;
 #pragma warning disable 0169

@@ -16,7 +16,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message
     /// 链接消息预览界面
     /// </summary>
     [global::Android.Runtime.Register("com/lorriren/videobox/view/mm/message/MessageLinkPreviewView", DoNotGenerateAcw = true)]
-    public class MessageLinkPreviewView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView, global::US.Torletor.Androidlib.Widget.ZMTextView.IOnClickLinkListener
+    public class MessageLinkPreviewView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView, global::US.Torletor.Androidlib.Widget.ZMTextView.IOnClickLinkListener
     {
         /// <summary>
         /// Each field property reads or writes the Java field directly by name and JNI type. The

@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message {
     /// library.
     /// </summary>
     [Android.Runtime.Register ("com/lorriren/videobox/view/mm/message/MessageRemoveHistoryView", DoNotGenerateAcw=true)]
-    public class MessageRemoveHistoryView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView {
+    public class MessageRemoveHistoryView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView {
         /// <summary>
         /// One member table per Java class. Every JNI lookup in this type goes through it, so the
         /// class name here must match the Register attribute exactly.

@@ -8,7 +8,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message {
     /// MessageRemoveHistoryView, with the added field mTxtMessage and method inflateLayout.
     /// </summary>
     [Android.Runtime.Register ("com/lorriren/videobox/view/mm/message/MessageSystemView", DoNotGenerateAcw=true)]
-    public class MessageSystemView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView {
+    public class MessageSystemView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView {
         /// <summary>
         /// Binds the protected Java field mTxtMessage directly. Each get or set is a JNI field
         /// access, not a cached value.

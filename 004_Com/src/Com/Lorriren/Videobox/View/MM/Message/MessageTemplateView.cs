@@ -6,7 +6,7 @@ namespace Com.Lorriren.Videobox.View.MM.Message {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.message']/class[@name='MessageTemplateView']"
 	[global::Android.Runtime.RegisterAttribute ("com/lorriren/videobox/view/mm/message/MessageTemplateView", DoNotGenerateAcw=true)]
-	public class MessageTemplateView : global::Com.Lorriren.Videobox.View.MM.Message.AbsMessageView {
+	public class MessageTemplateView : global::Com.Lorriren.Videobox.View.MM.AbsMessageView {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.message']/class[@name='MessageTemplateView']/field[@name='mImgStarred']"
 		[Register ("mImgStarred")]
 		protected global::Android.Widget.ImageView MImgStarred {

@@ -9,7 +9,7 @@ namespace Com.Lorriren.Videobox.View.MM.Sticker {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorriren.videobox.view.mm.sticker']/class[@name='CommonEmoji']"
 	[global::Android.Runtime.Register ("com/lorriren/videobox/view/mm/sticker/CommonEmoji", DoNotGenerateAcw=true)]
-	public class CommonEmoji : global::Java.Lang.Object {
+	public unsafe class CommonEmoji : global::Java.Lang.Object {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorriren.videobox.view.mm.sticker']/class[@name='CommonEmoji']/method[@name='getCategory' and count(parameter)=0]"

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorriren.Videobox.Confapp.Component.Sink.Video {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lorriren.videobox.confapp.component.sink.video']/interface[@name='IVideoStatusSink']"
 	[Register ("com/lorriren/videobox/confapp/component/sink/video/IVideoStatusSink", "", "Com.Lorriren.Videobox.Confapp.Component.Sink.Video.IVideoStatusSinkInvoker")]
-	internal partial interface IVideoStatusSink : IJavaObject {
+	public partial interface IVideoStatusSink : IJavaObject {
 
 		// declaration: void onCameraStatusEvent()
 		unsafe void OnCameraStatusEvent ();

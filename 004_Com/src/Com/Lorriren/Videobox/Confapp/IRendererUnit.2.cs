@@ -1,0 +1,70 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Lorriren.Videobox.Confapp {
+
+	[Register ("com/lorriren/videobox/confapp/IRendererUnit", "", "Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker")]
+	public partial interface IRendererUnit : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		int Bottom {
+			[Register ("getBottom", "()I", "GetGetBottomHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		int Height {
+			[Register ("getHeight", "()I", "GetGetHeightHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		bool IsPaused {
+			[Register ("isPaused", "()Z", "GetIsPausedHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		int Left {
+			[Register ("getLeft", "()I", "GetGetLeftHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		long RendererInfo {
+			[Register ("getRendererInfo", "()J", "GetGetRendererInfoHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		int Right {
+			[Register ("getRight", "()I", "GetGetRightHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		int Top {
+			[Register ("getTop", "()I", "GetGetTopHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		string UnitName {
+			[Register ("getUnitName", "()Ljava/lang/String;", "GetGetUnitNameHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+			[Register ("setUnitName", "(Ljava/lang/String;)V", "GetSetUnitName_Ljava_lang_String_Handler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] set;
+		}
+
+		int Width {
+			[Register ("getWidth", "()I", "GetGetWidthHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")] get;
+		}
+
+		[Register ("clearRenderer", "()V", "GetClearRendererHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void ClearRenderer ();
+
+		[Register ("onCreate", "()V", "GetOnCreateHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void OnCreate ();
+
+		[Register ("onDestroy", "()V", "GetOnDestroyHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void OnDestroy ();
+
+		[Register ("onGLViewSizeChanged", "(II)V", "GetOnGLViewSizeChanged_IIHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void OnGLViewSizeChanged (int p0, int p1);
+
+		[Register ("onIdle", "()V", "GetOnIdleHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void OnIdle ();
+
+		[Register ("pause", "()V", "GetPauseHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void Pause ();
+
+		[Register ("resume", "()V", "GetResumeHandler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void Resume ();
+
+		[Register ("updateUnitInfo", "(Lcom/lorriren/videobox/confapp/RendererUnitInfo;)V", "GetUpdateUnitInfo_Lcom_lorriren_videobox_confapp_RendererUnitInfo_Handler:Com.Lorriren.Videobox.Confapp.IRendererUnitInvoker, MobileRTC_Droid")]
+		void UpdateUnitInfo (Com.Lorriren.Videobox.Confapp.RendererUnitInfo p0);
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Lorriren.Videobox.Eventbus {
+	[global::Android.Runtime.Register ("com/lorriren/videobox/eventbus/ZMTemplateSelectProcessingEvent", DoNotGenerateAcw=true)]
+	public partial class ZMTemplateSelectProcessingEvent : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/eventbus/ZMTemplateSelectProcessingEvent", typeof (ZMTemplateSelectProcessingEvent));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ZMTemplateSelectProcessingEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Lorriren.Videobox.View.Sip {
+	[global::Android.Runtime.Register ("com/lorriren/videobox/view/sip/AbstractSharedLineItem", DoNotGenerateAcw=true)]
+	public abstract partial class AbstractSharedLineItem : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/sip/AbstractSharedLineItem", typeof (AbstractSharedLineItem));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AbstractSharedLineItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public abstract int ViewType {
+			[Register ("getViewType", "()I", "GetGetViewTypeHandler")] get;
+		}
+	}
+}

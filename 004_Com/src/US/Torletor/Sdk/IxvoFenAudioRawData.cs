@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace US.Torletor.Sdk {
+	[global::Android.Runtime.Register ("us/zoom/sdk/IxvoFenAudioRawData", DoNotGenerateAcw=true)]
+	public partial class IxvoFenAudioRawData : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("us/zoom/sdk/IxvoFenAudioRawData", typeof (IxvoFenAudioRawData));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected IxvoFenAudioRawData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
