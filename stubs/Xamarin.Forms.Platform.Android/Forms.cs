@@ -28,6 +28,7 @@ namespace Xamarin.Forms
             Device.SetIdiom(TargetIdiom.Phone);
             Device.Info = new AndroidDeviceInfo();
             DependencyService.Register<ISystemResourcesProvider, ResourcesProvider>();
+            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             IsInitialized = true;
         }
 

@@ -8,7 +8,7 @@ using Android.Views;
 using EVBERA.GALMEVO.SV.Droid.Services;
 using EVBERA.GALMEVO.SV.Services.Implement;
 using EVBERA.GALMEVO.SV.ViewModels;
-using EVBERA.GALMEVO.SV.ViewModels.EnumList;
+using static EVBERA.GALMEVO.SV.ViewModels.EnumList;
 using EVBERA.GALMEVO.SV.Views.Master;
 using FFImageLoading.Forms.Platform;
 using Plugin.CurrentActivity;

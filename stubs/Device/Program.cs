@@ -1,0 +1,43 @@
+// The device stand-in's console: starts the head, prints the screen whenever it settles and has
+// changed, and reads commands (tap N, type N text, back, scan text, push …, link URI, quit).
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+
+namespace Device
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            var phone = new Phone();
+            phone.Notice += line => Console.WriteLine("  ! " + line);
+            var commands = new BlockingCollection<string>();
+            new Thread(() => { string l; while ((l = Console.ReadLine()) != null) commands.Add(l); commands.CompleteAdding(); }) { IsBackground = true }.Start();
+            phone.Start();
+            string shown = null, front = null;
+            void Print()
+            {
+                var screen = phone.Show();
+                front = phone.Screen.Front();
+                if (screen != shown) { Console.Write(screen); Console.WriteLine(); shown = screen; }
+            }
+            while (!phone.Closed)
+            {
+                phone.RunUntilSettled(int.MaxValue, () => { if (phone.Screen.Front() != front) Print(); });
+                Print();
+                if (!commands.TryTake(out var command, 100))
+                {
+                    if (commands.IsCompleted) break;
+                    continue;
+                }
+                Console.WriteLine("> " + command);
+                if (command.Trim() == "quit") break;
+                var problem = phone.Execute(command);
+                if (problem != null) Console.WriteLine("  ? " + problem);
+                shown = null;
+            }
+            return 0;
+        }
+    }
+}
