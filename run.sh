@@ -10,4 +10,4 @@ dotnet stubs/SchoolServer/bin/Debug/net10.0/SchoolServer.dll --urls "http://127.
 server=$!
 trap 'kill $server' EXIT
 until (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; do sleep 0.2; done
-SCHOOL_SERVER_URL="http://127.0.0.1:$port" dotnet stubs/Device/bin/Debug/net10.0/Device.dll
+SCHOOL_SERVER_URL="http://127.0.0.1:$port" dotnet stubs/Device/bin/Debug/net10.0/Device.dll "$@"

@@ -31,6 +31,9 @@ namespace Device
             launcher = this.head.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
                 ?? throw new InvalidOperationException($"{this.head.GetName().Name} has no [Activity(MainLauncher = true)] class");
             SettleMillis = int.TryParse(System.Environment.GetEnvironmentVariable("DEVICE_SETTLE_MS"), out var ms) ? ms : 400;
+            // A phone has a position: DEVICE_LOCATION "latitude;longitude", by default the seeded school's grounds.
+            var at = (System.Environment.GetEnvironmentVariable("DEVICE_LOCATION") ?? "10.7628;106.6825").Split(';');
+            Xamarin.Essentials.Geolocation.DeviceLocation = new Xamarin.Essentials.Location(double.Parse(at[0], System.Globalization.CultureInfo.InvariantCulture), double.Parse(at[1], System.Globalization.CultureInfo.InvariantCulture));
             Android.App.DeviceEvents.Notice += line => { lock (Events) Events.Add(line); Notice?.Invoke(line); };
             DiagnosticListener.AllListeners.Subscribe(new Observer<DiagnosticListener>(l =>
             {
@@ -44,6 +47,8 @@ namespace Device
         }
 
         public Activity Activity { get; private set; }
+        /// <summary>This phone's push subscription (player id).</summary>
+        public string PushId { get; } = Guid.NewGuid().ToString();
         public Screen Screen { get; } = new Screen();
         public List<string> Events { get; } = new List<string>();
         public int SettleMillis { get; set; }
@@ -57,18 +62,30 @@ namespace Device
             return Assembly.Load(name);
         }
 
-        /// <summary>Starts the launcher activity on this thread, which becomes the main thread.</summary>
-        public void Start(Intent intent = null)
+        /// <summary>Shows the page of that type name instead of starting the launcher (PageActivity).</summary>
+        public void StartPage(string typeName)
+        {
+            PageActivity.Page = PageActivity.Find(typeName);
+            Start(null, typeof(PageActivity));
+        }
+
+        /// <summary>Starts the launcher activity (or the given one) on this thread, which becomes the main thread.</summary>
+        public void Start(Intent intent = null, Type activityType = null)
         {
             Looper.PrepareMainLooper();
             SynchronizationContext.SetSynchronizationContext(Android.App.Application.SynchronizationContext);
-            var activity = (Activity)Activator.CreateInstance(launcher);
+            // A new start shows none of an earlier run's dialogs or popups (tests start several phones in one process).
+            Xamarin.Forms.Platform.Android.PopupManager.Open.Clear();
+            if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0) Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false);
+            var activity = (Activity)Activator.CreateInstance(activityType ?? launcher);
             activity.Intent = intent ?? new Intent(Intent.ActionMain);
             activity.Finished += (s, e) => Close((Activity)s);
             Activity = activity;
             Lifecycle("OnCreate", (Bundle)null);
             Lifecycle("OnStart");
             Lifecycle("OnResume");
+            // The phone's push subscription arrives a moment after the start, from the push service's thread.
+            System.Threading.Tasks.Task.Run(() => Com.OneSignal.OneSignal.Current.SetIds(PushId, null));
         }
 
         void Lifecycle(string name, params object[] args)
@@ -140,7 +157,8 @@ namespace Device
                     case "scan": return ZXing.Net.Mobile.Forms.ZXingScannerView.DeliverScan(new ZXing.Result(Rest(line), null, null, ZXing.BarcodeFormat.QR_CODE)) ? null : "no scanner is on screen";
                     case "push": return Push(parts.Length > 1 ? parts[1] : "", Rest(line, 2));
                     case "link": Link(Rest(line)); return null;
-                    default: return "commands: tap N | type N text | back | scan text | push received|opened json | link URI | quit";
+                    case "photo": Plugin.Media.CrossMedia.NextPhotoPath = Rest(line); return null;
+                    default: return "commands: tap N | type N text | back | scan text | push received|opened json | link URI | photo PATH | quit";
                 }
             }
             catch (Exception e) { Crash(e is TargetInvocationException t ? t.InnerException : e); return null; }

@@ -1,5 +1,6 @@
 // The device stand-in's console: starts the head, prints the screen whenever it settles and has
-// changed, and reads commands (tap N, type N text, back, scan text, push …, link URI, quit).
+// changed, and reads commands (tap N, type N text, back, scan text, push …, link URI, photo PATH, quit).
+// `--page Type.Name` shows that page instead of starting the head.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -14,7 +15,8 @@ namespace Device
             phone.Notice += line => Console.WriteLine("  ! " + line);
             var commands = new BlockingCollection<string>();
             new Thread(() => { string l; while ((l = Console.ReadLine()) != null) commands.Add(l); commands.CompleteAdding(); }) { IsBackground = true }.Start();
-            phone.Start();
+            if (args.Length == 2 && args[0] == "--page") phone.StartPage(args[1]);
+            else phone.Start();
             string shown = null, front = null;
             void Print()
             {

@@ -93,7 +93,9 @@ namespace Device
             {
                 case Label label:
                     var text = label.FormattedText?.ToString() ?? label.Text;
-                    if (!string.IsNullOrWhiteSpace(text)) Add(pad + text.Trim().Replace("\n", " / "), target);
+                    // A circle drawn under the text in its grid cell (a calendar's today or selected date) shows as "(text)".
+                    if (label.Parent is Grid lg && lg.Children.TakeWhile(s => s != label).Any(s => s is Xamarin.Forms.Shapes.Ellipse && s.IsVisible && Grid.GetRow(s) == Grid.GetRow(label) && Grid.GetColumn(s) == Grid.GetColumn(label))) text = $"({text})";
+                    if (!string.IsNullOrWhiteSpace(text)) Add(pad + text.Trim().Replace("\n", " / "), label.FormattedText?.Spans.FirstOrDefault(sp => sp.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? target);
                     return;
                 case Button button:
                     Add($"{pad}[{button.Text}]{(button.IsEnabled ? "" : " (disabled)")}", button);
@@ -125,8 +127,14 @@ namespace Device
                 case ImageButton imageButton:
                     Add($"{pad}[image {Source(imageButton.Source)}]", imageButton);
                     return;
+                case ZXing.Net.Mobile.Forms.ZXingBarcodeImageView code:
+                    Add($"{pad}({code.BarcodeFormat} {code.BarcodeValue})", target);
+                    return;
                 case Image image:
                     if (target != null && target == (object)image) Add($"{pad}(image {Source(image.Source)})", target);
+                    return;
+                case WebView web:
+                    Add($"{pad}(web {(web.Source is HtmlWebViewSource html ? WebText(html.Html) : web.Source is UrlWebViewSource url ? WebText(WebPages.Load(web, url.Url)) : "")})", target);
                     return;
                 case ListView list:
                     ListLines(list, pad, depth);
@@ -134,14 +142,27 @@ namespace Device
                 case ItemsView items:
                     ItemsLines(items, pad, depth);
                     return;
+                case Layout<View> dots when lines.Count > 0 && dots.Children.Count > 0 && dots.Children.All(v => v is Xamarin.Forms.Shapes.Shape):
+                    // A row of shapes (event dots) shows as "•" each after the line before it; rows drawn over each other show as the fullest.
+                    var last = lines[lines.Count - 1];
+                    lines[lines.Count - 1] = (last.text.TrimEnd('•') + new string('•', Math.Max(last.text.Length - last.text.TrimEnd('•').Length, dots.Children.Count(v => v.IsVisible))), last.target, last.layer);
+                    return;
             }
             var textProperty = element.GetType().GetProperty("Text", typeof(string));
             var clicked = element.GetType().GetMethod("SendClicked", System.Type.EmptyTypes);
             if (clicked != null) target = element;
             if (textProperty != null && !(element is Layout) && !string.IsNullOrWhiteSpace((string)textProperty.GetValue(element)))
                 Add(pad + (clicked != null ? $"[{textProperty.GetValue(element)}]" : (string)textProperty.GetValue(element)), target);
-            foreach (var child in ((IElementController)element).LogicalChildren) Walk(child, target, depth);
+            var children = element is Grid ? ((IElementController)element).LogicalChildren.OrderBy(c => Grid.GetRow(c)).ThenBy(c => Grid.GetColumn(c)) : ((IElementController)element).LogicalChildren.AsEnumerable();
+            foreach (var child in children) Walk(child, element is Grid g && child is View c && c.InputTransparent ? Beneath(g, c) ?? target : target, depth);
         }
+
+        /// <summary>A tappable view that an input-transparent grid child lies over in the same cell: the finger reaches it.</summary>
+        static View Beneath(Grid g, View c) => g.Children.TakeWhile(s => s != c).LastOrDefault(s => Tappable(s) && Grid.GetRow(s) == Grid.GetRow(c) && Grid.GetColumn(s) <= Grid.GetColumn(c) && Grid.GetColumn(s) + Grid.GetColumnSpan(s) > Grid.GetColumn(c));
+
+        /// <summary>The text a web view shows of its HTML: no tags, styles or scripts.</summary>
+        static string WebText(string html) => System.Text.RegularExpressions.Regex.Replace(System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(
+            System.Text.RegularExpressions.Regex.Replace(html ?? "", @"<(style|script|head)\b.*?</\1>", " ", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]*>", " ")), @"\s+", " ").Trim();
 
         static string Source(ImageSource source) => source is FileImageSource f ? f.File : source is UriImageSource u ? Str(u.Uri) : source?.GetType().Name;
 
@@ -153,7 +174,10 @@ namespace Device
                 for (int g = 0; g < cells.Count; g++)
                 {
                     var group = cells.GetGroup(g);
-                    Add($"{pad}# {Str(group.HeaderContent?.BindingContext ?? group.ListProxy.ProxiedEnumerable)}");
+                    int before = lines.Count;
+                    if (group.HeaderContent is ViewCell header) Walk(header.View, null, depth);
+                    if (lines.Count == before) Add($"{pad}# {Str(group.HeaderContent?.BindingContext ?? group.ListProxy.ProxiedEnumerable)}");
+                    else lines[before] = ($"{pad}# {lines[before].text.TrimStart()}", lines[before].target, layer);
                     for (int i = 0; i < group.Count; i++) CellLines(list, group[i], (g, i), pad + "  ", depth + 1);
                 }
                 return;
@@ -223,6 +247,9 @@ namespace Device
                 case ValueTuple<ItemsView, object> item:
                     if (item.Item1 is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None) selectable.SelectedItem = item.Item2;
                     else return $"line {n}: the list does not select";
+                    break;
+                case Span span:
+                    foreach (var tap in span.GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) tap.Command?.Execute(tap.CommandParameter);
                     break;
                 case View view when Tappable(view):
                     foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) tap.SendTapped(view);

@@ -164,9 +164,16 @@ Post("/api/student/SV_GetLichHocLichThi", UK, BadRequest, b =>
         .Select(g => new { Ngay = g.Key, Thu = Store.Thu(g.Key), DSLich = g.OrderBy(l => Int(l["TuTiet"])).Select(l => { var c = (JObject)l.DeepClone(); c.Remove("MaDiemDanh"); c.Remove("Attended"); return c; }) });
 });
 Post("/api/student/SV_GetThongTinHocTap", UK, BadRequest, b => Me(b)?["LearningInfo"]);
-Post("/api/student/SV_GetKetQuaHocTap", UK, BadRequest, b => Me(b)?["Results"]);
+Post("/api/student/SV_GetKetQuaHocTap", UK, BadRequest, b => Me(b) is JObject s ? s["Results"]!.Select(g => new JObject((JObject)g) { ["BatBuocKhaoSat"] = JObject.FromObject(SurveyGate(s)) }) : null);
 Post("/api/student/SV_GetThongTinDiemDanh", UK, BadRequest, b => Me(b)?["Absences"]);
-Post("/api/student/SV_GetChuongTrinhKhung", UK, BadRequest, b => Me(b)?["Curriculum"]);
+Post("/api/student/SV_GetChuongTrinhKhung", UK, BadRequest, b => Me(b)?["Curriculum"]!.Select(Semester));
+// Each subject of a curriculum semester also carries its credits as SoDVHT and the semester's required/elective credit totals.
+static JToken Semester(JToken sem)
+{
+    var c = sem.DeepClone();
+    foreach (var m in c.SelectTokens("$.*.DSMonHoc[*]")) { m["SoTCBatBuoc"] = c["MonHocBatBuoc"]?["SoTinChi"]; m["SoTCTuChon"] = c["MonHocTuChon"]?["SoTinChi"]; m["SoDVHT"] = m["SoTinChi"]; }
+    return c;
+}
 Mb("/api/student/SV_GetKetQuaTongKetHocKy", d => Me(d)?["SemesterSummary"]);
 Mb("/api/student/SV_GetDotTheoSinhVien", d => Me(d)?["Batches"]);
 Mb("/api/student/SV_GetKetQuaHocTapTheoDot", d => Me(d)?["BatchResults"]?[Str(d["IDDot"])] ?? new JArray());
@@ -188,7 +195,8 @@ Post("/api/student/SV_GetThongBaoSinhVien", UK, BadRequest, b =>
     var s = Me(b);
     if (s == null) return BadRequest;
     var type = Int(b["Type"]);
-    var rows = Announces(s).Where(a => type == 1 ? ReadAt(a, s) == null : type == 2 ? ReadAt(a, s) != null : true)
+    // the app's filter: 1 new (last 7 days) and unread, 2 unread, 3 read, 4 all
+    var rows = Announces(s).Where(a => type == 1 ? ReadAt(a, s) == null && (DateTime.Today - Date(a["NgayTao"])).TotalDays <= 7 : type == 2 ? ReadAt(a, s) == null : type == 3 ? ReadAt(a, s) != null : true)
         .OrderByDescending(a => Str(a["NgayTao"]))
         .Select(a => new JObject { ["Id"] = a["Id"], ["TieuDe"] = a["TieuDe"], ["NoiDung"] = a["NoiDung"], ["NgayTao"] = a["NgayTao"], ["NgayXem"] = ReadAt(a, s), ["ThoiGian"] = Date(a["NgayTao"]).ToString("dd/MM/yyyy") });
     return Page(rows, Int(b["Page"]), Int(b["PageSize"]) > 0 ? Int(b["PageSize"]) : 50);
@@ -205,8 +213,8 @@ Post("/api/student/SV_UpdateViewThongBaoSinhVien", ["Id", "UserID", "Uid", "Syst
 
 // surveys
 IEnumerable<JObject> Surveys(JObject s) => db.Root["Surveys"]!.Cast<JObject>().Where(x => Int(x["StudentId"]) == Int(s["Login"]!["UserID"]));
-Post("/api/student/SV_KiemTraBatBuocKhaoSat", UK, BadRequest, b => Me(b) is JObject s
-    ? new { IsBatBuoc = Surveys(s).Any(x => (bool?)x["IsBatBuoc"] == true && Int(x["TrangThai"]) == 2), UrlPortal = "{base}/web/khao-sat" } : BadRequest);
+object SurveyGate(JObject s) => new { IsBatBuoc = Surveys(s).Any(x => (bool?)x["IsBatBuoc"] == true && Int(x["TrangThai"]) == 2), UrlPortal = "{base}/web/khao-sat" };
+Post("/api/student/SV_KiemTraBatBuocKhaoSat", UK, BadRequest, b => Me(b) is JObject s ? SurveyGate(s) : BadRequest);
 Post("/api/student/SV_GetDSPhieuKhaoSat", ["TrangThaiKhaoSat", "UserID", "Uid", "SystemID"], BadRequest, b =>
 {
     var s = Me(b);
@@ -243,7 +251,7 @@ Post("/api/student/SV_GetDSTinTucThuocLoai", ["IDLoaiTinTuc", "UserID", "Uid", "
 Post("/api/student/SV_GetNoiDungTinTuc", ["NewsID", "IDLoaiTinTuc", "UserID", "Uid", "SystemID"], BadRequest, b =>
 {
     var n = Me(b) is JObject s ? OldNews(s).SelectMany(t => t["DSTinTuc"]!).FirstOrDefault(x => Int(x["IDTinTuc"]) == Int(b["NewsID"])) : null;
-    return n == null ? null : new { NewsID = n["IDTinTuc"], TieuDeTin = n["TieuDeTinTuc"], NoiDungTin = n["NoiDungTin"], NgayDangTin = n["NgayDangTin"], IDLoaiTinTuc = b["IDLoaiTinTuc"], UrlPortal = "{base}/web/tin-tuc-" + Str(n["IDTinTuc"]) };
+    return n == null ? null : new { NewsID = n["IDTinTuc"], TieuDeTin = n["TieuDeTinTuc"], NoiDungTin = n["NoiDungTin"], NgayDangTin = n["NgayDangTin"], IDLoaiTinTuc = b["IDLoaiTinTuc"], UrlPortal = "{base}/portal" };
 });
 
 // news, V2: the school's at /api/student/, the central service's at the root
@@ -272,7 +280,7 @@ foreach (var (prefix, source) in new[] { ("/api/student/", "School"), ("/", "Cen
         var n = news["Items"]!.FirstOrDefault(x => Int(x["ID"]) == Int(d["IDTinTuc"]));
         if (n == null) return null;
         n["SoLuotXem"] = Int(n["SoLuotXem"]) + 1;
-        return new { ID = n["ID"], TieuDe = n["TieuDe"], MoTa = n["MoTa"], NoiDung = n["NoiDung"], NgayTao = n["NgayTao"], IDDanhMuc = n["IDDanhMuc"], TenDanhMuc = n["TenDanhMuc"], SoLanXem = n["SoLuotXem"], FileAttachIDs = new JArray() };
+        return new { ID = n["ID"], TieuDe = n["TieuDe"], MoTa = n["MoTa"], NoiDung = n["NoiDung"], NgayTao = n["NgayTao"], IDDanhMuc = n["IDDanhMuc"], TenDanhMuc = n["TenDanhMuc"], SoLanXem = n["SoLuotXem"], FileAttachIDs = n["FileAttachIDs"] ?? new JArray() };
     });
 }
 
@@ -280,7 +288,7 @@ foreach (var (prefix, source) in new[] { ("/api/student/", "School"), ("/", "Cen
 const string Site = "/school/api/apiSinhVien/";
 IEnumerable<JObject> Today(JObject s) => s["Lessons"]!.Cast<JObject>().Where(l => Date(l["Ngay"]) == DateTime.Today && (bool?)l["IsLichHoc"] != false);
 Post(Site + "SV_GetLichHocTheoNgay", null, null, b => Me(b) is JObject s
-    ? new { IsError = false, Message = "", Result = Today(s).Select(l => new { ID = l["Id"], IDSinhVien = b["IDSinhVien"], NgayHoc = l["Ngay"], IDLichHoc = l["Id"], TenMonHoc = l["TenMonHoc"], MaLopHocPhan = l["MaLopHocPhan"], TietHoc = $"{l["TuTiet"]} - {l["DenTiet"]}", TenPhong = l["TenPhong"], MaPhong = l["MaPhong"], IsDaDiemDanh = l["Attended"] != null }) }
+    ? new { IsError = false, Message = "", Result = Today(s).Select(l => new { ID = l["Id"], IDSinhVien = b["IDSinhVien"], NgayHoc = l["Ngay"], IDLichHoc = l["Id"], MaMonHoc = l["MaHocPhan"], TenMonHoc = l["TenMonHoc"], MaLopHocPhan = l["MaLopHocPhan"], MaLopHoc = s["Login"]!["MaLop"], TietHoc = $"{l["TuTiet"]} - {l["DenTiet"]}", IsLyThuyet = l["IsLyThuyet"], TenPhong = l["TenPhong"], MaPhong = l["MaPhong"], LocationTruong = db.School(Int(s["Uid"]))?["LocationTruong"], BanKinhTruong = db.School(Int(s["Uid"]))?["BanKinhTruong"], IsDaDiemDanh = l["Attended"] != null }) }
     : new { IsError = true, Message = "Không tìm thấy sinh viên" });
 Post(Site + "SV_LuuDiemDanhByCode", null, null, b =>
 {
@@ -313,7 +321,7 @@ foreach (var prefix in new[] { "/pay/", "/api/student/" })
         return r == null ? new { DSPhieuThu = new JArray(), Error = "Không tìm thấy phiếu thu" } : new { DSPhieuThu = r["ChiTiet"], Error = "" };
     });
 }
-Post("/pay/SV_GetCongNoThanhToan", null, null, b => Me(b) is JObject s
+Post("/pay/SV_GetCongNoThanhToan", null, null, b => db.Student(Int(b["UserID"])) is JObject s
     ? new { DSCongNo = Debts(s, Int(b["IDDot"])).Where(x => (bool?)x["ChoPhepThanhToan"] == true && (decimal?)x["CongNo"] > 0), Error = "" } : new { DSCongNo = new JArray(), Error = "Không tìm thấy sinh viên" });
 Post("/pay/SV_GetNganHangThanhToan", null, null, b =>
 {
@@ -378,6 +386,7 @@ Post("/api/job/TEMPL_UpdateLuotDownLoad", UK, false, b =>
 var files = Path.Combine(AppContext.BaseDirectory, "files");
 app.MapGet("/files/{name}", (string name) => File.Exists(Path.Combine(files, Path.GetFileName(name)))
     ? Results.File(Path.Combine(files, Path.GetFileName(name)), name.EndsWith(".pdf") ? "application/pdf" : "application/octet-stream", name) : Results.NotFound());
+app.MapGet("/portal/Resource/Upload/File/{name}", (string name) => Results.Redirect("/files/" + Uri.EscapeDataString(name)));
 
 // ---- common: feedback
 Post("/api/apiquangcao/SendLienHeGopY", null, null, b =>

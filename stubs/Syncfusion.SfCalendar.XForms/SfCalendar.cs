@@ -83,12 +83,23 @@ namespace Syncfusion.SfCalendar.XForms
 
         public SfCalendar() { Refresh(); }
 
-        // The first page is announced (MonthChanged) once the calendar is on screen, after the page that holds it is built.
+        // The first page is announced (MonthChanged) once the calendar is on screen: after the page that holds it is built,
+        // when it and its parents are visible.
         protected override void OnParentSet()
         {
             base.OnParentSet();
             if (Parent != null && !shown)
-                Device.BeginInvokeOnMainThread(() => { shown = true; Refresh(); });
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    for (Element e = this; e != null; e = e.Parent) e.PropertyChanged += (s, a) => { if (a.PropertyName == nameof(IsVisible)) Show(); };
+                    Show();
+                });
+        }
+
+        void Show()
+        {
+            for (Element e = this; e != null; e = e.Parent) if (e is VisualElement v && !v.IsVisible) return;
+            if (!shown) { shown = true; Refresh(); }
         }
 
         // Moves one page (a month, or NumberOfWeeksInView weeks) forward or back.

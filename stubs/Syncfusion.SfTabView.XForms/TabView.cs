@@ -47,6 +47,7 @@ namespace Syncfusion.XForms.TabView
         public double FontIconFontSize { get => (double)GetValue(FontIconFontSizeProperty); set => SetValue(FontIconFontSizeProperty, value); }
 
         internal event EventHandler Updated;
+        protected override void OnBindingContextChanged() { base.OnBindingContextChanged(); Updated?.Invoke(this, EventArgs.Empty); }
         static void Changed(BindableObject b, object o, object n) => ((SfTabItem)b).Updated?.Invoke(b, EventArgs.Empty);
     }
 
@@ -126,6 +127,7 @@ namespace Syncfusion.XForms.TabView
             base.OnBindingContextChanged();
             if (Items != null)
                 foreach (var item in Items) SetInheritedBindingContext(item, BindingContext);
+            Rebuild();
         }
 
         void SelectionMoved(int index)
@@ -146,15 +148,17 @@ namespace Syncfusion.XForms.TabView
                 var item = Items[i];
                 int index = i;
                 var cell = new ContentView { HorizontalOptions = LayoutOptions.FillAndExpand };
-                if (item.HeaderContent != null) { SetInheritedBindingContext(item.HeaderContent, BindingContext); cell.Content = item.HeaderContent; }
+                if (item.HeaderContent != null) cell.Content = item.HeaderContent;
                 else cell.Content = new Label { Text = item.Title, TextColor = index == SelectedIndex ? item.SelectionColor : item.TitleFontColor, FontSize = item.TitleFontSize, FontAttributes = item.TitleFontAttributes, HorizontalTextAlignment = TextAlignment.Center };
                 cell.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(() => SelectedIndex = index) });
                 header.Children.Add(cell);
+                if (item.HeaderContent != null) SetInheritedBindingContext(item.HeaderContent, item.BindingContext);
             }
             if (count == 0 && OverflowMode == OverflowMode.CenterButton && CenterButtonView != null)
                 header.Children.Add(new ContentView { Content = CenterButtonView });
             var selected = SelectedIndex >= 0 && SelectedIndex < count ? Items[SelectedIndex].Content : null;
             if (body.Content != selected) body.Content = selected;
+            if (selected != null) SetInheritedBindingContext(selected, Items[SelectedIndex].BindingContext);
             header.IsVisible = DisplayMode != TabDisplayMode.NoHeader;
             if (layout.Children.IndexOf(header) != (TabHeaderPosition == TabHeaderPosition.Top ? 0 : 1))
             {

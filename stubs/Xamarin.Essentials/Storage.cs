@@ -9,14 +9,11 @@ namespace Xamarin.Essentials
 {
     public static class FileSystem
     {
-        static string appDataDirectory;
-
         /// <summary>APP_DATA_DIR when set, else a folder under the user's local application data.</summary>
         public static string AppDataDirectory
         {
             get
             {
-                if (appDataDirectory != null) return appDataDirectory;
                 var dir = Environment.GetEnvironmentVariable("APP_DATA_DIR");
                 if (string.IsNullOrEmpty(dir))
                 {
@@ -24,7 +21,7 @@ namespace Xamarin.Essentials
                     dir = Path.Combine(string.IsNullOrEmpty(root) ? Path.GetTempPath() : root, "student-app");
                 }
                 Directory.CreateDirectory(dir);
-                return appDataDirectory = dir;
+                return dir;
             }
         }
     }

@@ -136,7 +136,7 @@ namespace Xamarin.Forms
                 }
             }
 
-            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+            public IIsolatedStorageFile GetUserStoreForApplication() => new FileStore();
 
             public void OpenUriAction(Uri uri) => Android.App.DeviceEvents.Show($"[open] {uri}");
 
@@ -152,6 +152,19 @@ namespace Xamarin.Forms
             public void QuitApplication() { }
 
             public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(Math.Min(widthConstraint, 100), Math.Min(heightConstraint, 40)));
+        }
+
+        // The app's isolated storage (Forms' image cache): a folder in the app's data folder.
+        sealed class FileStore : IIsolatedStorageFile
+        {
+            static readonly string Root = Path.Combine(System.Environment.GetEnvironmentVariable("APP_DATA_DIR") is string d && d != "" ? d : Path.GetTempPath(), "isolated");
+            static string Full(string path) => Path.Combine(Root, path);
+            public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult((DateTimeOffset)File.GetLastWriteTimeUtc(Full(path)));
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
         }
     }
 }

@@ -398,7 +398,7 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
             await PopupNavigation.Instance.PushAsync(new Views.BusyPopupPage()).ContinueWith(t =>
             {
                 bool res = reqeust.LogoutRequest(dataBus.GetToken(), dataBus.GetUniversityID().Value).Result;
-                reqeust.UnsubscribeFCMDevice(dataBus.GetDeviceRegistration().OSKey);
+                reqeust.UnsubscribeFCMDevice(dataBus.GetDeviceRegistration()?.OSKey);
                 Device.BeginInvokeOnMainThread(() =>
                 {
 

@@ -9,16 +9,21 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
     /// </summary>
     public class LocalDB
     {
-        private static readonly Lazy<LocalDB> _instance = new Lazy<LocalDB>(() => new LocalDB());
-        public static LocalDB Instance => _instance.Value;
+        private static LocalDB _instance;
+        // One per data folder: the tests start several phones, each with its own APP_DATA_DIR, in one process.
+        public static LocalDB Instance => _instance != null && _instance.folder == Folder() ? _instance : (_instance = new LocalDB());
 
         public SQLiteConnection Database { get; }
+        private readonly string folder = Folder();
+
+        private static string Folder()
+        {
+            var folder = Environment.GetEnvironmentVariable("APP_DATA_DIR");
+            return string.IsNullOrEmpty(folder) ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "EVBERA.GALMEVO.SV") : folder;
+        }
 
         private LocalDB()
         {
-            var folder = Environment.GetEnvironmentVariable("APP_DATA_DIR");
-            if (string.IsNullOrEmpty(folder))
-                folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "EVBERA.GALMEVO.SV");
             Directory.CreateDirectory(folder);
             Database = new SQLiteConnection(Path.Combine(folder, "sv.db3"));
         }

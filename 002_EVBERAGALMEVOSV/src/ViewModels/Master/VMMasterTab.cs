@@ -159,7 +159,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Master
                 case nameof(TabItemNameEnum.tabItemFeedback):
                     if (currentTabItem.Content == null)
                     {
-                        currentTabItem.Content = new FeedbackPage_V2();
+                        currentTabItem.Content = new FeedbackPage_V2(false);
                     }
                     break;
                 case nameof(TabItemNameEnum.tabItemAccount):

@@ -230,7 +230,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
                         var listGroupNews = request.NewsListRequest(dataBus.GetLoginInfo().Token, dataBus.GetLoginInfo().DeviceID, dataBus.GetLoginInfo().UserID, dataBus.GetUniversityID().Value,
                                                                     listDanhMuc, false, false, false, null, SearchTextChanged, 1, 50);
 
-                        var listGroupNewsEVBERA = request.NewsListRequest(dataBus.GetLoginInfo().Token, dataBus.GetLoginInfo().DeviceID, dataBus.GetLoginInfo().UserID, dataBus.GetUniversityID().Value,
+                        var listGroupNewsEVBERA = request.EVBERA_NewsListRequest(dataBus.GetLoginInfo().Token, dataBus.GetLoginInfo().DeviceID, dataBus.GetLoginInfo().UserID, dataBus.GetUniversityID().Value,
                                                                     listDanhMucEVBERA, false, false, false, null, SearchTextChanged, 1, 50);
 
                         // Either source succeeding with data is enough; the other source's Data is

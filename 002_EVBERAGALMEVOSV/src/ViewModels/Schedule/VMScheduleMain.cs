@@ -654,18 +654,17 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         }
                     }
                     // Without a callback, the loading flag and popups clear at once. With one,
-                    // they clear in the completion callback of an asynchronous BeginInvoke of
-                    // loadComplete.
+                    // they clear once loadComplete has run asynchronously.
                     if (loadComplete == null)
                     {
                         IsMonthLoading = false;
                         PopupNavigation.Instance.PopAllAsync();
                     }
-                    loadComplete?.BeginInvoke(async t =>
+                    if (loadComplete != null) Task.Run(loadComplete).ContinueWith(async t =>
                     {
                         IsMonthLoading = false;
                         PopupNavigation.Instance.PopAllAsync();
-                    }, null);
+                    });
                 });
             });
         }

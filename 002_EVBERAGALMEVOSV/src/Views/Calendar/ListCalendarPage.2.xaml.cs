@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EVBERA.GALMEVO.SV.Views.Calendar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ListCalendarPage : ContentPage
     {
         private const string BoldFontKey = "NunitoBoldFont";

@@ -23,6 +23,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
         public ListCalendarPage(DateTime SelectedDate, List<MScheduleDetail> Appointments, ICommon common, Request request, DataBusiness dataBus)
         {
             InitializeComponent();
+            ApppoinmentMissionList.ItemTemplate = CreateCalendarItemTemplate();
             Title = SelectedDate.ToString("dd-MM-yyyy");
             BindingContext = Appointments;
             ApppoinmentMissionList.ItemsSource = (List<MScheduleDetail>)BindingContext;            

@@ -323,9 +323,9 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
             // Page resources are searched before application resources, so a key defined on this
             // page overrides the app-wide one.
             if (Resources != null && Resources.TryGetValue(key, out var value))
-                return value;
+                return value is OnPlatform<string> font ? (string)font : value;
             if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-                return value;
+                return value is OnPlatform<string> appFont ? (string)appFont : value;
             // Callers cast the result to string, so an unknown key yields a null font family
             // rather than an exception.
             return null;

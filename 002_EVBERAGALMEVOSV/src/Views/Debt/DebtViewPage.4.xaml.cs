@@ -115,10 +115,10 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
             // Page resources are checked before the application's, so a page-level key overrides
             // the global one.
             if (Resources != null && Resources.TryGetValue(key, out var value))
-                return (string)value;
+                return (string)(OnPlatform<string>)value;
             // Indexing throws if the key is absent at application level too, and the cast throws
             // if the value is not a string.
-            return (string)Application.Current.Resources[key];
+            return (string)(OnPlatform<string>)Application.Current.Resources[key];
         }
     }
 }

@@ -68,7 +68,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                 var titleLabel = new Label
                 {
                     FontSize = 14,
-                    FontFamily = (string)Application.Current.Resources["NunitoBoldFont"]
+                    FontFamily = (OnPlatform<string>)Application.Current.Resources["NunitoBoldFont"]
                 };
                 var titleText = new FormattedString();
                 // These transparent spaces reserve room at the start of the text for the 20-wide
@@ -93,7 +93,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                 {
                     TextColor = Color.Black,
                     FontSize = 10,
-                    FontFamily = (string)Application.Current.Resources["NunitoNormalFont"],
+                    FontFamily = (OnPlatform<string>)Application.Current.Resources["NunitoNormalFont"],
                     LineBreakMode = LineBreakMode.TailTruncation,
                     MaxLines = 2
                 };
@@ -129,7 +129,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                 {
                     TextColor = Color.Black,
                     FontSize = 12,
-                    FontFamily = (string)Application.Current.Resources["NunitoNormalFont"]
+                    FontFamily = (OnPlatform<string>)Application.Current.Resources["NunitoNormalFont"]
                 };
                 Grid.SetColumn(createdDateLabel, 1);
                 // The date is formatted in the binding, so the bound value must be a DateTime or
@@ -152,7 +152,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                 {
                     TextColor = Color.Black,
                     FontSize = 12,
-                    FontFamily = (string)Application.Current.Resources["NunitoNormalFont"]
+                    FontFamily = (OnPlatform<string>)Application.Current.Resources["NunitoNormalFont"]
                 };
                 Grid.SetColumn(viewCountLabel, 3);
                 viewCountLabel.SetBinding(Label.TextProperty, "SoLuotXem");

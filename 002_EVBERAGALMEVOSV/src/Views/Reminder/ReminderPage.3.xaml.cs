@@ -20,7 +20,7 @@ namespace EVBERA.GALMEVO.SV.Views.Reminder
             {
                 // The direct cast throws if the key holds a non-string; a missing key throws from
                 // the resource dictionary before the cast runs.
-                return (string)Application.Current.Resources[key];
+                return (OnPlatform<string>)Application.Current.Resources[key];
             }
 
             internal object LoadDataTemplate()

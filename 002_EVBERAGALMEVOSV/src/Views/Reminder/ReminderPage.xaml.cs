@@ -25,6 +25,7 @@ namespace EVBERA.GALMEVO.SV.Views.Reminder
             reminderModel = App.container.GetInstance<VMReminderView>();
             BindingContext = reminderModel;
             InitializeComponent();
+            allList.ItemTemplate = new DataTemplate(new ReminderItemTemplate().LoadDataTemplate);
             navBarModel = new VMNavigationBar(Application.Current.MainPage);
             // The nav bar gets its own binding context, so its bindings resolve against
             // navBarModel rather than the reminder view model.

@@ -76,7 +76,7 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule
 			{
 				HorizontalOptions = LayoutOptions.Center,
 				VerticalOptions = LayoutOptions.Center,
-				FontFamily = (string)Application.Current.Resources["NunitoNormalFont"],
+				FontFamily = (string)(OnPlatform<string>)Application.Current.Resources["NunitoNormalFont"],
 				FontSize = 12,
 				Text = "Chưa có lịch trong ngày này",
 				TextColor = Color.Gray

@@ -134,9 +134,9 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
             // indexer there throws if the key is absent.
             if (Resources != null && Resources.TryGetValue("NunitoBoldFont", out object font))
             {
-                return (string)font;
+                return (string)(OnPlatform<string>)font;
             }
-            return (string)Application.Current.Resources["NunitoBoldFont"];
+            return (string)(OnPlatform<string>)Application.Current.Resources["NunitoBoldFont"];
         }
     }
 }

@@ -111,7 +111,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
 
             var titleLabel = new Label
             {
-                FontFamily = (string)Application.Current.Resources["NunitoBoldFont"],
+                FontFamily = (OnPlatform<string>)Application.Current.Resources["NunitoBoldFont"],
                 FontSize = 15d,
                 Text = "Chi tiết phiếu thu",
                 TextColor = Color.White,
@@ -164,7 +164,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
 
             var errorLabel = new Label
             {
-                FontFamily = (string)Application.Current.Resources["NunitoNormalFont"],
+                FontFamily = (OnPlatform<string>)Application.Current.Resources["NunitoNormalFont"],
                 FontSize = 12d,
                 HorizontalOptions = LayoutOptions.Center,
                 Text = "Không tìm thấy công nợ",

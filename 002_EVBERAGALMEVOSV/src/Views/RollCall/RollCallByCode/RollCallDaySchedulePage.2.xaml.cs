@@ -9,6 +9,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
     {
         private sealed partial class fk
         {
+            internal object[] parentValues;
             /// <summary>
             /// Builds one list row from code rather than markup, and a new tree is built per call,
             /// so rows never share controls. Every binding path is relative to the row's
@@ -61,9 +62,9 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
 
                 var classLabel = new Label { HorizontalOptions = LayoutOptions.Start };
                 var classText = new FormattedString();
-                var classCaption = new Span { FontFamily = (string)FindResource("NunitoNormalFont"), Text = "Lớp: " };
+                var classCaption = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoNormalFont"), Text = "Lớp: " };
                 classText.Spans.Add(classCaption);
-                var classValue = new Span { FontFamily = (string)FindResource("NunitoBoldFont") };
+                var classValue = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoBoldFont") };
                 classValue.SetBinding(Span.TextProperty, "Schedule.MaLopHoc");
                 classText.Spans.Add(classValue);
                 classLabel.FormattedText = classText;
@@ -73,9 +74,9 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 // period to the right edge.
                 var periodLabel = new Label { HorizontalOptions = LayoutOptions.EndAndExpand };
                 var periodText = new FormattedString();
-                var periodCaption = new Span { FontFamily = (string)FindResource("NunitoNormalFont"), Text = "Tiết: " };
+                var periodCaption = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoNormalFont"), Text = "Tiết: " };
                 periodText.Spans.Add(periodCaption);
-                var periodValue = new Span { FontFamily = (string)FindResource("NunitoBoldFont") };
+                var periodValue = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoBoldFont") };
                 periodValue.SetBinding(Span.TextProperty, "Schedule.TietHoc");
                 periodText.Spans.Add(periodValue);
                 periodLabel.FormattedText = periodText;
@@ -125,7 +126,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 // full width rather than stopping at the auto column.
                 Grid.SetColumnSpan(subjectStack, 2);
 
-                var subjectLabel = new Label { FontFamily = (string)FindResource("NunitoBoldFont") };
+                var subjectLabel = new Label { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoBoldFont") };
                 subjectLabel.FontSize = 18d;
                 subjectLabel.HorizontalOptions = LayoutOptions.Fill;
                 subjectLabel.SetBinding(Label.TextProperty, "Schedule.TenMonHoc");
@@ -149,9 +150,9 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 // right-aligned even when the room name is short.
                 var roomLabel = new Label { HorizontalOptions = LayoutOptions.StartAndExpand };
                 var roomText = new FormattedString();
-                var roomCaption = new Span { FontFamily = (string)FindResource("NunitoNormalFont"), Text = "Phòng: " };
+                var roomCaption = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoNormalFont"), Text = "Phòng: " };
                 roomText.Spans.Add(roomCaption);
-                var roomValue = new Span { FontFamily = (string)FindResource("NunitoBoldFont") };
+                var roomValue = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoBoldFont") };
                 roomValue.SetBinding(Span.TextProperty, "Schedule.TenPhong");
                 roomText.Spans.Add(roomValue);
                 roomLabel.FormattedText = roomText;
@@ -162,9 +163,9 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 // empty "Nhóm: " caption never shows.
                 groupLabel.SetBinding(VisualElement.IsVisibleProperty, "HasNhom");
                 var groupText = new FormattedString();
-                var groupCaption = new Span { FontFamily = (string)FindResource("NunitoNormalFont"), Text = "Nhóm: " };
+                var groupCaption = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoNormalFont"), Text = "Nhóm: " };
                 groupText.Spans.Add(groupCaption);
-                var groupValue = new Span { FontFamily = (string)FindResource("NunitoBoldFont") };
+                var groupValue = new Span { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoBoldFont") };
                 groupValue.SetBinding(Span.TextProperty, "NhomText");
                 groupText.Spans.Add(groupValue);
                 groupLabel.FormattedText = groupText;
@@ -193,7 +194,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 Grid.SetColumn(statusStack, 0);
                 Grid.SetColumnSpan(statusStack, 3);
 
-                var practiceLabel = new Label { FontFamily = (string)FindResource("NunitoNormalFont") };
+                var practiceLabel = new Label { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoNormalFont") };
                 practiceLabel.FontSize = 12d;
                 practiceLabel.HorizontalOptions = LayoutOptions.Start;
                 // The practice flag and the roll-call flag each bind their own visibility. Either,
@@ -204,7 +205,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 practiceLabel.TextColor = new Color(1d, 0.658823549747467, 0d, 1d);
                 statusStack.Children.Add(practiceLabel);
 
-                var rollCalledLabel = new Label { FontFamily = (string)FindResource("NunitoNormalFont") };
+                var rollCalledLabel = new Label { FontFamily = (string)(OnPlatform<string>)FindResource("NunitoNormalFont") };
                 rollCalledLabel.FontSize = 12d;
                 rollCalledLabel.HorizontalOptions = LayoutOptions.EndAndExpand;
                 // This reads a property of Schedule, while the practice flag reads a property on

@@ -7,7 +7,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
 {
     /// <summary>
     /// Today's classes for roll call (the centre QR tab). This code-behind matches the page's XAML;
-    /// RollCallDaySchedulePage.xaml.cs and .2 belong to another version and stay out of the build.
+    /// RollCallDaySchedulePage.xaml.cs belongs to another version and stays out of the build; .2 holds the row template.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RollCallDaySchedulePage : ContentPage
@@ -20,6 +20,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
             scheduleViewModel = App.container.GetInstance<VMRollCallDaySchedule>();
             BindingContext = scheduleViewModel;
             InitializeComponent();
+            lvSchedule.ItemTemplate = new DataTemplate(() => new fk { parentValues = new object[] { this } }.LoadDataTemplate());
             navBarModel = new VMNavigationBar(this);
             gridNavBar.BindingContext = navBarModel;
         }
