@@ -27,13 +27,8 @@ namespace EVBERA.GALMEVO.SV.Views
             browser.Navigated += Browser_Navigated;
             browser.Navigating += Browser_Navigating;
 
-            btnClose.Clicked += (sender, e) =>
-            {
-                CloseAction?.Invoke();
-            };
-
-            // Clicked and Command both run CloseAction on a tap; the handlers call Command
-            // directly so they close the popup without a tap.
+            // Command runs CloseAction on a tap; the handlers call it directly so they close the
+            // popup without a tap.
             btnClose.Command = new Command(CloseAction);
         }
 
