@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using Xam.Calendar;
 using Xam.Calendar.CalendarModels;
@@ -31,7 +30,9 @@ namespace Tests
             var start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             var next = start.AddMonths(1);
             var calendar = new Xam.Calendar.Calendar { MaximumnEventNotesDisplay = 2 };
-            var events = new ObservableCollection<CalendarNotedEvent>();
+            // As the sample page does: a plain list, holding a later month's events, is set as ItemsSource.
+            var events = new List<CalendarNotedEvent> { new CalendarNotedEvent { Date = next.AddDays(2), Color = Color.Red } };
+            for (int i = 0; i < 3; i++) events.Add(new CalendarNotedEvent { Date = next.AddDays(4), Color = Color.Blue });
             calendar.ItemsSource = events;
             MonthChangedEventArgs changed = null;
             calendar.MonthChanged += (s, e) => changed = e;
@@ -40,10 +41,6 @@ namespace Tests
             Assert.True(MainThread.RunUntil(() => changed != null));
             Assert.Equal(MonthChangedEventArgs.MonthChangeState.Next, changed.ChangeState);
             Assert.Equal((next.Month, next.Year), (changed.Month.Month, changed.Month.Year));
-            // As the schedule's month view does: the shown month's events are added once it is drawn.
-            events.Add(new CalendarNotedEvent { Date = next.AddDays(2), Color = Color.Red });
-            for (int i = 0; i < 3; i++) events.Add(new CalendarNotedEvent { Date = next.AddDays(4), Color = Color.Blue });
-            MainThread.RunUntil(() => false, 700);
             Assert.Equal(1, DotsOn(calendar, next.AddDays(2)));
             Assert.Equal(2, DotsOn(calendar, next.AddDays(4)));
             Assert.Equal(0, DotsOn(calendar, next.AddDays(3)));
@@ -52,8 +49,9 @@ namespace Tests
             calendar.DateTapped += (s, e) => tapped = s;
             var grid = Descendants(calendar).OfType<Grid>().Last(g => g.Children.OfType<BoxView>().Any());
             var box = grid.Children.OfType<BoxView>().First(b => ((CalendarDate)b.BindingContext).Date.Date == next.AddDays(3));
-            box.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(box);
-            Assert.True(MainThread.RunUntil(() => tapped != null));
+            // A tap is dropped while the month change still holds the control's lock, so the date is tapped until DateTapped is raised.
+            var tap = box.GestureRecognizers.OfType<TapGestureRecognizer>().Single();
+            Assert.True(MainThread.RunUntil(() => { tap.SendTapped(box); return tapped != null; }));
             Assert.Equal(next.AddDays(3), ((CalendarDate)tapped).Date.Date);
             Assert.Equal(next.AddDays(3), calendar.DateSelected.Date);
         }

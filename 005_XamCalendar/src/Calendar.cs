@@ -1061,7 +1061,7 @@ namespace Xam.Calendar
         private void BidingItemsSource(IList<CalendarNotedEvent> oldItems = null, IList<CalendarNotedEvent> newItems = null)
         {
             // Notes are attached to cached CalendarDate objects. A note whose month has not been
-            // built yet is not stored anywhere.
+            // built yet is taken from ItemsSource when GetMonth builds that month.
             if (ItemsSource != null)
             {
                 if (oldItems != null && oldItems.Count > 0)
@@ -1262,7 +1262,9 @@ namespace Xam.Calendar
                 {
                     IsSelected = false,
                     IsToday = DateTime.Today.Date.Equals(new DateTime(currentMonth.Year, currentMonth.Month, i).Date),
-                    Date = new DateTime(currentMonth.Year, currentMonth.Month, i)
+                    Date = new DateTime(currentMonth.Year, currentMonth.Month, i),
+                    // The month takes the notes of ItemsSource that fall on this date.
+                    NoteEvents = ItemsSource?.Where(m => m.Date.Date.Equals(new DateTime(currentMonth.Year, currentMonth.Month, i))).ToList()
                 });
             }
             calendarModel.Months.Add(currentMonth);
@@ -1509,6 +1511,8 @@ namespace Xam.Calendar
             // The title comes from the cached MonthText, which was formatted in the culture active
             // when the month was built or when CultureInfo last changed.
             MonthTitle.Text = SelectedMonth.MonthText;
+            // The month's note dots are drawn on the new grid.
+            DrawEventNote();
         }
 
         #region Private methods
@@ -1781,7 +1785,7 @@ namespace Xam.Calendar
         {
             base.OnPropertyChanged(propertyName);
             // Each assignment of ItemsSource subscribes to the new collection, if it raises change
-            // notifications. Items already in the collection are not imported by this step.
+            // notifications. Items already in the collection are attached as added ones are.
             if (propertyName == ItemsSourceProperty.PropertyName)
             {
                 if (ItemsSource != null)
@@ -1790,6 +1794,7 @@ namespace Xam.Calendar
                     {
                         observCol.CollectionChanged += Collection_CollectionChanged;
                     }
+                    BidingItemsSource(null, ItemsSource.ToList());
                 }
             }
         }
