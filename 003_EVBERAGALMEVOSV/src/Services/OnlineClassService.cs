@@ -18,7 +18,6 @@ namespace EVBERA.GALMEVO.SV.Droid.Services
         {
             var initParams = new IxvoFenInitParams { AppKey = appKey, AppSecret = appSecret };
             IxvoFenSdk.Instance.Initialize(MainApplication.ActivityContext, new InitializeListener(), initParams);
-            initialized = true;
         }
 
         public void JoinMeeting(string meetingId, string displayName, string meetingPassword, bool NoShareScreen = false)
