@@ -108,6 +108,8 @@ namespace Tests.Jobs
             Tap("Save");
             WaitFor("Cập nhật ảnh đại diện thành công!");
             Assert.Contains("== AppPage ==", Screen);
+            var stored = LocalDB.Instance.Database.Table<EVBERA.GALMEVO.SV.ViewModels.SV_Login>().First();
+            Assert.Equal(File.ReadAllBytes(photo), System.Convert.FromBase64String(stored.HinhAnh));
         }
 
         [Fact]

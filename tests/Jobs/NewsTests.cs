@@ -100,20 +100,41 @@ namespace Tests.Jobs
             WaitFor("(QR_CODE SVTA30)");
         }
 
+        /// <summary>Waits for the announcements tab with the signed-in student's list from the server.</summary>
+        void AnnouncementsShown()
+        {
+            WaitFor("Hạn nộp học phí học kỳ 2");
+            Assert.Contains("filter.png", Screen);
+            Assert.Contains("Lịch nghỉ lễ Quốc khánh 2/9", Screen);
+            Assert.DoesNotContain("Khảo sát bắt buộc cuối kỳ", Screen);
+        }
+
         [Fact]
-        public void PushAndDeepLinkOpenTheAnnouncements()
+        public void PushOpenedAndReceivedOpenTheAnnouncements()
         {
             Phone.Start();
             WaitFor("<Nhập tài khoản: ", 60000);
             Do("push opened {\"Message\":\"Thông báo mới\",\"TypeNotify\":1}");
             SignIn();
-            WaitFor("filter.png");
+            AnnouncementsShown();
             Tap("Trang chủ");
+            Assert.DoesNotContain("Hạn nộp học phí học kỳ 2", Screen);
             Do("push received {\"Message\":\"Thông báo mới\",\"TypeNotify\":1}");
-            WaitFor("filter.png");
-            Tap("Trang chủ");
-            Do("link ascvn://student.app.example/?type=1");
-            WaitFor("filter.png");
+            AnnouncementsShown();
+        }
+
+        [Fact]
+        public void DeepLinkJoinsTheLessonsOnlineClassOrSaysTheLessonDoesNotExist()
+        {
+            SignIn();
+            Do("link ascvn://student.app.example/?type=103&data1=100103");
+            var open = $"[open] {Url}/web/lop-hoc-truc-tuyen/INF315.2";
+            Assert.True(Phone.RunUntil(() => { lock (Phone.Events) return Phone.Events.Contains(open); }, 20000), Screen);
+            using var http = new HttpClient();
+            var today = JObject.Parse(http.PostAsync(Url + "/school/api/apiSinhVien/SV_GetLichHocTheoNgay", new StringContent("{\"IDSinhVien\":1001}", Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result);
+            Assert.True((bool)today["Result"].First(l => (int)l["IDLichHoc"] == 100103)["IsDaDiemDanh"]);
+            Do("link ascvn://student.app.example/?type=103&data1=khong-co");
+            WaitFor("Lịch học không tồn tại");
         }
     }
 }
