@@ -163,7 +163,7 @@ Post("/api/student/SV_GetLichHocLichThi", UK, BadRequest, b =>
         .GroupBy(l => Date(l["Ngay"])).OrderBy(g => g.Key)
         .Select(g => new { Ngay = g.Key, Thu = Store.Thu(g.Key), DSLich = g.OrderBy(l => Int(l["TuTiet"])).Select(l => { var c = (JObject)l.DeepClone(); c.Remove("MaDiemDanh"); c.Remove("Attended"); return c; }) });
 });
-Post("/api/student/SV_GetThongTinHocTap", UK, BadRequest, b => Me(b)?["LearningInfo"]);
+Post("/api/student/SV_GetThongTinHocTap", UK, BadRequest, b => Me(b) is JObject s ? LearningInfo(s) : null);
 Post("/api/student/SV_GetKetQuaHocTap", UK, BadRequest, b => Me(b) is JObject s ? s["Results"]!.Select(g => new JObject((JObject)g) { ["BatBuocKhaoSat"] = JObject.FromObject(SurveyGate(s)) }) : null);
 Post("/api/student/SV_GetThongTinDiemDanh", UK, BadRequest, b => Me(b)?["Absences"]);
 Post("/api/student/SV_GetChuongTrinhKhung", UK, BadRequest, b => Me(b)?["Curriculum"]!.Select(Semester));
@@ -174,7 +174,48 @@ static JToken Semester(JToken sem)
     foreach (var m in c.SelectTokens("$.*.DSMonHoc[*]")) { m["SoTCBatBuoc"] = c["MonHocBatBuoc"]?["SoTinChi"]; m["SoTCTuChon"] = c["MonHocTuChon"]?["SoTinChi"]; m["SoDVHT"] = m["SoTinChi"]; }
     return c;
 }
-Mb("/api/student/SV_GetKetQuaTongKetHocKy", d => Me(d)?["SemesterSummary"]);
+// The overview's averages and credit counts come from the course marks; its other fields are seed data.
+static JObject LearningInfo(JObject s)
+{
+    var info = (JObject)s["LearningInfo"]!.DeepClone();
+    var m = Marks(s["Results"]!);
+    var owed = m.Credits - m.Passed;
+    info["TBCTichLuyHe10"] = m.He10.ToString("0.00", CultureInfo.InvariantCulture);
+    info["TBCTichLuyHe4"] = m.He4.ToString("0.00", CultureInfo.InvariantCulture);
+    info["TongSoDVHT"] = m.Credits.ToString(CultureInfo.InvariantCulture);
+    info["DVHTTichLuy"] = m.Passed.ToString(CultureInfo.InvariantCulture);
+    info["SoDVHTNo"] = owed.ToString(CultureInfo.InvariantCulture);
+    info["SoDVHTDiemF"] = owed.ToString(CultureInfo.InvariantCulture);
+    info["PhanTramDVHTNo"] = Math.Round(owed * 100m / Int(info["DVHTPhaiTichLuy"]), 1, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture);
+    return info;
+}
+// A semester's summary: the averages of its own courses, and the cumulative ones and credits passed of every
+// semester up to it; rank words stay seed data.
+static JToken Summary(JObject s, JToken term)
+{
+    var c = term.DeepClone();
+    var upTo = s["Results"]!.Where(g => Term(g) <= Term(term)).ToList();
+    var own = Marks(upTo.Where(g => Term(g) == Term(term)));
+    var all = Marks(upTo);
+    c["DiemTBHocLuc"] = own.He10;
+    c["DiemTBTinChi"] = own.He4;
+    c["DiemTBHocLucTichLuy"] = all.He10;
+    c["DiemTBTinChiTichLuy"] = all.He4;
+    c["SoTCTichLuy"] = all.Passed;
+    return c;
+}
+// A semester as year and term ("HK1" in the marks, 1 in the summary), in order.
+static int Term(JToken t) => Int(t["NamHoc"]) * 10 + int.Parse(Regex.Match(Str(t["HocKy"]), @"\d+").Value, CultureInfo.InvariantCulture);
+// Credit-weighted averages (10- and 4-point) over every course taken in the semesters, the credits taken and
+// the credits passed.
+static (decimal He10, decimal He4, int Credits, int Passed) Marks(IEnumerable<JToken> semesters)
+{
+    var courses = semesters.SelectMany(g => g["KetQuaGroup"]!).ToList();
+    var credits = courses.Sum(x => Int(x["SoTinChi"]));
+    decimal Average(string mark) => credits == 0 ? 0 : Math.Round(courses.Sum(x => (decimal)x[mark]! * Int(x["SoTinChi"])) / credits, 2, MidpointRounding.AwayFromZero);
+    return (Average("DiemTongKet"), Average("DiemTinChi"), credits, courses.Where(x => (bool?)x["IsDat"] == true).Sum(x => Int(x["SoTinChi"])));
+}
+Mb("/api/student/SV_GetKetQuaTongKetHocKy", d => Me(d) is JObject s ? s["SemesterSummary"]!.Select(t => Summary(s, t)) : null);
 Mb("/api/student/SV_GetDotTheoSinhVien", d => Me(d)?["Batches"]);
 Mb("/api/student/SV_GetKetQuaHocTapTheoDot", d => Me(d)?["BatchResults"]?[Str(d["IDDot"])] ?? new JArray());
 Post("/api/student/SV_GetKetQuaDanhGiaRenLuyen", null, null, b =>
@@ -321,8 +362,9 @@ foreach (var prefix in new[] { "/pay/", "/api/student/" })
         return r == null ? new { DSPhieuThu = new JArray(), Error = "Không tìm thấy phiếu thu" } : new { DSPhieuThu = r["ChiTiet"], Error = "" };
     });
 }
-Post("/pay/SV_GetCongNoThanhToan", null, null, b => db.Student(Int(b["UserID"])) is JObject s
-    ? new { DSCongNo = Debts(s, Int(b["IDDot"])).Where(x => (bool?)x["ChoPhepThanhToan"] == true && (decimal?)x["CongNo"] > 0), Error = "" } : new { DSCongNo = new JArray(), Error = "Không tìm thấy sinh viên" });
+// The payment basket: tuition, or with IsLePhi the fees (the debts the seed marks IsLePhi).
+Post("/pay/SV_GetCongNoThanhToan", null, null, b => db.Student(Int(b["UserID"])) is JObject s && Str(s["Login"]!["MaSinhVien"]) == Str(b["MaSinhVien"])
+    ? new { DSCongNo = Debts(s, Int(b["IDDot"])).Where(x => (bool?)x["ChoPhepThanhToan"] == true && (decimal?)x["CongNo"] > 0 && ((bool?)x["IsLePhi"] == true) == ((bool?)b["IsLePhi"] == true)), Error = "" } : new { DSCongNo = new JArray(), Error = "Không tìm thấy sinh viên" });
 Post("/pay/SV_GetNganHangThanhToan", null, null, b =>
 {
     var total = decimal.Parse("0" + Regex.Replace(Str(b["TongTien"]), "[^0-9]", ""), CultureInfo.InvariantCulture);
@@ -342,11 +384,21 @@ Post("/pay/SV_GetThongTinThanhToan", null, null, b =>
     var debts = Debts(s, 0).Where(x => ids.Contains(Str(x["Id"])) && (decimal?)x["CongNo"] > 0).ToList();
     if (debts.Count == 0) return new { IsError = true, Message = "Vui lòng chọn khoản cần thanh toán" };
     var id = Guid.NewGuid().ToString("N")[..12];
-    db.Payments[id] = (Int(s["Login"]!["UserID"]), ids, (JObject)bank);
+    db.Payments[id] = (Int(s["Login"]!["UserID"]), ids, (JObject)bank, debts.Sum(x => (decimal)x["CongNo"]!));
     return new { IsError = false, Message = "{base}/pay/checkout/" + id };
 });
-// The payment page: opening it pays the chosen debts and makes their receipts.
+// The payment page: it shows the order, unpaid. The gateway is a billing service; its stand-in settles nothing.
 app.MapGet("/pay/checkout/{id}", (string id) =>
+{
+    lock (gate)
+    {
+        if (!db.Payments.TryGetValue(id, out var p)) return Results.Content(Html("Giao dịch không tồn tại hoặc đã hoàn tất"), "text/html; charset=utf-8", null, 404);
+        return Results.Content(Html($"Đơn hàng {id}: {p.Amount:N0} đ qua {p.Bank["TenNganHang"]}, chưa thanh toán"), "text/html; charset=utf-8");
+    }
+});
+// Settling an order, as the bank's confirmation would: pays the chosen debts and makes their receipts. Only a
+// test calls it; the app and the device never do.
+app.MapPost("/pay/checkout/{id}/settle", (string id) =>
 {
     lock (gate)
     {

@@ -13,7 +13,7 @@ public class Store
     public JObject Root { get; }
     public Dictionary<string, int> Tokens { get; } = new();
     public Dictionary<string, int> Devices { get; } = new();
-    public Dictionary<string, (int Student, List<string> DebtIds, JObject Bank)> Payments { get; } = new();
+    public Dictionary<string, (int Student, List<string> DebtIds, JObject Bank, decimal Amount)> Payments { get; } = new();
     public List<string> Mail { get; } = new();
 
     public Store(string seed)
@@ -23,6 +23,8 @@ public class Store
         using var reader = new JsonTextReader(new StringReader(seed)) { DateParseHandling = DateParseHandling.None };
         Root = (JObject)JToken.ReadFrom(reader);
         foreach (var s in Students) s["Lessons"] = new JArray(s["Lessons"]!.SelectMany(Expand));
+        // An absence's weekday from its date, as the app numbers them: 2 (Monday) to 8 (Sunday, "CN").
+        foreach (var v in Root.SelectTokens("Students[*].Absences[*].ChiTietVang[*]")) v["Thu"] = Thu(DateTime.Parse((string)v["NgayDiemDanh"]!, CultureInfo.InvariantCulture)) + 1;
     }
 
     public IEnumerable<JObject> Schools => Root["Schools"]!.Cast<JObject>();
@@ -62,7 +64,8 @@ public class Store
         var login = s["Login"]!;
         var details = new JArray();
         decimal total = 0;
-        foreach (var d in s["Debts"]!.Where(d => debtIds.Contains((string)d["Id"]!) && (decimal?)d["CongNo"] > 0))
+        var paid = s["Debts"]!.Where(d => debtIds.Contains((string)d["Id"]!) && (decimal?)d["CongNo"] > 0).ToList();
+        foreach (var d in paid)
         {
             var amount = (decimal)d["CongNo"]!;
             d["DaNop"] = ((decimal?)d["DaNop"] ?? 0) + amount;
@@ -70,7 +73,7 @@ public class Store
             d["TrangThai"] = true;
             d["ChoPhepThanhToan"] = false;
             total += amount;
-            details.Add(new JObject { ["Stt"] = details.Count + 1, ["Ma"] = d["Ma"], ["NoiDung"] = d["NoiDungThu"], ["SoTienNop"] = amount, ["DuKienNop"] = d["SoTien"], ["HocKy"] = d["HocKy"], ["IDDot"] = d["IDDot"] });
+            details.Add(new JObject { ["Stt"] = details.Count + 1, ["Ma"] = d["Ma"], ["NoiDung"] = d["NoiDungThu"], ["SoTienNop"] = amount, ["DuKienNop"] = d["SoTien"], ["HocKy"] = d["HocKy"], ["IDDot"] = d["IDDot"], ["NienHoc"] = $"{d["NamHoc"]}-{(int)d["NamHoc"]! + 1}" });
         }
         var receipts = (JArray)s["GeneralReceipts"]!;
         var no = Students.SelectMany(x => x["GeneralReceipts"]!).Select(r => (int)r["SoPhieu"]!).DefaultIfEmpty(1000).Max() + 1;
@@ -80,7 +83,8 @@ public class Store
         {
             ["TransID"] = trans, ["MaGiaoDich"] = trans, ["SoTien"] = total, ["TongTien"] = total, ["NgayThanhToan"] = DateTime.Now.ToString("s"),
             ["TenNganHang"] = bank["TenNganHang"], ["NoiDung"] = content, ["NoiDungThu"] = string.Join(", ", details.Select(x => x["NoiDung"])),
-            ["MaSinhVien"] = login["MaSinhVien"], ["MaTrangThaiGD"] = "00", ["TrangThaiGD"] = "Giao dịch thành công", ["DaThanhToan"] = true
+            ["MaSinhVien"] = login["MaSinhVien"], ["MaTrangThaiGD"] = "00", ["TrangThaiGD"] = "Giao dịch thành công", ["DaThanhToan"] = true,
+            ["TenDot"] = string.Join(", ", paid.Select(d => (string)d["TenDot"]).Distinct())
         });
         receipts.Insert(0, new JObject
         {

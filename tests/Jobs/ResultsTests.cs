@@ -1,3 +1,8 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
 using Xunit;
 
 namespace Tests.Jobs
@@ -10,7 +15,7 @@ namespace Tests.Jobs
         {
             SignIn();
             Tap("Xem điểm");
-            WaitFor("2.87");
+            WaitFor(Average("DiemTinChi", g => true)); // TBC Tích Luỹ(4)
             Assert.Contains("mai.nt@truong-a.edu.vn", Screen);
             Tap("Chi Tiết");
             WaitFor("Nhập môn lập trình");
@@ -20,6 +25,7 @@ namespace Tests.Jobs
             Tap("Tổng kết học kỳ");
             WaitFor("- HK1 (2024-2025)");
             Assert.Contains("Trung bình khá", Screen);
+            Assert.Contains(Average("DiemTongKet", g => (string)g["HocKy"] == "HK1" && (string)g["NienHoc"] == "2024-2025"), Screen);
         }
 
         [Fact]
@@ -75,6 +81,18 @@ namespace Tests.Jobs
             Do("back");
             Tap("Xem điểm");
             WaitFor("== Kết Quả Học Tập");
+        }
+
+        /// <summary>SV001's credit-weighted average of one mark over the seeded courses of the chosen semesters, as shown.</summary>
+        static string Average(string mark, Func<JsonNode, bool> semesters)
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json"))) root = root.Parent;
+            var seed = JsonNode.Parse(File.ReadAllText(Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json")));
+            var courses = seed["Students"].AsArray().First(s => (string)s["Login"]["MaSinhVien"] == "SV001")["Results"].AsArray()
+                .Where(semesters).SelectMany(g => g["KetQuaGroup"].AsArray()).ToList();
+            var average = courses.Sum(c => decimal.Parse((string)c[mark], CultureInfo.InvariantCulture) * (int)c["SoTinChi"]) / courses.Sum(c => (int)c["SoTinChi"]);
+            return average.ToString("0.00", CultureInfo.InvariantCulture);
         }
     }
 }
