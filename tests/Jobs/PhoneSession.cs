@@ -37,6 +37,17 @@ namespace Tests.Jobs
 
         protected string Screen => Phone.Show();
 
+        /// <summary>The server stand-in's seed data.</summary>
+        protected static System.Text.Json.Nodes.JsonNode Seed
+        {
+            get
+            {
+                var root = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
+                while (!System.IO.File.Exists(System.IO.Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json"))) root = root.Parent;
+                return System.Text.Json.Nodes.JsonNode.Parse(System.IO.File.ReadAllText(System.IO.Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json")));
+            }
+        }
+
         /// <summary>Waits until a screen line contains the text; fails the test with the screen if it never does.</summary>
         protected void WaitFor(string text, int timeoutMillis = 30000) =>
             Assert.True(Phone.RunUntil(() => Phone.Show().Contains(text), timeoutMillis), $"'{text}' never showed:\n{Screen}");
@@ -73,9 +84,7 @@ namespace Tests.Jobs
             if (Phone.Activity == null) Phone.Start();
             WaitFor("<Nhập tài khoản: ", 60000);
             Phone.RunUntilSettled();
-            var root = new System.IO.DirectoryInfo(AppContext.BaseDirectory);
-            while (!System.IO.File.Exists(System.IO.Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json"))) root = root.Parent;
-            var seed = System.Text.Json.Nodes.JsonNode.Parse(System.IO.File.ReadAllText(System.IO.Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json")));
+            var seed = Seed;
             var uid = (int)seed["Students"].AsArray().First(s => string.Equals((string)s["Login"]["MaSinhVien"], user, StringComparison.OrdinalIgnoreCase))["Uid"];
             var school = (string)seed["Schools"].AsArray().First(s => (int)s["Id"] == uid)["TenTruong"];
             var schoolLine = Line("<Nhập tài khoản: ") - 2;

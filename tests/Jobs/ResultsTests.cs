@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using Xunit;
@@ -86,10 +85,7 @@ namespace Tests.Jobs
         /// <summary>SV001's credit-weighted average of one mark over the seeded courses of the chosen semesters, as shown.</summary>
         static string Average(string mark, Func<JsonNode, bool> semesters)
         {
-            var root = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json"))) root = root.Parent;
-            var seed = JsonNode.Parse(File.ReadAllText(Path.Combine(root.FullName, "stubs", "SchoolServer", "seed.json")));
-            var courses = seed["Students"].AsArray().First(s => (string)s["Login"]["MaSinhVien"] == "SV001")["Results"].AsArray()
+            var courses = Seed["Students"].AsArray().First(s => (string)s["Login"]["MaSinhVien"] == "SV001")["Results"].AsArray()
                 .Where(semesters).SelectMany(g => g["KetQuaGroup"].AsArray()).ToList();
             var average = courses.Sum(c => decimal.Parse((string)c[mark], CultureInfo.InvariantCulture) * (int)c["SoTinChi"]) / courses.Sum(c => (int)c["SoTinChi"]);
             return average.ToString("0.00", CultureInfo.InvariantCulture);
