@@ -37,6 +37,15 @@ namespace Tests.Jobs
             Assert.DoesNotContain("Hạn nộp học phí học kỳ 2", Screen);
             Tap("Trang chủ");
             WaitFor("Thông báo chưa đọc: 1");
+            Tap("Nhắc nhở");
+            Tap("filter.png");
+            Do($"tap {Line("Chưa xem") + 1}");
+            WaitFor("Hạn nộp học phí học kỳ 2");
+            Tap("Hạn nộp học phí học kỳ 2");
+            WaitFor("== ReminderDetailPopupPage ==");
+            Tap("[Đóng]");
+            Tap("Trang chủ");
+            Assert.True(Phone.RunUntil(() => !Phone.Show().Contains("Thông báo chưa đọc"), 30000), Screen);
         }
 
         [Fact]

@@ -576,14 +576,15 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Home
                     {
                         remindTab.IsBadgeVisible = true;
                         // The badge text caps at "9+": a count of 12 shows "9+" and a count of 4
-                        // shows "4". HasThongBao is only ever set to true here, never back to
-                        // false.
+                        // shows "4".
                         ThongBao = remindCount > 9 ? "9+" : remindCount.ToString();
                         HasThongBao = true;
                     }
                     else
                     {
                         remindTab.IsBadgeVisible = false;
+                        ThongBao = null;
+                        HasThongBao = false;
                     }
                 });
             });

@@ -106,7 +106,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Reminder
             // tap from sending it again.
             if(!item.NgayXem.HasValue)
             {
-                request.UpdateStudentAnnounceStatusRequest(dataBus.GetToken(),
+                await request.UpdateStudentAnnounceStatusRequest(dataBus.GetToken(),
                     dataBus.GetDeviceID(),
                     dataBus.GetLoginInfo().UserID,
                     dataBus.GetUniversityID().Value,
