@@ -95,6 +95,9 @@ namespace Tests.Jobs
             Assert.Contains(Phone.Events, e => e.EndsWith("/web/quang-cao-1"));
             Tap("Quảng cáo");
             WaitFor("Luyện thi chứng chỉ Tin học");
+            WaitFor("/img/ads3.png)");
+            System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Tree(Xamarin.Forms.Element e) => ((Xamarin.Forms.IElementController)e).LogicalChildren.SelectMany(Tree).Prepend(e);
+            Assert.Contains(Tree(Xamarin.Forms.Application.Current.MainPage).OfType<Xamarin.Forms.Image>(), i => (i.Source as Xamarin.Forms.UriImageSource)?.Uri.AbsolutePath == "/img/ads4.png");
             Do($"tap {Line("Luyện thi chứng chỉ Tin học") - 1}");
             WaitFor("Lớp buổi tối cho sinh viên.");
             Assert.Equal(1, (int)Ad(3)["SoLuotClick"]);

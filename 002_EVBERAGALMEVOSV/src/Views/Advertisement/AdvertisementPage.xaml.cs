@@ -83,7 +83,8 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
                     {
                         return new VMQuangCao_RS()
                         {
-                            ID = m.ID
+                            ID = m.ID,
+                            HinhQuangCao = m.HinhQuangCao
                         };
                     });
                 }
@@ -238,7 +239,7 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
                         List<VMQuangCao_RS> ListAds = new List<VMQuangCao_RS>();
                         if (itemLanhVuc.DSQuangCao != null)
                         {
-                            // Each tile works from a new item that holds only these four fields.
+                            // Each tile works from a new item that holds only these five fields.
                             ListAds = itemLanhVuc.DSQuangCao.ConvertAll(m =>
                             {
                                 return new VMQuangCao_RS()
@@ -246,7 +247,8 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
                                     ID = m.ID,
                                     UuDai = m.UuDai,
                                     TomTat = m.TomTat,
-                                    NoiDung = m.NoiDung
+                                    NoiDung = m.NoiDung,
+                                    HinhQuangCao = m.HinhQuangCao
                                 };
                             });
                         }
