@@ -23,6 +23,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             this.application = application;
             Application.SetCurrentApplication(application);
+            SetContentView(new global::Android.Widget.FrameLayout(this)); // the platform's layout, as on a phone
             PopupManager.Subscribe();
             application.PropertyChanged += OnPropertyChanged;
             application.ModalPushed += (s, e) => QueueRefresh();

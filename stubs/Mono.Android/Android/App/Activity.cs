@@ -1,5 +1,6 @@
 // Stand-in for Android.App.Activity and Application of the Android host (Mono.Android): the lifecycle
-// callbacks the device stand-in drives, the window, the intent it was started with, back and keys.
+// callbacks the device stand-in drives, the window and its content view, the intent it was started
+// with, back and keys.
 using System;
 using System.Threading;
 using Android.Content;
@@ -17,6 +18,7 @@ namespace Android.App
         public virtual Intent Intent { get; set; }
         public virtual Window Window => window ?? (window = new Window(this));
         public virtual IWindowManager WindowManager => Window.WindowManager;
+        public View FindViewById(int id) => Window.DecorView.FindViewById(id);
         public virtual ScreenOrientation RequestedOrientation { get; set; }
         public bool IsFinishing { get; private set; }
         public event EventHandler Finished;
@@ -29,6 +31,14 @@ namespace Android.App
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
         protected virtual void OnNewIntent(Intent intent) { }
+
+        /// <summary>The view fills the content frame, which then lays out anew.</summary>
+        public virtual void SetContentView(View view)
+        {
+            view.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
+            ((ViewGroup)FindViewById(Android.Resource.Id.Content)).AddView(view);
+            view.RequestLayout();
+        }
 
         public virtual void OnBackPressed() => Finish();
 

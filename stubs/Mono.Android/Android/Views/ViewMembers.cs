@@ -1,5 +1,7 @@
-// Stand-in for the Android.Views.View / ViewGroup members the head's renderers call (Mono.Android):
-// a view keeps its background, layout parameters, padding and children; nothing is drawn.
+// Stand-in for the Android.Views.View / ViewGroup members the head calls (Mono.Android): a view keeps
+// its background, layout parameters, padding and children; a layout request goes up to the window's
+// decor view, which lays the views out and then raises its tree observer's global layout; nothing is drawn.
+using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Content.Res;
@@ -12,6 +14,7 @@ namespace Android.Views
     {
         Context context;
         readonly int[] padding = new int[4];
+        ViewTreeObserver treeObserver;
 
         public Context Context => context;
         public Resources Resources => (context ?? Android.App.Application.Context).Resources;
@@ -22,6 +25,9 @@ namespace Android.Views
         public int Height { get; private set; }
         public int MinimumHeight { get; private set; }
         public ViewGroup Parent { get; internal set; }
+        public View RootView => Parent == null ? this : Parent.RootView;
+        /// <summary>One observer for a whole tree: its root's.</summary>
+        public ViewTreeObserver ViewTreeObserver => Parent == null ? treeObserver ?? (treeObserver = new ViewTreeObserver()) : Parent.ViewTreeObserver;
 
         public void SetBackground(Drawable background) => Background = background;
         public virtual void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
@@ -43,6 +49,25 @@ namespace Android.Views
             Width = r - l; Height = b - t;
             if (Width != oldw || Height != oldh) OnSizeChanged(Width, Height, oldw, oldh);
         }
+
+        /// <summary>Lays the view (and a group its children) out at the size given.</summary>
+        internal virtual void LayoutTree(int width, int height) => Layout(0, 0, width, height);
+
+        public virtual void RequestLayout() => Parent?.RequestLayout();
+
+        /// <summary>The window covers the whole display and no soft keyboard covers it.</summary>
+        public void GetWindowVisibleDisplayFrame(Rect outRect)
+        {
+            outRect.Left = 0; outRect.Top = 0;
+            outRect.Right = Resources.DisplayMetrics.WidthPixels; outRect.Bottom = Resources.DisplayMetrics.HeightPixels;
+        }
+    }
+
+    public sealed partial class ViewTreeObserver : Java.Lang.Object
+    {
+        public event EventHandler GlobalLayout;
+
+        public void DispatchOnGlobalLayout() => GlobalLayout?.Invoke(this, EventArgs.Empty);
     }
 
     public abstract partial class ViewGroup
@@ -60,6 +85,14 @@ namespace Android.Views
             if (self != null) return self;
             foreach (var child in children) { var v = child.FindViewTraversal(id); if (v != null) return v; }
             return null;
+        }
+
+        /// <summary>A child fills the group unless its layout parameters give its width or height in pixels.</summary>
+        internal override void LayoutTree(int width, int height)
+        {
+            base.LayoutTree(width, height);
+            foreach (var child in children)
+                child.LayoutTree(child.LayoutParameters?.Width >= 0 ? child.LayoutParameters.Width : width, child.LayoutParameters?.Height >= 0 ? child.LayoutParameters.Height : height);
         }
 
         public partial class LayoutParams : Java.Lang.Object

@@ -1,9 +1,13 @@
 // Stand-in for the Android.Views window types of the Android host (Mono.Android): the activity's
-// window, the window manager with its display, the key events the device delivers.
+// window with its decor view (the content frame, android.R.id.content, inside; a layout request lays
+// it out over the display on the main looper, then raises global layout), the window manager with its
+// display, the key events the device delivers.
 using System;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
 using Android.Util;
+using Android.Widget;
 
 namespace Android.Views
 {
@@ -16,11 +20,33 @@ namespace Android.Views
     {
         internal Window(Context context) { Context = context; WindowManager = new WindowManagerImpl(); }
 
+        View decorView;
+
         public Context Context { get; }
         public IWindowManager WindowManager { get; }
         public SoftInput SoftInputMode { get; private set; }
+        public View DecorView => decorView ?? (decorView = new DecorFrame(Context));
 
         public void SetSoftInputMode(SoftInput mode) => SoftInputMode = mode;
+
+        sealed class DecorFrame : FrameLayout
+        {
+            bool layoutPosted;
+
+            public DecorFrame(Context context) : base(context) => AddView(new FrameLayout(context) { Id = Android.Resource.Id.Content });
+
+            public override void RequestLayout()
+            {
+                if (layoutPosted) return;
+                layoutPosted = true;
+                new Handler(Looper.MainLooper).Post(() =>
+                {
+                    layoutPosted = false;
+                    LayoutTree(Resources.DisplayMetrics.WidthPixels, Resources.DisplayMetrics.HeightPixels);
+                    ViewTreeObserver.DispatchOnGlobalLayout();
+                });
+            }
+        }
     }
 
     public partial interface IWindowManager : IJavaObject
@@ -55,6 +81,17 @@ namespace Android.Views
             foreach (Keycode k in Enum.GetValues(typeof(Keycode)))
                 if (string.Equals(k.ToString(), name.Replace("_", ""), StringComparison.OrdinalIgnoreCase)) return k;
             return int.TryParse(symbolicName, out var n) ? (Keycode)n : Keycode.Unknown;
+        }
+    }
+}
+
+namespace Android
+{
+    public sealed partial class Resource
+    {
+        public sealed partial class Id
+        {
+            public const int Content = 0x01020002;
         }
     }
 }
