@@ -28,6 +28,7 @@ namespace Tests.Jobs
         {
             foreach (var f in typeof(EVBERA.GALMEVO.SV.Services.Implement.DataBusiness).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)) f.SetValue(null, null);
             EVBERA.GALMEVO.SV.App.container = new SimpleInjector.Container(); // its singletons (DataBusiness with its data folder) are per process
+            typeof(EVBERA.GALMEVO.SV.Services.Implement.LocalDB).GetField("_instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null); // as is LocalDB's (the SQLite file in the data folder)
             // DependencyService scans the loaded assemblies once and remembers misses: anew now that the head is loaded (an earlier test may have scanned without it).
             var ds = typeof(Xamarin.Forms.DependencyService);
             ((System.Collections.IDictionary)ds.GetField("DependencyImplementations", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null)).Clear();

@@ -10,15 +10,13 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
     public class LocalDB
     {
         private static LocalDB _instance;
-        // One per data folder: the tests start several phones, each with its own data folder, in one process.
-        public static LocalDB Instance => _instance != null && _instance.folder == FileSystem.AppDataDirectory ? _instance : (_instance = new LocalDB());
+        public static LocalDB Instance => _instance ?? (_instance = new LocalDB());
 
         public SQLiteConnection Database { get; }
-        private readonly string folder = FileSystem.AppDataDirectory;
 
         private LocalDB()
         {
-            Database = new SQLiteConnection(Path.Combine(folder, "sv.db3"));
+            Database = new SQLiteConnection(Path.Combine(FileSystem.AppDataDirectory, "sv.db3"));
         }
 
         public bool TableExist(string tableName)
