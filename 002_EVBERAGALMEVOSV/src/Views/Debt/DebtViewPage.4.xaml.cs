@@ -117,7 +117,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
             if (Resources != null && Resources.TryGetValue(key, out var value))
                 return (string)(OnPlatform<string>)value;
             // Indexing throws if the key is absent at application level too, and the cast throws
-            // if the value is not a string.
+            // if the value is not a per-platform string.
             return (string)(OnPlatform<string>)Application.Current.Resources[key];
         }
     }

@@ -18,8 +18,8 @@ namespace EVBERA.GALMEVO.SV.Views.Reminder
 
             private static string GetFont(string key)
             {
-                // The direct cast throws if the key holds a non-string; a missing key throws from
-                // the resource dictionary before the cast runs.
+                // The font keys hold per-platform values: the cast throws if the key holds anything
+                // else; a missing key throws from the resource dictionary before the cast runs.
                 return (OnPlatform<string>)Application.Current.Resources[key];
             }
 

@@ -279,9 +279,10 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule {
             private string ResolveFont(string key) {
                 if (parentValues != null) {
                     foreach (object parent in parentValues) {
-                        // The first parent whose resources were created and that defines the key
-                        // wins. Parents whose resources were never created are skipped rather than
-                        // touched. A value that is not a string becomes null, not an exception.
+                        // The first parent that is a visual element and defines the key wins (the
+                        // interface that tells whether its resources were created is internal to
+                        // Forms, so reading them may create them). A value that is not a string
+                        // becomes null, not an exception.
                         if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out object value)) {
                             return value as string;
                         }

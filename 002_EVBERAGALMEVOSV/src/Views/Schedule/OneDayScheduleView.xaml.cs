@@ -21,7 +21,7 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule
 			BindingContext = dayScheduleModel;
 			NameScope.SetNameScope(this, new NameScope());
 			NameScope.GetNameScope(this).RegisterName(nameof(ParentView), this);
-			// Must run first, since it sets Resources and Content.
+			// Sets Resources and Content, with the binding context and name scope already set.
 			InitializeComponent();
 		}
 

@@ -14,11 +14,6 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DetailGeneralReceiptPage : ContentPage
     {
-        /// <summary>
-        /// Every binding here ("Receipt", "DetailList", "IsRefreshing", "IsError", bar heights)
-        /// resolves against BindingContext, which this page never sets, so the caller must assign
-        /// the view model.
-        /// </summary>
         private Grid gridNavBar;
         private Image navBarBackground;
         private RowDefinition statusBarRow;
@@ -26,6 +21,11 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
         private StackLayout toolBarItemsContain;
         private ListView lvReceiptDetail;
 
+        /// <summary>
+        /// Every binding here ("Receipt", "DetailList", "IsRefreshing", "IsError", bar heights)
+        /// resolves against BindingContext, which this constructor sets to the receipt's view
+        /// model before building the page, then refreshes.
+        /// </summary>
         public DetailGeneralReceiptPage(MDeptGeneralReceipt receipt)
         {
             var viewModel = App.container.GetInstance<VMDetailGeneralReceipt>();
