@@ -123,7 +123,8 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
                         {
                             return new VMQuangCao_RS()
                             {
-                                ID = m.ID
+                                ID = m.ID,
+                                HinhQuangCao = m.HinhQuangCao
                             };
                         });
                     }
