@@ -52,6 +52,8 @@ namespace Device
         public Screen Screen { get; } = new Screen();
         public List<string> Events { get; } = new List<string>();
         public int SettleMillis { get; set; }
+        /// <summary>A timer the app has started that falls due within this keeps the screen unsettled (its work is still to come).</summary>
+        const int TimerMillis = 2000;
         public bool Closed => closed;
         public event Action<string> Notice;
 
@@ -77,6 +79,7 @@ namespace Device
             // A new start shows none of an earlier run's dialogs or popups (tests start several phones in one process).
             Xamarin.Forms.Platform.Android.PopupManager.Open.Clear();
             if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0) Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false);
+            if (SinglePopup.Services.SinglePopupNavigation.PopupStack.Count > 0) SinglePopup.Services.SinglePopupNavigation.PopAllAsync(false);
             var activity = (Activity)Activator.CreateInstance(activityType ?? launcher);
             activity.Intent = intent ?? new Intent(Intent.ActionMain);
             activity.Finished += (s, e) => Close((Activity)s);
@@ -108,7 +111,8 @@ namespace Device
         void Crash(Exception e) => Android.App.DeviceEvents.Show($"[crash] {e.GetType().Name}: {e.Message}" +
             (System.Environment.GetEnvironmentVariable("DEVICE_VERBOSE") == "1" ? "\n" + e : ""));
 
-        /// <summary>Runs the main looper until nothing has run, and no HTTP request has been open, for SettleMillis.</summary>
+        /// <summary>Runs the main looper until nothing has run, and no HTTP request has been open, for SettleMillis,
+        /// and no timer falls due within TimerMillis.</summary>
         public bool RunUntilSettled(int timeoutMillis = 60000, Action afterMessages = null) => RunUntil(null, timeoutMillis, afterMessages);
 
         /// <summary>Runs the main looper until the condition holds (checked between messages) or, without one, until settled.</summary>
@@ -132,7 +136,7 @@ namespace Device
                 else if (quiet.ElapsedMilliseconds >= SettleMillis)
                 {
                     long next = looper.NextDueIn();
-                    if (next < 0 || next > SettleMillis) return true;
+                    if (next < 0 || next > Math.Max(SettleMillis, TimerMillis)) return true;
                 }
                 looper.WaitForWork(20);
             }

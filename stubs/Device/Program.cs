@@ -33,6 +33,9 @@ namespace Device
                     if (commands.IsCompleted) break;
                     continue;
                 }
+                // The app may have changed the screen since it was printed (from another thread): a changed
+                // screen is printed again first, so the command acts on the screen printed just above it.
+                Print();
                 Console.WriteLine("> " + command);
                 if (command.Trim() == "quit") break;
                 var problem = phone.Execute(command);

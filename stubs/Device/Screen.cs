@@ -1,6 +1,6 @@
 // The device stand-in's screen: the visible Forms page (top modal, else the main page, down through
-// navigation and tabbed pages), then the open popups, as numbered lines; each line remembers what a
-// finger on it would touch.
+// navigation and tabbed pages), then the open popups (SinglePopup's, then Rg's) and dialogs, as numbered
+// lines; each line remembers what a finger on it would touch.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using RgPopups = Rg.Plugins.Popup.Services.PopupNavigation;
+using SinglePopups = SinglePopup.Services.SinglePopupNavigation;
 
 namespace Device
 {
@@ -24,7 +25,7 @@ namespace Device
         public Page CurrentPage => (Page)RgPopups.Instance.PopupStack.LastOrDefault() ?? VisiblePage();
 
         /// <summary>What is in front, for noticing a change: the page, the popups and the dialogs.</summary>
-        public string Front() => string.Join("|", new object[] { VisiblePage() }.Concat(RgPopups.Instance.PopupStack).Concat(PopupManager.Open).Select(o => o?.GetHashCode()));
+        public string Front() => string.Join("|", new object[] { VisiblePage() }.Concat(SinglePopups.PopupStack).Concat(RgPopups.Instance.PopupStack).Concat(PopupManager.Open).Select(o => o?.GetHashCode()));
 
         public static Page VisiblePage()
         {
@@ -42,6 +43,13 @@ namespace Device
             var page = VisiblePage();
             if (page == null) Add("(no page)");
             else PageLines(page);
+            foreach (var popup in SinglePopups.PopupStack)
+            {
+                // A popup whose background lets touches through leaves the page beneath it tappable.
+                if (!popup.BackgroundInputTransparent) layer++;
+                Add($"-- popup {popup.GetType().Name} --");
+                PageLines(popup);
+            }
             foreach (var popup in RgPopups.Instance.PopupStack)
             {
                 layer++;
@@ -98,7 +106,7 @@ namespace Device
                     if (!string.IsNullOrWhiteSpace(text)) Add(pad + text.Trim().Replace("\n", " / "), label.FormattedText?.Spans.FirstOrDefault(sp => sp.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? target);
                     return;
                 case Button button:
-                    Add($"{pad}[{button.Text}]{(button.IsEnabled ? "" : " (disabled)")}", button);
+                    Add($"{pad}[{button.Text}]{(button.IsEnabled ? "" : " (disabled)")}", button.InputTransparent ? target : button);
                     return;
                 case Entry entry:
                     Add($"{pad}<{entry.Placeholder}: {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}>", entry);
@@ -157,8 +165,13 @@ namespace Device
             foreach (var child in children) Walk(child, element is Grid g && child is View c && c.InputTransparent ? Beneath(g, c) ?? target : target, depth);
         }
 
-        /// <summary>A tappable view that an input-transparent grid child lies over in the same cell: the finger reaches it.</summary>
-        static View Beneath(Grid g, View c) => g.Children.TakeWhile(s => s != c).LastOrDefault(s => Tappable(s) && Grid.GetRow(s) == Grid.GetRow(c) && Grid.GetColumn(s) <= Grid.GetColumn(c) && Grid.GetColumn(s) + Grid.GetColumnSpan(s) > Grid.GetColumn(c));
+        /// <summary>A tappable view that an input-transparent grid child lies over in the same cell, itself or nested in layouts: the finger reaches it.</summary>
+        static View Beneath(Grid g, View c) => g.Children.TakeWhile(s => s != c).Where(s => Grid.GetRow(s) == Grid.GetRow(c) && Grid.GetColumn(s) <= Grid.GetColumn(c) && Grid.GetColumn(s) + Grid.GetColumnSpan(s) > Grid.GetColumn(c))
+            .Select(Touched).LastOrDefault(v => v != null);
+
+        /// <summary>What a finger on the view reaches: its topmost tappable descendant, else the view when it is tappable.</summary>
+        static View Touched(View v) => !v.IsVisible || v.InputTransparent ? null
+            : ((IElementController)v).LogicalChildren.OfType<View>().Reverse().Select(Touched).FirstOrDefault(t => t != null) ?? (Tappable(v) ? v : null);
 
         /// <summary>The text a web view shows of its HTML: no tags, styles or scripts.</summary>
         static string WebText(string html) => System.Text.RegularExpressions.Regex.Replace(System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(
@@ -169,6 +182,8 @@ namespace Device
         void ListLines(ListView list, string pad, int depth)
         {
             var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            // The list's header before its items and its footer after them.
+            Walk(((IListViewController)list).HeaderElement, null, depth);
             if (list.IsGroupingEnabled)
             {
                 for (int g = 0; g < cells.Count; g++)
@@ -180,10 +195,13 @@ namespace Device
                     else lines[before] = ($"{pad}# {lines[before].text.TrimStart()}", lines[before].target, layer);
                     for (int i = 0; i < group.Count; i++) CellLines(list, group[i], (g, i), pad + "  ", depth + 1);
                 }
-                return;
             }
-            for (int i = 0; i < cells.Count; i++) CellLines(list, cells[i], i, pad, depth);
-            if (cells.Count == 0) Add($"{pad}(empty list)");
+            else
+            {
+                for (int i = 0; i < cells.Count; i++) CellLines(list, cells[i], i, pad, depth);
+                if (cells.Count == 0) Add($"{pad}(empty list)");
+            }
+            Walk(((IListViewController)list).FooterElement, null, depth);
         }
 
         void CellLines(ListView list, Cell cell, object index, string pad, int depth)

@@ -92,6 +92,7 @@ namespace Syncfusion.SfDataGrid.XForms
 
         public SfDataGrid()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
             Columns.CollectionChanged += (s, e) => Rebuild();
             GroupColumnDescriptions.CollectionChanged += (s, e) => Rebuild();
         }

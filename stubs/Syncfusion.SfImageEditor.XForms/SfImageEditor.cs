@@ -58,6 +58,7 @@ namespace Syncfusion.SfImageEditor.XForms
 
         public SfImageEditor()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
             ToolbarSettings.ToolbarItems.Add(new HeaderToolbarItem { Text = "Save", Name = "Save" });
             ToolbarSettings.ToolbarItems.CollectionChanged += (s, e) => BuildToolbar();
             BuildToolbar();

@@ -6,6 +6,8 @@ namespace Syncfusion.SfPdfViewer.XForms
 {
     public class SfPdfViewer : ContentView
     {
+        public SfPdfViewer() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
+
         public byte[] Document { get; private set; }
 
         public void LoadDocument(Stream stream)

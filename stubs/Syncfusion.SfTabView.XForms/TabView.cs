@@ -97,6 +97,7 @@ namespace Syncfusion.XForms.TabView
 
         public SfTabView()
         {
+            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
             Content = layout;
             ItemsReplaced(null, Items);
         }
