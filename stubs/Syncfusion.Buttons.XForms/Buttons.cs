@@ -42,7 +42,7 @@ namespace Syncfusion.XForms.Buttons
 
         public SfButton()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             // Without its own Content the button shows its Text.
             var label = new Label();
             label.SetBinding(Label.TextProperty, new Binding(nameof(Text), source: this));
@@ -86,7 +86,7 @@ namespace Syncfusion.XForms.Buttons
 
         public CheckBox()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             var text = new Label();
             text.SetBinding(Label.TextProperty, new Binding(nameof(Text), source: this));
             Content = new StackLayout { Orientation = StackOrientation.Horizontal, Children = { box, text } };

@@ -7,7 +7,7 @@ namespace Syncfusion.XForms.Border
 {
     public class SfBorder : ContentView
     {
-        public SfBorder() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
+        public SfBorder() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); }
 
         public static readonly BindableProperty BorderColorProperty = BindableProperty.Create(nameof(BorderColor), typeof(Color), typeof(SfBorder), Color.Black);
         public static readonly BindableProperty BorderWidthProperty = BindableProperty.Create(nameof(BorderWidth), typeof(double), typeof(SfBorder), 1d);
@@ -51,7 +51,7 @@ namespace Syncfusion.XForms.Graphics
 
     public class SfGradientView : ContentView
     {
-        public SfGradientView() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
+        public SfGradientView() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); }
 
         public static readonly BindableProperty BackgroundBrushProperty = BindableProperty.Create(nameof(BackgroundBrush), typeof(SfGradientBrush), typeof(SfGradientView), null);
         public SfGradientBrush BackgroundBrush { get => (SfGradientBrush)GetValue(BackgroundBrushProperty); set => SetValue(BackgroundBrushProperty, value); }
@@ -70,7 +70,7 @@ namespace Syncfusion.XForms.EffectsView
 
         public SfEffectsView()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(() => AnimationCompleted?.Invoke(this, EventArgs.Empty)) });
         }
     }
@@ -81,7 +81,7 @@ namespace Syncfusion.XForms.Shimmer
     // Shows CustomView as its content; the wave itself is not drawn.
     public class SfShimmer : ContentView
     {
-        public SfShimmer() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
+        public SfShimmer() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); }
 
         public static readonly BindableProperty ColorProperty = BindableProperty.Create(nameof(Color), typeof(Color), typeof(SfShimmer), Color.Default);
         public static readonly BindableProperty WaveColorProperty = BindableProperty.Create(nameof(WaveColor), typeof(Color), typeof(SfShimmer), Color.Default);

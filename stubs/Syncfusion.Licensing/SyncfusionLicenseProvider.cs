@@ -6,8 +6,6 @@ using System.Threading;
 
 namespace Syncfusion.Licensing
 {
-    public enum Platform { Xamarin }
-
     public static class SyncfusionLicenseProvider
     {
         static int told;
@@ -16,7 +14,7 @@ namespace Syncfusion.Licensing
         public static void RegisterLicense(string licenseKey) { }
 
         /// <summary>Called by each control as it is made; no valid licence is registered, so the first call says so.</summary>
-        public static bool ValidateLicense(Platform platform)
+        public static bool CheckLicense()
         {
             if (Interlocked.Exchange(ref told, 1) == 0)
                 Android.App.DeviceEvents.Show("[licence] Syncfusion: no valid licence key has been registered for this application");

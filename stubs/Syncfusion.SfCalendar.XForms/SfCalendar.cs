@@ -81,7 +81,7 @@ namespace Syncfusion.SfCalendar.XForms
         DateTime shownFrom = DateTime.MinValue;
         bool shown;
 
-        public SfCalendar() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); Refresh(); }
+        public SfCalendar() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); Refresh(); }
 
         // The first page is announced (MonthChanged) once the calendar is on screen: after the page that holds it is built,
         // when it and its parents are visible.

@@ -103,7 +103,7 @@ namespace Syncfusion.SfChart.XForms
 
         public SfChart()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             Series.CollectionChanged += (s, e) =>
             {
                 foreach (var series in Series) { series.Changed -= SeriesChanged; series.Changed += SeriesChanged; SetInheritedBindingContext(series, BindingContext); }

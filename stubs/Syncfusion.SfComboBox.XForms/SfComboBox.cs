@@ -30,7 +30,7 @@ namespace Syncfusion.XForms.ComboBox
 
         bool open;
 
-        public SfComboBox() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); Rebuild(); }
+        public SfComboBox() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); Rebuild(); }
 
         string Display(object item) => (DisplayMemberPath == null ? item : item?.GetType().GetProperty(DisplayMemberPath)?.GetValue(item))?.ToString();
 

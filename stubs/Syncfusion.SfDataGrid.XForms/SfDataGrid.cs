@@ -92,7 +92,7 @@ namespace Syncfusion.SfDataGrid.XForms
 
         public SfDataGrid()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             Columns.CollectionChanged += (s, e) => Rebuild();
             GroupColumnDescriptions.CollectionChanged += (s, e) => Rebuild();
         }

@@ -58,7 +58,7 @@ namespace Syncfusion.SfImageEditor.XForms
 
         public SfImageEditor()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             ToolbarSettings.ToolbarItems.Add(new HeaderToolbarItem { Text = "Save", Name = "Save" });
             ToolbarSettings.ToolbarItems.CollectionChanged += (s, e) => BuildToolbar();
             BuildToolbar();

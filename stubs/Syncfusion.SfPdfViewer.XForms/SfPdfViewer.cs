@@ -6,7 +6,7 @@ namespace Syncfusion.SfPdfViewer.XForms
 {
     public class SfPdfViewer : ContentView
     {
-        public SfPdfViewer() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
+        public SfPdfViewer() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); }
 
         public byte[] Document { get; private set; }
 

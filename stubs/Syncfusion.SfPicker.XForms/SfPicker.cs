@@ -30,7 +30,7 @@ namespace Syncfusion.SfPicker.XForms
 
         public SfPicker()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             var header = new Label();
             header.SetBinding(Label.TextProperty, new Binding(nameof(HeaderText), source: this));
             Content = header;

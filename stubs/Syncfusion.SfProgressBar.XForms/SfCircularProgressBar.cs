@@ -26,6 +26,6 @@ namespace Syncfusion.XForms.ProgressBar
 
         readonly Label label = new Label { Text = "0%" };
 
-        public SfCircularProgressBar() { Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); Content = label; }
+        public SfCircularProgressBar() { Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense(); Content = label; }
     }
 }

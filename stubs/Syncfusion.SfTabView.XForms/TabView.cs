@@ -97,7 +97,7 @@ namespace Syncfusion.XForms.TabView
 
         public SfTabView()
         {
-            Syncfusion.Licensing.SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin);
+            Syncfusion.Licensing.SyncfusionLicenseProvider.CheckLicense();
             Content = layout;
             ItemsReplaced(null, Items);
         }
