@@ -567,11 +567,11 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Home
                 // The Task result is blocked on here, which is acceptable only because this
                 // already runs inside Task.Run.
                 var remindCount = request.CountAnnounceRequest(dataBus.GetToken(), dataBus.GetDeviceID(), dataBus.GetLoginInfo().UserID, dataBus.GetSchoolInfo().Id).Result;
-                var masterPage = Application.Current.MainPage as NavigationPage;
-                var innerPage = masterPage.RootPage as AppPage;
-                var remindTab = innerPage.TabViewModel.MasterTabList.Where(m => m.TabName == nameof(AppPage.tabItemAnnounce)).FirstOrDefault();
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    var masterPage = Application.Current.MainPage as NavigationPage;
+                    var innerPage = masterPage.RootPage as AppPage;
+                    var remindTab = innerPage.TabViewModel.MasterTabList.Where(m => m.TabName == nameof(AppPage.tabItemAnnounce)).FirstOrDefault();
                     if (remindCount > 0)
                     {
                         remindTab.IsBadgeVisible = true;
