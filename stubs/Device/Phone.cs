@@ -194,7 +194,7 @@ namespace Device
             Activity.OnKeyUp(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back));
         }
 
-        /// <summary>A push notification: json is its additional data, or {"body": …, "additionalData": {…}}.</summary>
+        /// <summary>A push notification: json is its additional data, or {"body": …, "additionalData": {…}}; an opened one pauses the running activity around its delivery, as tapping it does on a phone.</summary>
         string Push(string kind, string json)
         {
             using var doc = JsonDocument.Parse(string.IsNullOrWhiteSpace(json) ? "{}" : json);
@@ -207,7 +207,13 @@ namespace Device
             };
             var notification = new OSNotification { isAppInFocus = kind == "received", payload = payload };
             if (kind == "received") Com.OneSignal.OneSignal.Current.DeliverReceived(notification);
-            else if (kind == "opened") Com.OneSignal.OneSignal.Current.DeliverOpened(new OSNotificationOpenedResult { notification = notification, action = new OSNotificationAction() });
+            else if (kind == "opened")
+            {
+                var running = Activity != null && !closed;
+                if (running) Lifecycle("OnPause");
+                Com.OneSignal.OneSignal.Current.DeliverOpened(new OSNotificationOpenedResult { notification = notification, action = new OSNotificationAction() });
+                if (running) Lifecycle("OnResume");
+            }
             else return "usage: push received|opened json";
             return null;
         }

@@ -124,10 +124,8 @@ namespace Tests.Jobs
         [Fact]
         public void PushOpenedAndReceivedOpenTheAnnouncements()
         {
-            Phone.Start();
-            WaitFor("<Nhập tài khoản: ", 60000);
-            Do("push opened {\"Message\":\"Thông báo mới\",\"TypeNotify\":1}");
             SignIn();
+            Do("push opened {\"Message\":\"Thông báo mới\",\"TypeNotify\":1}");
             AnnouncementsShown();
             Tap("Trang chủ");
             Assert.DoesNotContain("Hạn nộp học phí học kỳ 2", Screen);
