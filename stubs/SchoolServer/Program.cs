@@ -364,7 +364,7 @@ foreach (var prefix in new[] { "/pay/", "/api/student/" })
 }
 // The payment basket: tuition, or with IsLePhi the fees (the debts the seed marks IsLePhi).
 Post("/pay/SV_GetCongNoThanhToan", null, null, b => db.Student(Int(b["UserID"])) is JObject s && Str(s["Login"]!["MaSinhVien"]) == Str(b["MaSinhVien"])
-    ? new { DSCongNo = Debts(s, Int(b["IDDot"])).Where(x => (bool?)x["ChoPhepThanhToan"] == true && (decimal?)x["CongNo"] > 0 && ((bool?)x["IsLePhi"] == true) == ((bool?)b["IsLePhi"] == true)), Error = "" } : new { DSCongNo = new JArray(), Error = "Không tìm thấy sinh viên" });
+    ? new { DSCongNo = Debts(s, Int(b["IDDot"])).Where(x => (bool?)x["ChoPhepThanhToan"] == true && (decimal?)x["CongNo"] > 0 && ((bool?)x["IsLePhi"] == true) == ((bool?)b["IsLePhi"] == true)).Select(x => { var c = (JObject)x.DeepClone(); c["SoTien"] = c["CongNo"]; return c; }), Error = "" } : new { DSCongNo = new JArray(), Error = "Không tìm thấy sinh viên" });
 Post("/pay/SV_GetNganHangThanhToan", null, null, b =>
 {
     var total = decimal.Parse("0" + Regex.Replace(Str(b["TongTien"]), "[^0-9]", ""), CultureInfo.InvariantCulture);

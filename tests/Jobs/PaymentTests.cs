@@ -36,6 +36,7 @@ namespace Tests.Jobs
             Tap("[image thanhtoan.png]");
             WaitFor("Học phí Lập trình Web");
             Assert.DoesNotContain("Bảo hiểm y tế", Screen); // a fee: the basket is tuition only
+            Assert.Equal("1,000,000", Below("Học phí Cơ sở dữ liệu", 2)); // a line pays what it still owes, as TỔNG CỘNG adds
             Tap("[image thanhtoan.png]");
             WaitFor("Vui lòng chọn khoản thanh toán!");
             Tap("[Đóng]");
