@@ -88,7 +88,7 @@ public class Store
         });
         receipts.Insert(0, new JObject
         {
-            ["Id"] = no, ["SoPhieu"] = no, ["MaHoaDon"] = trans, ["IDSinhVien"] = studentId, ["SoTien"] = total, ["IDLoaiThu"] = 1,
+            ["Id"] = no, ["SoPhieu"] = no, ["MaHoaDon"] = trans, ["IDSinhVien"] = studentId, ["TenNguoiTao"] = "Phòng Kế hoạch - Tài chính", ["SoTien"] = total, ["IDLoaiThu"] = 1,
             ["NoiDung"] = content, ["NgayThu"] = DateTime.Now.ToString("s"), ["MaSinhVien"] = login["MaSinhVien"], ["HoDem"] = login["HoDem"], ["Ten"] = login["Ten"],
             ["UrlInvoice"] = "{base}/pay/invoice/" + no, ["ChiTiet"] = details
         });

@@ -94,6 +94,7 @@ namespace Tests.Jobs
             WaitFor("== DetailGeneralReceiptPage ==");
             WaitFor("KT001");
             Assert.Contains("9,500,000 VNĐ", Screen);
+            Assert.Equal("Phòng Kế hoạch - Tài chính", Below("Đơn vị thu", 2));
         }
 
         [Fact]
