@@ -15,6 +15,7 @@ namespace EVBERA.GALMEVO.CustomControls.WeeklyCalendar
         /// </summary>
         public WeeklyCalendar()
         {
+            InitializeComponent();
         }
         #endregion
     }
