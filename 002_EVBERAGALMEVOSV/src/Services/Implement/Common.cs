@@ -115,6 +115,8 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
 
                 Task.Run(async () =>
                 {
+                    try
+                    {
                     // Attendance is recorded before the meeting is looked up; if it reports an
                     // error, no meeting is opened and the server message is shown.
                     var rollCallResult = request.RollCallJoinOnlineClassRequest(scheduleID, dataBus.GetLoginInfo().UserID);
@@ -135,7 +137,7 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
                             // The SDK path requires a link containing "zoom" and an initialised
                             // service. Both microphone and camera must be granted; the second
                             // check only runs if the first passed.
-                            if (schedule.LinkOnline1.Contains("zoom") && App.zoomService != null && App.zoomService.IsInitialized())
+                            if (!string.IsNullOrEmpty(schedule.LinkOnline1) && schedule.LinkOnline1.Contains("zoom") && App.zoomService != null && App.zoomService.IsInitialized())
                             {
                                 var MicrophonePermission = await UserPermissions.CheckPermissionsMicrophone();
 
@@ -177,13 +179,16 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
                     {
                         Application.Current.MainPage.AlertMessage("Thông báo", rollCallResult.Message, "Đóng", () => { });
                     }
-
-                    // Reached on every path that does not throw, so the busy popup is dismissed
-                    // after success, denial or an error message.
+                    }
+                    finally
+                    {
+                    // Reached on every path, so the busy popup is dismissed after success,
+                    // denial, an error message or a malformed link.
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         busyPopup.RemoveRgPopup(true);
                     });
+                    }
                 });
             });
         }
