@@ -383,8 +383,8 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
 
         public static string GetWebContentHeightJS()
         {
-            // The script evaluates to the smallest of the five body and document height values.
-            return "(function () {     var body = document.body,  html = document.documentElement;  var height = Math.min(body.scrollHeight, body.offsetHeight,  html.clientHeight, html.scrollHeight, html.offsetHeight);  return height; })();";
+            // The script evaluates to the largest of the five body and document height values.
+            return "(function () {     var body = document.body,  html = document.documentElement;  var height = Math.max(body.scrollHeight, body.offsetHeight,  html.clientHeight, html.scrollHeight, html.offsetHeight);  return height; })();";
         }
 
         public static async Task Logout(this Page page, Action SuccessCommand, Action FailCommand = null)
