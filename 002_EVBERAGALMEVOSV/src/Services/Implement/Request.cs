@@ -753,7 +753,7 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
                     {
                         foreach (var x in data)
                         {
-                            x.DSLich.RemoveAll(m =>
+                            x.DSLich?.RemoveAll(m =>
                             {
                                 if (IsStudySchedule == false)
                                 {
@@ -856,9 +856,9 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
                         {
                             foreach (var itmtotal in data)
                             {
-                                foreach (var x in itmtotal?.DSLich)
+                                foreach (var x in itmtotal?.DSLich ?? new List<MScheduleDetail>())
                                 {
-                                    if (!string.IsNullOrEmpty(x.Text02) && x.LinkOnline1.Contains("zoom"))
+                                    if (!string.IsNullOrEmpty(x.Text02) && !string.IsNullOrEmpty(x.LinkOnline1) && x.LinkOnline1.Contains("zoom"))
                                     {
                                         var zoomList = x.Text02.Split('|');
                                         if (zoomList != null && zoomList.Length > 1)
