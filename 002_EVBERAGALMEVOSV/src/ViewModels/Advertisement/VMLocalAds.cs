@@ -104,6 +104,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Advertisement
         {
             Task.Run(async () =>
             {
+                try
+                {
                 // Get Ads
                 var list = request.GetVMQuangCaoTheoViTri_Rs("MAIN_SLIDER", dataBus.GetUniversityID().Value);
                 if(list != null && list.Count >0)
@@ -121,6 +123,11 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Advertisement
                     });
                 }
                 else
+                {
+                    fail?.Invoke();
+                }
+                }
+                catch
                 {
                     fail?.Invoke();
                 }
