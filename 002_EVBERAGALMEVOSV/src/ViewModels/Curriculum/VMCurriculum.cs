@@ -144,6 +144,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Curriculum
             // Device.BeginInvokeOnMainThread.
             Task.Run(async () =>
             {
+                try
+                {
                 // Login info, device ID and school info come from dataBus at call time, so they
                 // must already be set when a load starts.
                 var lst = request.CurriculumRequest(dataBus.GetLoginInfo().Token, dataBus.GetDeviceID(), dataBus.GetLoginInfo().UserID, dataBus.GetSchoolInfo().Id);
@@ -165,6 +167,16 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Curriculum
                 ItemSource = lst;
 
                 this.BuildUI();
+                }
+                catch (Exception)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        IsRefreshing = false;
+                        IsLoading = false;
+                        IsError = true;
+                    });
+                }
             });
 
         }
@@ -386,11 +398,14 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Curriculum
                         }
                     }
 
-                    // These flags are set once the card additions have been queued to the main
-                    // thread, which can be before those additions have run. If ItemSource is
-                    // empty, they are cleared without any cards being added.
-                    IsRefreshing = false;
-                    IsLoading = false;
+                    // These flags are cleared on the main thread, queued after the card additions,
+                    // so they run after those additions. If ItemSource is empty, they are cleared
+                    // without any cards being added.
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        IsRefreshing = false;
+                        IsLoading = false;
+                    });
                 });
 
 
