@@ -261,17 +261,20 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
             VMResultBase2 res = null;
             // This is null if no bank is selected. The IsPaymentEnabled check above only holds
             // because ItemSelectedAction sets it after marking a bank.
-            var bank = ItemSource.Where(m => m.IsSelected).FirstOrDefault();
+            var bank = ItemSource?.Where(m => m.IsSelected).FirstOrDefault();
+            if (bank == null) return;
             // The busy popup is pushed before the request and popped on the main thread once it
             // returns. Every path below pops it exactly once before showing anything else.
             await PopupNavigation.Instance.PushAsync(new BusyPopupPage());
 
             // The payment request is a blocking call, so it runs off the UI thread. The task is
-            // not awaited, and an exception inside it leaves the busy popup open.
+            // not awaited; a failed request leaves res null and the busy popup is still closed.
             _ = Task.Run(async () =>
             {
                 // A missing IsTrungGianTT is sent as 1. GetUniversityID().Value throws if the
                 // university id has no value.
+                try
+                {
                 res = request.GetPaymentRedirectURLRequest_V4(dataBus.GetLoginInfo().UserID, dataBus.GetLoginInfo().MaSinhVien, DeptSelected.Select(m => m.Debt).ToList(), bank.Bank.Id, bank.Bank.IsTrungGianTT ?? 1, IsLePhi, dataBus.GetUniversityID().Value, new MSinhVienInfo()
                 {
                     Id = dataBus.GetLoginInfo().Id,
@@ -288,6 +291,11 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
                     TenNghe = dataBus.GetLoginInfo().TenNganh,
                     NienKhoa = dataBus.GetLoginInfo().NienKhoa
                 });
+                }
+                catch (Exception)
+                {
+                    res = null;
+                }
 
 
                 // Popups and alerts must be shown on the main thread, hence the switch back after
@@ -389,7 +397,12 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
                         });
                     }
                 }
-                catch (Exception) { }
+                catch (Exception)
+                {
+                    Device.BeginInvokeOnMainThread(() => {
+                        CompleteAction?.Invoke();
+                    });
+                }
 
             });
         }
