@@ -188,6 +188,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
 
            
             Task.Run(async () => {
+              try
+              {
 
                 // GetUniversityID().Value throws if the university id has no value.
                 var result = await request.StudentDebtRequest_V4(dataBus.GetToken(), dataBus.GetDeviceID(), dataBus.GetLoginInfo().UserID, dataBus.GetUniversityID().Value, _idDot);
@@ -204,6 +206,12 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
                     IsError = true;
                     IsRefreshing = false;
                 }
+              }
+              catch (Exception)
+              {
+                  IsError = true;
+                  IsRefreshing = false;
+              }
             });
         }
 
