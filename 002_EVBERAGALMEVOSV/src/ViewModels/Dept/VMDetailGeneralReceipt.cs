@@ -107,6 +107,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
                 IsRefreshing = true;
                 Task.Run(async () =>
                 {
+                    try
+                    {
                     string token = dataBus.GetToken();
                     string deviceID = dataBus.GetDeviceID();
                     int userID = dataBus.GetLoginInfo().UserID;
@@ -136,6 +138,15 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Dept
                         });
                     }
                     else
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            IsError = true;
+                            IsRefreshing = false;
+                        });
+                    }
+                    }
+                    catch (Exception)
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
