@@ -390,6 +390,19 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Login
                                 await busyPopup.RemoveRgPopup();
                             });
                         });
+                    }).ContinueWith(t =>
+                    {
+                        if (t.Exception != null)
+                        {
+                            Device.BeginInvokeOnMainThread(async () =>
+                            {
+                                await busyPopup.RemoveRgPopup();
+                                await Application.Current.MainPage.AlertMessage("Thông báo", "Đăng nhập không thành công\nVui lòng thử lại", "Đóng", () =>
+                                {
+                                    ErrorSignInCallback?.Invoke();
+                                });
+                            });
+                        }
                     });
                 });
             }
