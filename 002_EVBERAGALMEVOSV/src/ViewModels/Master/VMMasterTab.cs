@@ -177,12 +177,12 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Master
         }
 
         /// <summary>
-        /// With no page given, the subscriber is null; a handler registered this way runs for every
+        /// With no page given, the view model itself subscribes; a handler registered this way runs for every
         /// "ChangeToAnnounceTab" message sent by a VMMasterTab.
         /// </summary>
         public void MessagingCenterSubscribed(Page page = null)
         {
-            MessagingCenter.Instance.Subscribe<VMMasterTab>(page, "ChangeToAnnounceTab", (sender) =>
+            MessagingCenter.Instance.Subscribe<VMMasterTab>((object)page ?? this, "ChangeToAnnounceTab", (sender) =>
             {
                 // The tab switch changes bound properties, so it is moved onto the main thread
                 // whatever thread sent the message.
