@@ -125,6 +125,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
             litmitedItem = 50;
             ListNews.Clear();
             isFirstItem = true;
+            IsHasItem = true;
+            IsVisibleStack = !IsHasItem;
             RequestData(_idCategory, _fromNewsSource);
         }
 
@@ -245,11 +247,11 @@ namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
                 }
                 else
                 {
-                    // An empty or failed page shows the empty view even when earlier pages are
-                    // already listed.
+                    // An empty or failed page shows the empty view only when no earlier pages are
+                    // listed; otherwise it just ends paging.
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        IsHasItem = false;
+                        IsHasItem = ListNews.Count > 0;
                         IsVisibleStack = !IsHasItem;
                         CurrentPage.FindByName<ListView>("listNews").IsRefreshing = false;
                     });
