@@ -268,11 +268,14 @@ namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
                         }
                         else
                         {
-                            // This branch runs on the background thread, unlike the success
-                            // branch, and touches the ListView and bound properties from there.
-                            newsSearch.FindByName<ListView>("listNews").IsRefreshing = false;
-                            this.IsHasItem = false;
-                            this.IsVisibleStack = !IsHasItem;
+                            // Like the success branch, the ListView and bound properties are
+                            // updated on the main thread.
+                            Device.BeginInvokeOnMainThread(() =>
+                            {
+                                newsSearch.FindByName<ListView>("listNews").IsRefreshing = false;
+                                this.IsHasItem = false;
+                                this.IsVisibleStack = !IsHasItem;
+                            });
                         }
                     }
                 });
