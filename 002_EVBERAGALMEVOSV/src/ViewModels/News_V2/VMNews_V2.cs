@@ -298,6 +298,13 @@ namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
         {
             this.PageSize = 1; this.litmitedItem = 50;
             this.ListNews.Clear();
+            if (ListNewsCategory.Count > 0 && ListNewsCategory.All(m => m.ID == -1))
+            {
+                ListNewsCategory.Clear();
+                IsError = false;
+                RequestNewsCategory();
+                return;
+            }
             Task.Run(() => 
             {
                 RequestData();
@@ -313,7 +320,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.News_V2
             if (ListNews != null)
             {
                 // Throws on an empty list, because the index would be -1.
-                if (e.Item == ListNews[ListNews.Count - 1] && ListNews.Count >= this.litmitedItem)
+                if (!IsRefreshing && e.Item == ListNews[ListNews.Count - 1] && ListNews.Count >= this.litmitedItem)
                 {
                     IsLoadMore = false;
                     IsRefreshing = true;
