@@ -230,7 +230,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Reminder
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        ItemSource.Clear();
+                        if (IsRefresh) { ItemSource.Clear(); } else { endLoaded = true; }
 
                         CompleteAction?.Invoke();
                     });
