@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 
@@ -47,6 +48,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                     await PopupNavigation.Instance.PushAsync(busyPage, true);
                     Task.Run(async () =>
                     {
+                        try
+                        {
                         Location location = await Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Best));
                         if (!location.IsFromMockProvider)
                         {
@@ -60,7 +63,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                                     string[] LTArray = LichHoc.LocationTruong.Split(';');
                                     if (LTArray.Length == 2)
                                     {
-                                        double distance = location.CalculateDistance(double.Parse(LTArray[0]), double.Parse(LTArray[1]), DistanceUnits.Kilometers);
+                                        double distance = location.CalculateDistance(double.Parse(LTArray[0].Replace(',', '.'), CultureInfo.InvariantCulture), double.Parse(LTArray[1].Replace(',', '.'), CultureInfo.InvariantCulture), DistanceUnits.Kilometers);
                                         double? radius = (LichHoc.BanKinhTruong + 50) / 1000;
                                         distanceInvalid = distance > radius && radius != null;
                                     }
@@ -110,6 +113,18 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                             {
                                 await Application.Current.MainPage.AlertMessage("Thông báo", "Vui lòng sử dụng vị trí thật", "Đóng", () => { });
                                 await busyPage.RemoveRgPopup();
+                            });
+                        }
+                        }
+                        catch (Exception)
+                        {
+                            Device.BeginInvokeOnMainThread(async () =>
+                            {
+                                await busyPage.RemoveRgPopup();
+                                await Application.Current.MainPage.AlertMessage("Thông báo", "Điểm danh không thành công", "Đóng", () =>
+                                {
+                                    SubmitFail?.Invoke();
+                                });
                             });
                         }
                     });
