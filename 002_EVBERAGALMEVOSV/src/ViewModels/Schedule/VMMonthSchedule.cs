@@ -191,6 +191,10 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                 {
                     foreach (var schedule in list)
                     {
+                        if (schedule.DSLich == null)
+                        {
+                            continue;
+                        }
                         MSchedule item = new MSchedule()
                         {
                             Ngay = schedule.Ngay,
