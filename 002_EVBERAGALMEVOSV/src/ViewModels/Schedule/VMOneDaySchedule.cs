@@ -148,6 +148,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
             await PopupNavigation.Instance.PushAsync(busyPopup);
             Task.Run(async () =>
             {
+                try
+                {
                 if (schedule != null)
                 {
                     // If the attendance request reports an error, its message is shown and the
@@ -210,8 +212,15 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         Application.Current.MainPage.AlertMessage("Thông báo", "Không vào được phòng học", "Đóng", () => { });
                     });
                 }
-                // This runs on every path, so the busy popup is always removed unless an exception
-                // is thrown earlier in the task.
+                }
+                catch
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        Application.Current.MainPage.AlertMessage("Thông báo", "Không vào được phòng học", "Đóng", () => { });
+                    });
+                }
+                // This runs on every path, so the busy popup is always removed.
                 Device.BeginInvokeOnMainThread(removeRgPopup ?? (removeRgPopup = () =>
                 {
                     busyPopup.RemoveRgPopup(true);
