@@ -35,6 +35,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
         /// </summary>
         List<DateTimeDistance> LoadedMonths = new List<DateTimeDistance>();
         List<DateTimeDistance> LoadedWeeks = new List<DateTimeDistance>();
+        readonly object scheduleItemsLock = new object();
         TabItemCollection weekCollection;
         TabItemCollection dayCollection;
         TabItemCollection monthCollection;
@@ -563,9 +564,14 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         {
                             // Existing entries in the range are dropped before the fresh ones are
                             // added, so a reload never duplicates a day.
-                            ScheduleItems.RemoveAll(m => firstDateOfWeek.Date <= m.Ngay.Date && m.Ngay.Date <= lastDateOfWeek);
+                            lock (scheduleItemsLock)
+                            {
+                                var items = new List<Models.MSchedule>(_scheduleItems);
+                                items.RemoveAll(m => firstDateOfWeek.Date <= m.Ngay.Date && m.Ngay.Date <= lastDateOfWeek);
+                                items.AddRange(result);
+                                _scheduleItems = items;
+                            }
                             newItems.AddRange(result);
-                            ScheduleItems.AddRange(result);
                             LoadedWeeks.Add(new DateTimeDistance(firstDateOfWeek, lastDateOfWeek));
                         }
                     }
@@ -633,8 +639,13 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         {
                             // Same replace-then-add pattern as the week load, which keeps months
                             // and weeks from duplicating entries they share.
-                            this.ScheduleItems.RemoveAll(m => firstDayOfMonth.Date <= m.Ngay.Date && m.Ngay.Date <= lastDayOfMonth.Date);
-                            this.ScheduleItems.AddRange(result);
+                            lock (scheduleItemsLock)
+                            {
+                                var items = new List<Models.MSchedule>(_scheduleItems);
+                                items.RemoveAll(m => firstDayOfMonth.Date <= m.Ngay.Date && m.Ngay.Date <= lastDayOfMonth.Date);
+                                items.AddRange(result);
+                                _scheduleItems = items;
+                            }
                             LoadedMonths.Add(new DateTimeDistance(firstDayOfMonth, lastDayOfMonth));
                         }
                     }
@@ -648,8 +659,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         if (item.Content != null)
                         {
                             var view = item.Content as MonthScheduleView;
-                            // Every month tab gets the same list instance, which already holds
-                            // entries from all loaded weeks and months.
+                            // Every month tab gets the same list instance, which holds entries
+                            // from all weeks and months loaded so far.
                             view.monthScheduleModel.ListSchedule = this.ScheduleItems;
                         }
                     }
