@@ -107,7 +107,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         {
                             Ngay = item.Ngay,
                             Thu = item.Thu,
-                            DSLich = item.DSLich.ToList()
+                            DSLich = item.DSLich?.ToList() ?? new List<MScheduleDetail>()
                         };
                         filter.Add(schedule);
                     }
@@ -231,7 +231,6 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
 
                         fr.Content = grid;
 
-                        entryLayout.Children.Add(headerDate);
                         detailLayout.Children.Add(fr);
 
                         Content.Children.Add(expandableView);
@@ -397,8 +396,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                             new Label { Text = item.TenPhong,  VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Start, TextColor = Color.FromHex("#111111"), FontSize = 15, FontFamily = App.NormalFont }
                         }
                     };
-                    // IsLichHoc is read with .Value here, so an entry reaching this point must
-                    // have it set. The lecturer row shows only for class entries.
+                    // An entry whose IsLichHoc is null counts as an exam here. The lecturer row
+                    // shows only for class entries.
                     StackLayout giangVienView = new StackLayout
                     {
                         Orientation = StackOrientation.Horizontal,
@@ -406,7 +405,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         HorizontalOptions = LayoutOptions.Fill,
                         Spacing = 0,
                         Margin = new Thickness(0, 0, 0, 0),
-                        IsVisible = item.IsLichHoc.Value,
+                        IsVisible = item.IsLichHoc == true,
                         Children =
                         {
                             new Label { Text = "Giảng viên: ", VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Start ,TextColor = Color.FromHex("#111111"), FontSize = 15, FontFamily = App.NormalFont, WidthRequest = 80},
@@ -435,6 +434,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                         await PopupNavigation.Instance.PushAsync(busyPopup, true);
                         _ = Task.Run(async () =>
                           {
+                            try
+                            {
                               // Attendance is recorded first. The class is joined only if this
                               // request reports no error; otherwise only its message is shown.
                               VMResultBase2 res = request.RollCallJoinOnlineClassRequest(item.Id, dataBus.GetLoginInfo().UserID);
@@ -484,6 +485,9 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                                   Application.Current.MainPage.AlertMessage("Thông báo", res.Message, "Đóng", () => { });
                               }
 
+                            }
+                            finally
+                            {
                               // Removing the popup is queued on the main thread on every path that
                               // reaches here, including refusal and error cases. worker is always
                               // null at this point, so the lambda is assigned and used.
@@ -491,6 +495,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                               {
                                   busyPopup.RemoveRgPopup(true);
                               }));
+                            }
                           });
                     };
 
