@@ -138,9 +138,13 @@ namespace EVBERA.GALMEVO.SV.ViewModels.TrainingPoint
         /// </summary>
         public void LoadData()
         {
-            // With no connection this returns before touching any flag, so IsRefreshing and the
-            // error state keep whatever values they already had.
-            if (!common.CheckInternetConnectivity(null)) return;
+            // With no connection only the refresh indicator is stopped; the connectivity check
+            // shows its own alert, and the error state and loaded terms are kept.
+            if (!common.CheckInternetConnectivity(null))
+            {
+                IsRefreshing = false;
+                return;
+            }
             IsError = false;
             IsShow = !IsError;
             IsRefreshing = true;
@@ -172,14 +176,14 @@ namespace EVBERA.GALMEVO.SV.ViewModels.TrainingPoint
                         var lstDotHocs = rs.Data.OrderBy(m => m.NamHoc).ThenBy(m => m.SoThuTu).GroupBy(m => new { m.IDDot, m.TenDot, m.SoThuTu, m.NamHoc }).ToList();
                         foreach (var dot in lstDotHocs)
                         {
-                            // Records are matched to a term by TenDot, not by IDDot.
+                            // Records are matched to a term by the full group key.
                             // IsLoaiRenLuyen 0 goes to khenThuong and 1 goes to kyLuat.
-                            var lstKhenThuongs = rs.Data.Where(m => m.TenDot == dot.Key.TenDot && m.IsLoaiRenLuyen == 0).ToList();
-                            var lstKyLuats = rs.Data.Where(m => m.TenDot == dot.Key.TenDot && m.IsLoaiRenLuyen == 1).ToList();
+                            var lstKhenThuongs = rs.Data.Where(m => m.TenDot == dot.Key.TenDot && m.IDDot == dot.Key.IDDot && m.SoThuTu == dot.Key.SoThuTu && m.NamHoc == dot.Key.NamHoc && m.IsLoaiRenLuyen == 0).ToList();
+                            var lstKyLuats = rs.Data.Where(m => m.TenDot == dot.Key.TenDot && m.IDDot == dot.Key.IDDot && m.SoThuTu == dot.Key.SoThuTu && m.NamHoc == dot.Key.NamHoc && m.IsLoaiRenLuyen == 1).ToList();
                             // Any IsLoaiRenLuyen other than 0, 1 or -1 counts as a term score row.
                             // Rows with -1 are dropped from all three lists.
                             var lstHocKys = rs.Data.Where(m =>
-                                m.TenDot == dot.Key.TenDot && m.IsLoaiRenLuyen != 0 && m.IsLoaiRenLuyen != 1 &&
+                                m.TenDot == dot.Key.TenDot && m.IDDot == dot.Key.IDDot && m.SoThuTu == dot.Key.SoThuTu && m.NamHoc == dot.Key.NamHoc && m.IsLoaiRenLuyen != 0 && m.IsLoaiRenLuyen != 1 &&
                                 m.IsLoaiRenLuyen != -1).ToList();
 
                             if (lstHocKys != null && lstHocKys.Count > 0)
@@ -264,7 +268,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.TrainingPoint
                 if (item != null)
                 {
                     // Rewards and disciplinary records are matched to the tapped term by IDDot
-                    // here, while LoadData grouped them by TenDot.
+                    // here, while LoadData grouped them by the full term key.
                     var lstKhenThuongs = this.khenThuong.Where(x => x.IDDot == item.IDDot).ToList();
                     var lstKyLuats = this.kyLuat.Where(x => x.IDDot == item.IDDot).ToList();
                     // Navigation goes through the current MainPage's navigation stack, so the
