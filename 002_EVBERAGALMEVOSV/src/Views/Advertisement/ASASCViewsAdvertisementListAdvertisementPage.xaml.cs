@@ -250,19 +250,24 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
         {
             // The ads are fetched before the busy popup is shown, so the popup appears only after
             // the request returns.
-            var linhVuc = (this.comboBox.SelectedItem as VMLinhVucQuangCao).MaLinhVuc;
+            var selectedLinhVuc = this.comboBox.SelectedItem as VMLinhVucQuangCao;
+            if (selectedLinhVuc == null)
+            {
+                return;
+            }
+            var linhVuc = selectedLinhVuc.MaLinhVuc;
             List<VMQuangCao_RS> ListAllAds = _request.GetVMAdsTheoLanhVuc(_dataBus.GetUniversityID().Value, linhVuc);
             var busyPage = new BusyPopupPage();
             // The tiles are built on the main thread once the popup has been pushed.
             PopupNavigation.Instance.PushAsync(busyPage).ContinueWith(t =>
             {
-                Device.BeginInvokeOnMainThread(() =>
+                Device.BeginInvokeOnMainThread(async () =>
                 {
                     this.CreatViewItem(ListAllAds);
+                    // Removal is awaited once the push has completed and the tiles are built.
+                    await PopupNavigation.Instance.RemovePageAsync(busyPage);
                 });
             });
-            // Removal is requested right after the push without awaiting it.
-            PopupNavigation.Instance.RemovePageAsync(busyPage);
         }
 
         /// <summary>
