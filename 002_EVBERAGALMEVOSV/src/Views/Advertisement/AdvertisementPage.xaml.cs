@@ -148,15 +148,15 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
             {
                 foreach (var modelCenter in ListData)
                 {
-                    // Uses the image of the item's first position marked "CENTER_AREA". It falls
-                    // back to the bundled placeholder when that image is null.
-                    imageCenter.Source = modelCenter.ViTri.Where(x=>x.MaViTri.Equals("CENTER_AREA")).FirstOrDefault().HinhQuangCao != null ? modelCenter.ViTri.Where(x => x.MaViTri.Equals("CENTER_AREA")).FirstOrDefault().HinhQuangCao : PlatformImageMarkup.FromSource("img_logoasc_320.jpg") ;
-                    // The binding context is the first list item. The tap handler reads the ad ID
-                    // from it.
-                    viewCenter.BindingContext = ListData.FirstOrDefault();
-
                     await Device.InvokeOnMainThreadAsync(() =>
                     {
+                        // Uses the image of the item's first position marked "CENTER_AREA". It falls
+                        // back to the bundled placeholder when that image is null.
+                        imageCenter.Source = modelCenter.ViTri.Where(x=>x.MaViTri.Equals("CENTER_AREA")).FirstOrDefault().HinhQuangCao != null ? modelCenter.ViTri.Where(x => x.MaViTri.Equals("CENTER_AREA")).FirstOrDefault().HinhQuangCao : PlatformImageMarkup.FromSource("img_logoasc_320.jpg") ;
+                        // The binding context is the first list item. The tap handler reads the ad ID
+                        // from it.
+                        viewCenter.BindingContext = ListData.FirstOrDefault();
+
                         // Visibility is changed on the main thread because this method can run on
                         // a background thread from the ContinueWith in Getdata.
                         gridCenterAds.IsVisible = true;
@@ -181,7 +181,7 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
                 foreach (VMQuangCaoLinhVuc_RS itemLanhVuc in List)
                 {
                     // Fields with no ads get neither a header nor a tile grid.
-                    if (itemLanhVuc.DSQuangCao.Count > 0)
+                    if (itemLanhVuc.DSQuangCao != null && itemLanhVuc.DSQuangCao.Count > 0)
                     {
                         StackLayout stackTenLV = new StackLayout
                         {
@@ -371,18 +371,18 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
             VMQuangCaoLinhVuc_RS itemLanhVuc = (sender as Button).CommandParameter as VMQuangCaoLinhVuc_RS;
             BusyPopupPage busyPage = new BusyPopupPage();
             // The list is fetched and the page pushed only after the busy popup is showing. The
-            // removal on the next line is not awaited and does not wait for that work.
+            // popup is removed once that work is done.
             PopupNavigation.Instance.PushAsync(busyPage).ContinueWith(t =>
             {
-                Device.BeginInvokeOnMainThread(() =>
+                Device.BeginInvokeOnMainThread(async () =>
                 {
                     List<VMQuangCao_RS> List = _request.GetVMAdsTheoLanhVuc((int)_dataBus.GetUniversityID(), itemLanhVuc.MaLinhVuc, null, null, null, null, null, null, null, null, null);
                     ListAdvertisementPage listAdvertisementPage = new ListAdvertisementPage();
                     listAdvertisementPage.CreatViewItem(List);
                     Navigation.PushAsync(listAdvertisementPage);
+                    await PopupNavigation.Instance.RemovePageAsync(busyPage);
                 });
             });
-            PopupNavigation.Instance.RemovePageAsync(busyPage);
         }
 
         
