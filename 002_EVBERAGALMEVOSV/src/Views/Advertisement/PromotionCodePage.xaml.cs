@@ -30,11 +30,11 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
             InitializeComponent();
         }
 
-        public void GetPromotion()
+        public async void GetPromotion()
         {
             BusyPopupPage popup = new BusyPopupPage();
-            PopupNavigation.Instance.PushAsync(popup);
-            Task.Run(() =>
+            await PopupNavigation.Instance.PushAsync(popup);
+            Task load = Task.Run(() =>
             {
                 // This runs on a worker thread so the request does not block the UI. .Value throws
                 // if the university ID has no value.
@@ -53,7 +53,8 @@ namespace EVBERA.GALMEVO.SV.Views.Advertisement
                     }
                 });
             });
-            PopupNavigation.Instance.RemovePageAsync(popup);
+            await Task.WhenAny(load);
+            await PopupNavigation.Instance.RemovePageAsync(popup);
         }
 
         private void lvPromotion_ItemTapped(object sender, ItemTappedEventArgs e)
