@@ -104,9 +104,10 @@ namespace EVBERA.GALMEVO.SV.Views.Announce
                 {
                     this.announceList = this._request.StudentAnnounceRequest(this._dataBus.GetToken(), this._dataBus.GetDeviceID(), this._dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id).Result;
                     // A null result shows the "no announcements" toast and leaves the list as it
-                    // was, so CompleteAction is not called on this path.
+                    // was; CompleteAction is called directly on this path.
                     if (this.announceList == null) {
                         toast?.ShortAlert("Không Có Thông Báo");
+                        if (CompleteAction != null) Device.BeginInvokeOnMainThread(CompleteAction);
                     }
                     else
                     {
@@ -116,6 +117,8 @@ namespace EVBERA.GALMEVO.SV.Views.Announce
                     }
                 }
                 catch { 
+                    Device.BeginInvokeOnMainThread(() => toast?.ShortAlert("Không Có Thông Báo"));
+                    if (CompleteAction != null) Device.BeginInvokeOnMainThread(CompleteAction);
                 }
                 // Reset even when the request throws, so the appearing handler stops ignoring
                 // items after a failure.
@@ -135,7 +138,7 @@ namespace EVBERA.GALMEVO.SV.Views.Announce
             }
             // When the last item appears, this only sets isLoading; no further page is fetched
             // here.
-            if (this.announceList.Count() > 0
+            if (this.announceList != null && this.announceList.Count() > 0
                 && (e.Item as VMStudentAnnounce).Id == _announceViewModel.List[_announceViewModel.List.Count() - 1].Id)
             {
                 isLoading = true;
