@@ -72,6 +72,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
         {
             DateTime startDate;
             DateTime endDate;
+            DateTime previousStartDate = _missionViewModel.StartDate;
+            DateTime previousEndDate = _missionViewModel.EndDate;
 
             // The middle visible date always falls in the displayed month, while the first and
             // last cells can spill into the neighbouring months.
@@ -122,6 +124,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                                                             startDate, endDate);
                 });
 
+                bool studyFailed = missionList == null;
                 // A null or empty result leaves the view model unchanged.
                 if (missionList != null && missionList.Any())
                 {
@@ -141,10 +144,21 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     _missionViewModel.StartScraping(missionList, TeachingType.Exam);
                 }
 
+                // A failed request returns null; the loaded range is then restored so these
+                // dates are requested again.
+                if (studyFailed || missionList == null)
+                {
+                    _missionViewModel.StartDate = previousStartDate;
+                    _missionViewModel.EndDate = previousEndDate;
+                }
+
                 (this.ParentPage as CalendarPage).IsMonthFirstAppearance = false;
             }
             catch
             {
+                // On failure the loaded range is restored so these dates are requested again.
+                _missionViewModel.StartDate = previousStartDate;
+                _missionViewModel.EndDate = previousEndDate;
                 // On failure the popup is still closed on the UI thread, and the month-appeared
                 // flag stays unchanged.
                 Device.BeginInvokeOnMainThread(() =>
