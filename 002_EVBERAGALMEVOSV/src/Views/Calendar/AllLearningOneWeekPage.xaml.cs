@@ -252,6 +252,12 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                                {
                                    lichGroup = this._request.ScheduleRequest(this._dataBus.GetToken(), this._dataBus.GetDeviceID(), this._dataBus.GetLoginInfo().UserID, this._dataBus.GetSchoolInfo().Id, null, startWeek, endWeek);
                                });
+                               // A failed request returns null; the user is told instead of
+                               // being shown an empty week.
+                               if (lichGroup == null)
+                               {
+                                   Application.Current.MainPage.AlertMessage("Thông báo", this._reason.GetDescription(ReasonCode.SV_ERR_CONNECTION), "Đóng", () => { });
+                               }
                            }
                        }
 
@@ -259,8 +265,9 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                        (this.ParentPage as CalendarPage).IsWeekFirstAppearance = false;
                    }
-                   catch (Exception)
+                   catch (Exception ex)
                    {
+                       Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
                        // The popup is removed on failure here, and again after the try block, so
                        // the busy indicator never outlives a load.
                        await busyPage.RemoveRgPopup(true);
@@ -374,9 +381,6 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         layout_grid.Children.Add(viewSchedule, 0, 2);
 
                         frame.Content = layout_grid;
-                        // The heading is added to the grid and then to summary. Because a view can
-                        // have only one parent, it ends up in the summary.
-                        summary.Children.Add(lblHeading);
                         detail.Children.Add(frame);
 
                         this.stackParent.Children.Add(expandableView);
@@ -620,24 +624,28 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     {
                         BusyPopupPage busyPopup = new BusyPopupPage();
                         await PopupNavigation.Instance.PushAsync(busyPopup);
-                        Task.Run(() =>
-                         {
-                             // This request runs off the UI thread so the busy popup stays
-                             // responsive.
-                             var rs = this._request.RollCallJoinOnlineClassRequest(schedule.Id, this._dataBus.GetLoginInfo().UserID);
-                             if (!rs.IsError)
-                             {
-                                 Device.OpenUri(new Uri(schedule.LinkOnline1));
-                             }
-                             else
-                             {
-                                 Application.Current.MainPage.AlertMessage("Thông báo", rs.Message, "Đóng", () => { });
-                             }
-                             Device.BeginInvokeOnMainThread(() =>
-                               {
-                                   busyPopup.RemoveRgPopup(true);
-                               });
-                         });
+                        try
+                        {
+                            // This request runs off the UI thread so the busy popup stays
+                            // responsive.
+                            var rs = await Task.Run(() => this._request.RollCallJoinOnlineClassRequest(schedule.Id, this._dataBus.GetLoginInfo().UserID));
+                            if (!rs.IsError)
+                            {
+                                Device.OpenUri(new Uri(schedule.LinkOnline1));
+                            }
+                            else
+                            {
+                                Application.Current.MainPage.AlertMessage("Thông báo", rs.Message, "Đóng", () => { });
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                        }
+                        finally
+                        {
+                            await busyPopup.RemoveRgPopup(true);
+                        }
                     };
 
                     var mainLayout = new Grid()
