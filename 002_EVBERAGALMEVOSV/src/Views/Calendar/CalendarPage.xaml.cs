@@ -165,6 +165,10 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     listLichThi = listLichThi == null ? new List<VMSchedule>() : listLichThi;
                     foreach (var item in model)
                     {
+                        if (item.DSLich == null)
+                        {
+                            continue;
+                        }
                         // A day with at least one study entry goes to the study list with all its
                         // entries, exam entries included. Only days with no study entry go to the
                         // exam list. A day with an empty DSLich also goes to the exam list.
@@ -365,6 +369,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                         if (Device.RuntimePlatform == Device.iOS && firstLoad)
                         {
+                            firstLoad = false;
                             LoadDayCalendar(true);
                         }
                     });
@@ -380,10 +385,13 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
         private void LoadDayCalendar(bool FirstLoad = false)
         {
             // The body runs on a worker thread. All control changes below are sent to the main
-            // thread, except this cast assignment.
+            // thread.
             Task.Run(() =>
             {
-                ((VisualElement)tabViewDay).IsVisible = true;
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    ((VisualElement)tabViewDay).IsVisible = tabViewDay.Opacity > 0;
+                });
 
                 if (FirstLoad)
                 {
@@ -506,7 +514,10 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
         {
             Task.Run(() =>
             {
-                ((VisualElement)tabViewOneWeek).IsVisible = true;
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    ((VisualElement)tabViewOneWeek).IsVisible = tabViewOneWeek.Opacity > 0;
+                });
 
 
                 if (FirstLoad)
