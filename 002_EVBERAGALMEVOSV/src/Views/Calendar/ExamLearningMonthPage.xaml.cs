@@ -73,6 +73,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             MonthHeaderLT.Text = (e.VisibleDates[e.VisibleDates.Count / 2]).Month.GetMonthString() + ", " + (e.VisibleDates[e.VisibleDates.Count / 2]).Year.ToString();
             // StartDate still at default(DateTime) means nothing has been loaded yet, so the whole
             // visible range becomes the loaded range.
+            DateTime previousStart = _missionViewModel.StartDate;
+            DateTime previousEnd = _missionViewModel.EndDate;
             if (_missionViewModel.StartDate.Date == new DateTime().Date)
             {
                 _missionViewModel.StartDate = e.VisibleDates.First();
@@ -95,6 +97,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             else return;
             Device.BeginInvokeOnMainThread(async () =>
             {
+                List<VMSchedule> loadedList = null;
                 try
                 {
                     // On the first month change, the list the parent page preloaded is used
@@ -109,18 +112,27 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     }
                     // The server request runs off the UI thread so the calendar stays responsive
                     // while it waits.
-                    await Task.Run(async () =>
+                    loadedList = await Task.Run(() =>
                     {
-                        missionList = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);
+                        return _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);
                     });
                     // A null or empty result leaves the calendar's existing data as it is.
-                    if (missionList != null && missionList.Any())
+                    if (loadedList != null && loadedList.Any())
                     {
-                        _missionViewModel.StartScraping(missionList, TeachingType.Exam);
+                        _missionViewModel.StartScraping(loadedList, TeachingType.Exam);
                     }
                 }
                 catch
                 {
+                }
+                // A failed request returns null or throws; the loaded range is then restored so
+                // this month is requested again.
+                if (loadedList == null)
+                {
+                    if (_missionViewModel.StartDate == startDate)
+                        _missionViewModel.StartDate = previousStart;
+                    if (_missionViewModel.EndDate == endDate)
+                        _missionViewModel.EndDate = previousEnd;
                 }
             });
 
