@@ -34,6 +34,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
         private readonly IMessage toast = DependencyService.Get<IMessage>();
         public ExamLearningOneWeekPage(ICodec codec, IReason reason, ICommon common, Request request, DataBusiness dataBusiness)
         {
+            InitializeComponent();
             _codec = codec;
             _reason = reason;
             _common = common;
@@ -411,7 +412,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         HorizontalOptions = LayoutOptions.Fill,
                         Spacing = 0,
                         Margin = new Thickness(0, 0, 0, 0),
-                        IsVisible = (bool)schedule.IsLichHoc
+                        IsVisible = schedule.IsLichHoc == true
                     };
                     stackGV.Children.Add(new Label
                     {
@@ -453,35 +454,44 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                           await PopupNavigation.Instance.PushAsync(busyPopup, true);
 
                           // Runs without being awaited, so the click handler returns at once.
-                          // Everything inside runs on a worker thread, and the popup is removed
-                          // only after the roll-call result is known.
+                          // The request runs on a worker thread, UI work is posted to the main
+                          // thread, and the popup is removed only after the roll-call result is known.
                           Task.Run( () =>
                            {
-
+                               try
+                               {
                                // Attendance is recorded before the class link is opened, and the
                                // link opens only when IsError is false. On an error, the server's
                                // message is shown and no link opens.
                                var result = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
                                if(result.IsError == false)
                                {
-                                   Device.OpenUri(new Uri(schedule.LinkOnline1));
+                                   var uri = new Uri(schedule.LinkOnline1);
+                                   Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                                }
                                else
                                {
                                    //hiển thị báo lỗi sau điểm danh
-                                   Application.Current.MainPage.AlertMessage("Thông báo", result.Message, "Đóng", () =>
+                                   Device.BeginInvokeOnMainThread(() => Application.Current.MainPage.AlertMessage("Thông báo", result.Message, "Đóng", () =>
                                     {
                                         return;
-                                    });
+                                    }));
                                }
-
+                               }
+                               catch (Exception ex)
+                               {
+                                   Device.BeginInvokeOnMainThread(() => Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { }));
+                               }
+                               finally
+                               {
                                // The popup is dismissed back on the main thread, after either the
-                               // link has opened or the alert has been shown.
+                               // link has opened, the alert has been shown or the request failed.
                                Device.BeginInvokeOnMainThread(() =>
                                 {
                                     busyPopup.RemoveRgPopup( true);
 
                                 });
+                               }
                            });
 
                       };
@@ -568,8 +578,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     monChinh.Children.Add(bx, 0, rowTemp * 5);
                     monChinh.Children.Add(stackBuoiHoc, 0, rowTemp * 5);
                     // The exam time appears only for sessions that are not classes, meaning
-                    // IsLichHoc is null or false. The same flag is cast with (bool) for the
-                    // lecturer row, so a null value there would throw.
+                    // IsLichHoc is null or false. The lecturer row shows only when the flag
+                    // is true.
                     if (schedule.IsLichHoc == null || (bool)schedule.IsLichHoc == false)
                     {
                         monChinh.Children.Add(lblGio, 0, rowTemp * 5);
