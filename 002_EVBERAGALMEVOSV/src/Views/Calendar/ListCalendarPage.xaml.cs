@@ -108,11 +108,16 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                       }
                       else
                           Application.Current.MainPage.AlertMessage("Thông báo", res.Message, "Đóng", () => { return; });
-                      // This line is skipped when an exception is thrown, so the busy popup then
-                      // stays on screen.
+                      // This line is skipped when an exception is thrown; the catch below then
+                      // removes the busy popup.
                       Device.BeginInvokeOnMainThread(() => busyPopup.RemoveRgPopup(true));
                   } catch(Exception ex)
                   {
+                      Device.BeginInvokeOnMainThread(() =>
+                      {
+                          busyPopup.RemoveRgPopup(true);
+                          Application.Current.MainPage.DisplayAlert("Thông báo", ex.Message, "Đóng");
+                      });
 
                   }
               });
