@@ -60,6 +60,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             // last may belong to the neighbouring months shown in the grid.
             MonthHeaderLH.Text = $"{e.VisibleDates[e.VisibleDates.Count / 2].Month.GetMonthString()}, {e.VisibleDates[e.VisibleDates.Count / 2].Year.ToString()}";
 
+            var previousStartDate = _missionViewModel.StartDate;
+            var previousEndDate = _missionViewModel.EndDate;
             DateTime startDate;
             DateTime endDate;
             // A StartDate equal to default(DateTime) means no range has been loaded yet, so the
@@ -104,16 +106,23 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                 {
                     // The request is synchronous, so it runs on a worker thread to keep the UI
                     // responsive.
-                    await Task.Run(async () =>
+                    List<VMSchedule> loadedList = await Task.Run(() =>
                     {
-                        missionList = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID,
+                        return _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID,
                             _dataBus.GetSchoolInfo().Id, true, startDate, endDate);
                     });
 
                     // A null or empty reply leaves the calendar's existing marks unchanged.
-                    if (missionList != null && missionList.Any())
+                    if (loadedList != null && loadedList.Any())
                     {
-                        _missionViewModel.StartScraping(missionList, TeachingType.All);
+                        _missionViewModel.StartScraping(loadedList, TeachingType.All);
+                    }
+                    // A failed request returns null; the loaded range is then restored so these
+                    // dates are requested again.
+                    if (loadedList == null)
+                    {
+                        _missionViewModel.StartDate = previousStartDate;
+                        _missionViewModel.EndDate = previousEndDate;
                     }
 
                 }
@@ -122,6 +131,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             }
             catch
             {
+                _missionViewModel.StartDate = previousStartDate;
+                _missionViewModel.EndDate = previousEndDate;
             }
         }
         private void MissionSchedule_OnAppointmentLoadedEvent(object sender, Syncfusion.SfSchedule.XForms.AppointmentLoadedEventArgs e)
