@@ -185,12 +185,19 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                                 {
                                     lichGroup = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, true, startWeek, endWeek);
                                 });
+                                // A failed request returns null; the user is told instead of
+                                // being shown an empty week.
+                                if (lichGroup == null)
+                                {
+                                    Application.Current.MainPage.AlertMessage("Thông báo", _reason.GetDescription(ReasonCode.SV_ERR_CONNECTION), "Đóng", () => { });
+                                }
                             }
                         }
                         this.DrawSchedule(lichGroup);
                     }
                     catch (Exception ex)
                     {
+                        Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
                     }
                     // This runs whether drawing succeeded or threw, so the busy popup is always
                     // closed.
@@ -302,7 +309,6 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                         frame.Content = grid;
 
-                        summaryLayout.Children.Add(lblHeading);
                         detailLayout.Children.Add(frame);
                         stackParent.Children.Add(expand);
                         // Each day is opened as soon as it is added, so every lesson is visible
@@ -587,19 +593,33 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         await PopupNavigation.Instance.PushAsync(busyPopup);
                         _ = Task.Run(() =>
                         {
+                          try
+                          {
                             var resultOnline = _request.RollCallJoinOnlineClassRequest(schedule.Id,_dataBus.GetLoginInfo().UserID);
                             if(!resultOnline.IsError)
                             {
-                                Device.OpenUri(new Uri(schedule.LinkOnline1));
+                                var uri = new Uri(schedule.LinkOnline1);
+                                Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                             }
                             else
                             {
                                 Application.Current.MainPage.AlertMessage("Thông báo",resultOnline.Message, "Đóng", () => { });
                             }    
+                          }
+                          catch (Exception ex)
+                          {
+                            Device.BeginInvokeOnMainThread(() =>
+                            {
+                                Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                            });
+                          }
+                          finally
+                          {
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 busyPopup.RemoveRgPopup();
                             });
+                          }
                         });
                     };
 
