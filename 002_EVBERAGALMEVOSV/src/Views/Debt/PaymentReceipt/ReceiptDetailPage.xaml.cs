@@ -49,8 +49,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.PaymentReceipt
             // against _list, not the receipt.
             BindingContext = _list;
             lvReceiptDetail.SetBinding(ListView.ItemsSourceProperty, "List");
-            // Load runs after construction returns, once the named labels exist; async void means
-            // an exception from the request is not observed by the caller.
+            // Load runs after construction returns, once the named labels exist.
             Device.BeginInvokeOnMainThread(() => { Load(); });
         }
 
@@ -65,9 +64,17 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.PaymentReceipt
             txtTrangThai.TextColor = trans.TrangThaiColor;
             // The header is filled before this await, so receipt fields show even while detail
             // lines are still loading.
-            var result = await _request.GetPaymentReceiptDetail(_dataBus.GetLoginInfo().UserID, trans.TransID);
-            vMPayments = result;
-            _list.StartScraping(vMPayments.DSPhieuThu);
+            try
+            {
+                var result = await _request.GetPaymentReceiptDetail(_dataBus.GetLoginInfo().UserID, trans.TransID);
+                if (result == null || result.DSPhieuThu == null)
+                    return;
+                vMPayments = result;
+                _list.StartScraping(vMPayments.DSPhieuThu);
+            }
+            catch (Exception)
+            {
+            }
         }
     }
 }
