@@ -108,6 +108,18 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.PaymentReceipt
                       });
                       return;
                   }
+              }).ContinueWith(t =>
+              {
+                  if (t.Exception != null)
+                  {
+                      Device.BeginInvokeOnMainThread(() =>
+                      {
+                          // Đóng refresh
+                          allList.IsRefreshing = false;
+                          _receiptModelList.List.Clear();
+                          _receiptModelList.IsError = true;
+                      });
+                  }
               });
         }
         #endregion
