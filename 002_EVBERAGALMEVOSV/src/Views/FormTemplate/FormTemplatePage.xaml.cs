@@ -182,7 +182,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                 PopupNavigation.Instance.PopAllAsync();
             }
             Navigation.PopAsync();
-            return false;
+            return true;
         }
     }
 }
