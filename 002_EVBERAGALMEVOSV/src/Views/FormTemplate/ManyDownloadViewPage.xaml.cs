@@ -27,6 +27,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
         private readonly DataBusiness _dataBus;
         private bool CanLoadFist = true;
         private byte _loaiVanBan;
+        private string _filter;
         public ManyDownloadViewPage(ICommon common, Request request, DataBusiness dataBusiness)
         {
             _common = common;
@@ -46,6 +47,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
             BusyPopupPage busyPage = new BusyPopupPage();
             Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(busyPage);
 
+            Page = 1;
             RefreshInbox(_loaiVanBan, Page, PAGESIZE, search.Text).ContinueWith((t) =>
             {
             });
@@ -65,26 +67,27 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
         {
             await Task.Run(() =>
             {
-                // Remembered so that later paging and search calls reuse the same type.
+                // Remembered so that later paging and search calls reuse the same type and filter.
                 _loaiVanBan = LoaiVanBan;
+                _filter = Filter;
                 var result = _request.FormTemplateRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetLoginInfo().DeviceID, _dataBus.GetLoginInfo().UserID, _dataBus.GetLoginInfo().Uid, LoaiVanBan, SortBy: 1, Filter, page, pagesize);
                 if (result != null && result.DanhSachDon != null)
                 {
-                    // A non-null filter starts a new result set and replaces the list. Paging
-                    // calls pass no filter, so their results are appended.
-                    if (!(Filter is null))
-                    {
-                        vMForms.Clear();
-                    }
-
-                    foreach (var item in result.DanhSachDon)
-                    {
-                        vMForms.Add(item);
-                    }
-                    // The server total, not the page count, decides when paging stops.
-                    _toTalLoad = result.Total;
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        // A first-page request starts a new result set and replaces the list.
+                        // Later pages are appended.
+                        if (page <= 1)
+                        {
+                            vMForms.Clear();
+                        }
+
+                        foreach (var item in result.DanhSachDon)
+                        {
+                            vMForms.Add(item);
+                        }
+                        // The server total, not the page count, decides when paging stops.
+                        _toTalLoad = result.Total;
                         // ItemsSource is cleared first because the same List instance is
                         // reassigned. List raises no change notifications, so the ListView would
                         // not otherwise re-read it.
@@ -111,11 +114,14 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                         if (CanLoadFist)
                         {
                             loadingMore.IsVisible = true;
-                            Page++;
-                            RefreshInbox(_loaiVanBan, Page, PAGESIZE).ContinueWith((t) =>
+                            int nextPage = Page + 1;
+                            int countBefore = vMForms.Count;
+                            RefreshInbox(_loaiVanBan, nextPage, PAGESIZE, _filter).ContinueWith((t) =>
                             {
                                 Device.BeginInvokeOnMainThread(() =>
                                 {
+                                    if (vMForms.Count > countBefore)
+                                        Page = nextPage;
                                     loadingMore.IsVisible = false;
                                 });
                             });
@@ -142,6 +148,8 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
             Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(busyPage);
             Task.Run(() =>
             {
+              try
+              {
                 var id = (e.Item as VMFormTemplate).ID;
                 var vm = _request.FormTemplateDetailRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetLoginInfo().DeviceID, _dataBus.GetLoginInfo().UserID, _dataBus.GetLoginInfo().Uid, id);
                 // The detail page is created and pushed on the main thread because navigation
@@ -151,8 +159,11 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                     var datail = new FormTemplateDetailPage(_common, _request, _dataBus, vm);
                     this.Navigation.PushAsync(datail);
                 });
-
+              }
+              finally
+              {
                 Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(busyPage);
+              }
             });
         }
     }
