@@ -19,6 +19,7 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
         public bool IsAppearance;
         public int _toTalLoad; 
         byte _loaiVanBan;
+        string _filter;
         public int Page = 1;
         public Page ParentPage { get; set; } = null;
         public int PAGESIZE { get { return 10; } }
@@ -47,7 +48,8 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
             BusyPopupPage pop = new BusyPopupPage();
             PopupNavigation.Instance.PushAsync(pop, true);
 
-            RefreshInbox(_loaiVanBan, Page, this.PAGESIZE, search.Text).ContinueWith((t) =>
+            Page = 1;
+            RefreshInbox(_loaiVanBan, 1, this.PAGESIZE, search.Text).ContinueWith((t) =>
             {
             });
             PopupNavigation.Instance.RemovePageAsync(pop, true);
@@ -66,24 +68,25 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
         {
             await Task.Run(() =>
             {
-                // Stored so that later paging and searches reuse the same type value.
+                // Stored so that later paging and searches reuse the same type value and filter.
                 _loaiVanBan = LoaiVanBan;
+                _filter = Filter;
                 VMFormTemplateList list = _request.FormTemplateRequest(_dataBus.GetLoginInfo().Token,_dataBus.GetLoginInfo().DeviceID,_dataBus.GetLoginInfo().UserID,_dataBus.GetLoginInfo().Uid,LoaiVanBan,0,Filter, page, pagesize);
                 if (list != null && list.DanhSachDon != null)
                 {
-                    // A search passes a filter, so its results replace the list. Paging passes no
-                    // filter, so each page is appended.
-                    if (Filter != null)
-                        vMForms.Clear();
-                    foreach (var item in list.DanhSachDon)
-                    {
-                        vMForms.Add(item);
-                    }
-                    _toTalLoad = list.Total;
-                    // The request runs on a worker thread, so the control is updated on the UI
-                    // thread.
+                    // The request runs on a worker thread, so the list and the control are updated
+                    // on the UI thread.
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        // A search passes a filter with page one, so its results replace the list.
+                        // Later pages are appended.
+                        if (Filter != null && page == 1)
+                            vMForms.Clear();
+                        foreach (var item in list.DanhSachDon)
+                        {
+                            vMForms.Add(item);
+                        }
+                        _toTalLoad = list.Total;
                         // vMForms is a plain List that never raises change events. Setting
                         // ItemsSource to null first makes the ListView rebind to the same
                         // instance.
@@ -108,11 +111,14 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
                     if (CanLoadFist)
                     {
                         loadingMore.IsVisible = true;
-                        Page += 1;
-                        RefreshInbox(_loaiVanBan, Page, this.PAGESIZE).ContinueWith((t) =>
+                        int nextPage = Page + 1;
+                        int countBefore = vMForms.Count;
+                        RefreshInbox(_loaiVanBan, nextPage, this.PAGESIZE, _filter).ContinueWith((t) =>
                         {
                             Device.BeginInvokeOnMainThread(() =>
                             {
+                                if (vMForms.Count > countBefore)
+                                    Page = nextPage;
                                 loadingMore.IsVisible = false;
                             });
                         });
@@ -134,19 +140,25 @@ namespace EVBERA.GALMEVO.SV.Views.FormTemplate
             PopupNavigation.Instance.PushAsync(busyPage, true);
             Task.Run(() =>
             {
-                var item = (e.Item as VMFormTemplate).ID;
-
-                VMFormTemplate item_detail = _request.FormTemplateDetailRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetLoginInfo().DeviceID, _dataBus.GetLoginInfo().UserID, _dataBus.GetLoginInfo().Uid, item);
-
-                // Navigation has to run on the UI thread; the detail request above ran on a worker
-                // thread.
-                Device.BeginInvokeOnMainThread(() =>
+                try
                 {
-                    var page = new FormTemplateDetailPage(_common, _request, _dataBus, item_detail);
+                    var item = (e.Item as VMFormTemplate).ID;
 
-                    Navigation.PushAsync(page);
-                });
-                PopupNavigation.Instance.RemovePageAsync(busyPage, true);
+                    VMFormTemplate item_detail = _request.FormTemplateDetailRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetLoginInfo().DeviceID, _dataBus.GetLoginInfo().UserID, _dataBus.GetLoginInfo().Uid, item);
+
+                    // Navigation has to run on the UI thread; the detail request above ran on a worker
+                    // thread.
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        var page = new FormTemplateDetailPage(_common, _request, _dataBus, item_detail);
+
+                        Navigation.PushAsync(page);
+                    });
+                }
+                finally
+                {
+                    PopupNavigation.Instance.RemovePageAsync(busyPage, true);
+                }
             });
         }
     }
