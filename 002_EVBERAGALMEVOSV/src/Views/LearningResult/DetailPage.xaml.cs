@@ -49,15 +49,14 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
         }
 
         /// <summary>
-        /// Starts the survey check and result fetch, then returns without waiting for them. The
-        /// work runs in a task that is not awaited, so the caller gets whatever isRequireSurvey
-        /// holds at the return: the default "not required" object, unless the background task has
-        /// already replaced it.
+        /// Runs the survey check and result fetch and waits for them to finish, then returns the
+        /// survey requirement they found, or the default "not required" object when offline or
+        /// when the work fails.
         /// </summary>
         public async Task<VMSurveyCheckRequire> LoadCT()
         {
-            // This default is what the caller gets when offline, and what it usually gets from the
-            // early return at the end.
+            // This default is what the caller gets when offline, or when the check does not
+            // replace it.
             VMSurveyCheckRequire isRequireSurvey = new VMSurveyCheckRequire { IsBatBuoc = false };
             try
             {
@@ -72,9 +71,9 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
                 // ends by popping all popups, so it does not stay on screen.
                 BusyPopupPage busyPopupPage = new BusyPopupPage("Đang Xử Lý");
                 await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(busyPopupPage);
-                // This task is fire-and-forget. Exceptions thrown inside it never reach the catch
-                // block below, because that block only covers the code up to this point.
-                _ = Task.Run(async () =>
+                // This task is awaited, so exceptions thrown inside it reach the catch block
+                // below.
+                await Task.Run(async () =>
                 {
                     // A null or empty setting becomes a null list, which skips the whole fetch.
                     // RemoveEmptyEntries lets stray commas such as "1,,16" parse cleanly. Any
@@ -134,14 +133,16 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
             }
             catch
             {
-                // Only failures in the connectivity check or the popup push end up here. The busy
-                // popup is closed so the screen is not left blocked.
+                // Failures in the connectivity check, the popup push or the background work end
+                // up here. The busy popup is closed so the screen is not left blocked.
                 if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0)//Close BusyPage
                 {
                     await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
                 }
             }
-            return isRequireSurvey;                     
+            // A result group without a survey flag leaves null here, and the caller reads
+            // IsBatBuoc, so it gets the default instead.
+            return isRequireSurvey ?? new VMSurveyCheckRequire { IsBatBuoc = false };
         }
 
         /// <summary>
