@@ -6,6 +6,7 @@ using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Syncfusion.DataSource.Extensions;
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -48,13 +49,14 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
         /// </summary>
         public async Task LoadTQ()
         {
+            BusyPopupPage busyPage = null;
             try
             {
                 if (!_common.CheckInternetConnectivity())
                 {
                     return;
                 }
-                var busyPage = new BusyPopupPage("Đang Xử Lý");
+                busyPage = new BusyPopupPage("Đang Xử Lý");
                 await PopupNavigation.Instance.PushAsync(busyPage);
                 VMLearningInfo rs = null;
                 // The request runs on a worker thread so the busy popup can render; labels are set
@@ -91,11 +93,16 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
                         txtdvhtno.Text = rs.SoDVHTNo;
                     });
                 });
-                // Any exception before this line skips it, leaving the busy popup on screen.
+                // Any exception before this line skips it; the catch then removes the busy popup.
                 await PopupNavigation.Instance.RemovePageAsync(busyPage);
             }
             catch (Exception e)
             {
+                if (busyPage != null && PopupNavigation.Instance.PopupStack.Contains(busyPage))
+                {
+                    await PopupNavigation.Instance.RemovePageAsync(busyPage);
+                }
+                toast?.ShortAlert("Không Có Dữ Liệu");
             }
         }
     }
