@@ -196,6 +196,8 @@ namespace EVBERA.GALMEVO.SV.Views
 						res.Uid = vm.Truong.Id;
 						res.LoginType = typesStudent;
 						_dataBus.SaveLogin(res);
+						await Task.Run(() =>
+						{
 						if (_dataBus.GetDeviceRegistration() != null)
 						{
 							_request.FCMRegisterDevice_MultiDevice(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetUniversityID().Value, _dataBus.GetDeviceRegistration().OSKey, _dataBus.GetDeviceRegistration().LoaiThietBi);
@@ -221,6 +223,7 @@ namespace EVBERA.GALMEVO.SV.Views
 						{
 							VMSetting.Instance.UrlSinhVienTruongApi = _dataBus.GetSchoolInfo().ApiUrl;
 						}
+						});
 						// This pops every popup, including the busy popup and this login popup,
 						// before the main page is replaced.
 						if (PopupNavigation.Instance.PopupStack.Count() > 0)
@@ -282,8 +285,12 @@ namespace EVBERA.GALMEVO.SV.Views
 					catch (Exception ex)
 					{
 						_ = ex;
-						// "Thử lại" calls LoadTruong again from the start.
-						await Application.Current.MainPage.AlertMessage("Thông báo", ReasonCode.SV_ERR_SCHOOL_LOAD_FAIL.GetDescription(), "Thử lại", "Đóng", async () => await LoadTruong());
+						Device.BeginInvokeOnMainThread(async () =>
+						{
+							await PopupNavigation.Instance.PopAsync(true);
+							// "Thử lại" calls LoadTruong again from the start.
+							await Application.Current.MainPage.AlertMessage("Thông báo", ReasonCode.SV_ERR_SCHOOL_LOAD_FAIL.GetDescription(), "Thử lại", "Đóng", async () => await LoadTruong());
+						});
 						return;
 					}
 					Device.BeginInvokeOnMainThread(async () =>
