@@ -309,7 +309,7 @@ namespace EVBERA.GALMEVO.SV.Views.Master
                                                                                             }
                                                                                         };
                                                    // Going to the survey first closes the top popup,
-                                                   // then pushes SurveyPage on this page's Navigation.
+                                                   // then pushes SurveyPage on the Detail Navigation.
                                                    // That push is not awaited.
                                                    popup.GoTo_Click_EventHandler += async (s, pe) =>
                                                                                     {
@@ -317,7 +317,7 @@ namespace EVBERA.GALMEVO.SV.Views.Master
                                                                                         {
                                                                                             await PopupNavigation.Instance.PopAsync();
                                                                                         }
-                                                                                        Navigation.PushAsync(
+                                                                                        Detail.Navigation.PushAsync(
                                                                                                              App.container.GetInstance<SurveyPage>());
                                                                                     };
                                                    await PopupNavigation.Instance.PushAsync(popup);
