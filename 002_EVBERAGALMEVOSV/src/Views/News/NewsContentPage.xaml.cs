@@ -79,16 +79,11 @@ namespace EVBERA.GALMEVO.SV.Views.News
                 {
                     dem++;
                 }
-                // Each "resource/" path is replaced everywhere in the text with the portal address
-                // plus "/" plus itself. A path that occurs twice is therefore prefixed once per
-                // match, e.g. "Resource/a.png" found twice becomes
-                // "{UrlPortal}/{UrlPortal}/Resource/a.png".
-                foreach (Match item in Regex.Matches(newsContent.NoiDungTin,
-                    @"(/?[R|r]esource/)([\w\-\.,@?^=%&amp;:/~\+#]*[\w\-\@?^=%&amp;/~\+#])?"))
-                {
-                    string tam = item.Value;
-                    newsContent.NoiDungTin = newsContent.NoiDungTin.Replace(tam, newsContent.UrlPortal + "/" + tam);
-                }
+                // Each "resource/" path is replaced in a single pass with the portal address
+                // plus "/" plus itself, so every occurrence is prefixed exactly once.
+                newsContent.NoiDungTin = Regex.Replace(newsContent.NoiDungTin,
+                    @"(/?[R|r]esource/)([\w\-\.,@?^=%&amp;:/~\+#]*[\w\-\@?^=%&amp;/~\+#])?",
+                    item => newsContent.UrlPortal + "/" + item.Value);
             });
 
             // The attachment row is shown only when at least one upload-file link was counted, and
