@@ -71,10 +71,17 @@ namespace EVBERA.GALMEVO.SV.Views.News
 
             // The news request runs on a thread pool thread so the UI keeps drawing the busy
             // popup. Its result is stored in a field that is read once the await resumes.
-            await Task.Run(async () =>
+            try
             {
-                newsMainPageList = _request.NewsMainPageRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id);
-            });
+                await Task.Run(async () =>
+                {
+                    newsMainPageList = _request.NewsMainPageRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id);
+                });
+            }
+            catch (Exception)
+            {
+                newsMainPageList = null;
+            }
             
             // A null result ends the load with no cards. The popup is closed first so the toast is
             // not covered by it.
