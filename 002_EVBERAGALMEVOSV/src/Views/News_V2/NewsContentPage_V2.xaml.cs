@@ -33,9 +33,9 @@ namespace EVBERA.GALMEVO.SV.Views.News_V2
         {
             this.txtTitle.Text = _newsdetai.TenDanhMuc;
             this.txtTieuDe.Text = _newsdetai.TieuDe;
-            // NgayTao is nullable; Value throws when it has no date. Output looks like 05-03-2024,
+            // NgayTao is nullable; with no date the text is left empty. Output looks like 05-03-2024,
             // day first.
-            this.spNgayTao.Text = _newsdetai.NgayTao.Value.ToString("dd-MM-yyyy");
+            this.spNgayTao.Text = _newsdetai.NgayTao?.ToString("dd-MM-yyyy");
             this.wvNoiDung.NavigationStarted += WvNoiDung_NavigationStarted;
             this.wvNoiDung.Navigating += WvNoiDung_Navigating;
             if(Xamarin.Forms.Device.RuntimePlatform == "iOS")
@@ -90,12 +90,17 @@ namespace EVBERA.GALMEVO.SV.Views.News_V2
                     ID = tmpsender?.BindingContext?.ToString();
                     if (!string.IsNullOrEmpty(ID))
                     {
-                        // The busy popup is pushed before the download and popped after it. If
-                        // DownloadFileAsync throws, the catch below swallows it and the popup
-                        // stays on screen.
+                        // The busy popup is pushed before the download and popped after it, also
+                        // when DownloadFileAsync throws.
                         await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(new BusyPopupPage(), true);
-                        await _downloadManager.DownloadFileAsync(this, ID);
-                        await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync(true);
+                        try
+                        {
+                            await _downloadManager.DownloadFileAsync(this, ID);
+                        }
+                        finally
+                        {
+                            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync(true);
+                        }
                         ID = null;
                     }
                 }
