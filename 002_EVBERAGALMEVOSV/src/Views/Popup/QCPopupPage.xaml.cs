@@ -53,7 +53,7 @@ namespace EVBERA.GALMEVO.SV.Views.Popup
                 imgClose.Source = Device.RuntimePlatform == Device.Android ? ImageSource.FromFile("closeIcon.png") : ImageSource.FromFile("Images/closeIcon.png");
                 
                 // Only the first ad whose IDViTri is 4 is shown; with none, imgHinh keeps no
-                // source and no CommandParameter, and a tap on it fails the cast of the parameter.
+                // source and no CommandParameter, and a tap on it only closes the popup.
                 foreach (VMQuangCao item in QuangCaoList)
                 {
                     if (item.IDViTri == 4)
@@ -76,6 +76,8 @@ namespace EVBERA.GALMEVO.SV.Views.Popup
             // is still closing.
             PopupNavigation.Instance.PopAsync();
             var item = (sender as ImageButtonCustom).CommandParameter;
+            if (item == null)
+                return;
             // ipAddress is never assigned in this class, so it is always sent as null;
             // GetUniversityID().Value throws if no university is stored.
             _request.ADsClickRequest((item as VMQuangCao).ID,ipAddress, deviceIdentifier, _dataBus.GetUniversityID().Value, EnumList.GetEnumDescription(EnumList.AdsScriptKey.HomePanel), _dataBus.GetDeviceID());
