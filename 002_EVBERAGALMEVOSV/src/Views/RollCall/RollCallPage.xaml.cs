@@ -57,12 +57,19 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        try
+                        {
                         List<VMRollCallInfo> list = null;
                         // Token, device ID, user ID and school ID all come from the stored login
                         // and school info; if any of these is null the exception is swallowed by
                         // the empty catch below and the grid stays empty.
                         list = this._request.RollCallInfoRequest(_dataBus.GetLoginInfo().Token, _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id);
                         this.dataGrid.ItemsSource = list;
+                        }
+                        catch
+                        {
+
+                        }
                     });
                 });
                 await PopupNavigation.Instance.PopAsync(true);
