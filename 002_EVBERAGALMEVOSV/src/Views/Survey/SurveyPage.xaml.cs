@@ -67,6 +67,8 @@ namespace EVBERA.GALMEVO.SV.Views.Survey
 				// popups are then updated back on the main thread.
 				Task.Factory.StartNew(async () =>
 				{
+					try
+					{
 					await PopupNavigation.Instance.PushAsync(new BusyPopupPage(), true);
 
 					var result = _request.SurveyQuestionnairesRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),
@@ -91,6 +93,18 @@ namespace EVBERA.GALMEVO.SV.Views.Survey
 							lvSurvey.IsRefreshing = false;
 						}
 					});
+					}
+					catch
+					{
+						Device.BeginInvokeOnMainThread(() =>
+						{
+							if (PopupNavigation.Instance.PopupStack.Count > 0)
+							{
+								PopupNavigation.Instance.PopAsync(true);
+							}
+							lvSurvey.IsRefreshing = false;
+						});
+					}
 				});
 			}
 			catch
@@ -108,7 +122,9 @@ namespace EVBERA.GALMEVO.SV.Views.Survey
 			await PopupNavigation.Instance.PushAsync(busyPage, true);
             lvSurvey.IsEnabled = true;
 
-            await Task.Factory.StartNew(async () =>
+            try
+            {
+            await Task.Run(async () =>
             {
                 var detail = _request.SurveyQuestionnaireDetailRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID,
                      _dataBus.GetUniversityID().Value, element.IDDotKS.Value, element.IDPhieuKS.Value, element.Id);
@@ -149,6 +165,11 @@ namespace EVBERA.GALMEVO.SV.Views.Survey
                     });
                 }
             });
+            }
+            catch
+            {
+                await PopupNavigation.Instance.RemovePageAsync(busyPage);
+            }
 		}
 
 		private void lvSurvey_Refreshing(object sender, EventArgs e)
