@@ -85,16 +85,20 @@ namespace EVBERA.GALMEVO.SV.Droid
 
                     var messageBody = payload.body;
                     var actionId = result.action.actionID;
-                    // The payload must carry both "Message" and "TypeNotify", with TypeNotify an
-                    // integer; otherwise this handler throws.
-                    VMSetting.Instance.NotificationDataOpened.Add(
-                        new VMNotificationAddionalData()
-                        {
-                            Message = additionalData["Message"].ToString(),
-                            TypeNotify = (ViewModels.EnumList.EnumTypeNotify)int.Parse(additionalData["TypeNotify"].ToString()),
-                            IsOpened = false,
-                        }                        
-                        );
+                    // Queued only when "TypeNotify" is an integer; a missing "Message" stays null.
+                    object message, typeNotify;
+                    int typeValue;
+                    if (additionalData != null && additionalData.TryGetValue("TypeNotify", out typeNotify) && int.TryParse(typeNotify?.ToString(), out typeValue))
+                    {
+                        VMSetting.Instance.NotificationDataOpened.Add(
+                            new VMNotificationAddionalData()
+                            {
+                                Message = additionalData.TryGetValue("Message", out message) ? message?.ToString() : null,
+                                TypeNotify = (ViewModels.EnumList.EnumTypeNotify)typeValue,
+                                IsOpened = false,
+                            }                        
+                            );
+                    }
                 })
                 .HandleNotificationReceived(result =>
                 {
@@ -104,16 +108,20 @@ namespace EVBERA.GALMEVO.SV.Droid
 
                     var messageBody = payload.body;
                     var isAppInFocus = result.isAppInFocus;
-                    // Received notifications are queued unopened, with the same required "Message"
-                    // and "TypeNotify" keys.
-                    VMSetting.Instance.NotificationDataOpened.Add(
-                        new VMNotificationAddionalData()
-                        {
-                            Message = additionalData["Message"].ToString(),
-                            TypeNotify = (ViewModels.EnumList.EnumTypeNotify)int.Parse(additionalData["TypeNotify"].ToString()),
-                            IsOpened = false,
-                        }
-                        );
+                    // Received notifications are queued unopened under the same rule.
+                    object message, typeNotify;
+                    int typeValue;
+                    if (additionalData != null && additionalData.TryGetValue("TypeNotify", out typeNotify) && int.TryParse(typeNotify?.ToString(), out typeValue))
+                    {
+                        VMSetting.Instance.NotificationDataOpened.Add(
+                            new VMNotificationAddionalData()
+                            {
+                                Message = additionalData.TryGetValue("Message", out message) ? message?.ToString() : null,
+                                TypeNotify = (ViewModels.EnumList.EnumTypeNotify)typeValue,
+                                IsOpened = false,
+                            }
+                            );
+                    }
 
                     // Exact type checks: opens the notification page only when the root is a
                     // NavigationPage whose current page is exactly AppPage, not a subclass.
