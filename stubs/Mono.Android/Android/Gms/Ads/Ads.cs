@@ -30,6 +30,15 @@ namespace Android.Gms.Ads
         public static AdSize Banner { get; } = new AdSize(320, 50);
         public static AdSize FullBanner { get; } = new AdSize(468, 60);
         public static AdSize SmartBanner { get; } = new AdSize(-1, -2);
+
+        // A smart banner's height (-2) follows the screen's height in dp: 32, 50 or 90.
+        public int GetHeightInPixels(Context context)
+        {
+            var metrics = context.Resources.DisplayMetrics;
+            var screenHeight = metrics.HeightPixels / metrics.Density;
+            var height = Height != -2 ? Height : screenHeight <= 400 ? 32 : screenHeight <= 720 ? 50 : 90;
+            return (int)(height * metrics.Density);
+        }
     }
 
     public partial class AdRequest : Java.Lang.Object

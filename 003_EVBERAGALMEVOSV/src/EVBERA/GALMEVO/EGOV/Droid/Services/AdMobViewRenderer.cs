@@ -53,9 +53,9 @@ namespace EVBERA.GALMEVO.EGOV.Droid.Services
                     var heightBanner = 0;
                     try
                     {
-                        heightBanner = that.Control.AdSize.Height;
+                        heightBanner = (int)Math.Round(that.Control.AdSize.GetHeightInPixels(that.Context) / that.Context.Resources.DisplayMetrics.Density);
                         // App.HeightADs only changes when the height read succeeds.
-                        App.HeightADs = that.Control.AdSize.Height;
+                        App.HeightADs = heightBanner;
                     }
                     catch
                     {
