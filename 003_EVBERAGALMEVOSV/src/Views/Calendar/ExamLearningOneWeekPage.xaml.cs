@@ -221,9 +221,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     }; ;
                     var gioHoc = new StackLayout { Orientation = StackOrientation.Horizontal, HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.Center, Spacing = 0, Margin = new Thickness(15, 10, 0, 10) };
                     gioHoc.Children.Add(new Label { Text = "Tiết ", FontSize = 15, FontFamily = fontBold, TextColor = Color.FromHex("#111111") });
-                    // TuTiet, DenTiet, IsLichHoc and IsTamNgung are read with .Value, so a null
-                    // throws InvalidOperationException. The exam-time check further down is the
-                    // only place that allows a null.
+                    // TuTiet, DenTiet and IsTamNgung are read with .Value, so a null throws
+                    // InvalidOperationException. IsLichHoc may be null; a null counts as not a class.
                     gioHoc.Children.Add(new Label { Text = schedule.TuTiet.Value.ToString(), FontSize = 15, FontFamily = fontBold, TextColor = Color.FromHex("#111111") });
                     gioHoc.Children.Add(new Label { Text = " - ", FontSize = 15, FontFamily = fontBold, TextColor = Color.FromHex("#111111") });
                     gioHoc.Children.Add(new Label { Text = schedule.DenTiet.Value.ToString(), FontSize = 15, FontFamily = fontBold, TextColor = Color.FromHex("#111111") });
@@ -258,7 +257,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                     var diaDiem = new StackLayout { Orientation = StackOrientation.Horizontal, VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Fill, Spacing = 0, Margin = new Thickness(0, 0, 0, 0) };
                     diaDiem.Children.Add(new Label { VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Start, Text = "Địa điểm: ", FontSize = 15, FontFamily = fontNormal, TextColor = Color.FromHex("#111111"), WidthRequest = 80 });
                     diaDiem.Children.Add(new Label { VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Start, Text = schedule.TenPhong, FontSize = 15, FontFamily = fontNormal, TextColor = Color.FromHex("#111111") });
-                    var giangVien = new StackLayout { Orientation = StackOrientation.Horizontal, VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Fill, Spacing = 0, Margin = new Thickness(0, 0, 0, 0), IsVisible = schedule.IsLichHoc.Value };
+                    var giangVien = new StackLayout { Orientation = StackOrientation.Horizontal, VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Fill, Spacing = 0, Margin = new Thickness(0, 0, 0, 0), IsVisible = schedule.IsLichHoc == true };
                     giangVien.Children.Add(new Label { VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Start, Text = "Giảng viên: ", FontSize = 15, FontFamily = fontNormal, TextColor = Color.FromHex("#111111"), WidthRequest = 80 });
                     giangVien.Children.Add(new Label { VerticalOptions = LayoutOptions.Start, HorizontalOptions = LayoutOptions.Start, Text = schedule.TenGiangVien, FontSize = 15, FontFamily = fontNormal, TextColor = Color.FromHex("#111111") });
 
@@ -269,26 +268,36 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(busyPopup);
                         _ = Task.Run(() =>
                         {
-                            // This runs on a worker thread. The alert and OpenUri calls below are
-                            // made from that thread, and only the popup removal is sent back to
-                            // the main thread.
-                            var result = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
+                            // This runs on a worker thread. The alert, OpenUri and popup removal
+                            // calls are sent back to the main thread.
+                            try
+                            {
+                                var result = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
 
-                            if (!result.IsError)
-                            {
-                                // The link is opened only when the roll-call request reports no
-                                // error. If LinkOnline1 is null or malformed, the Uri constructor
-                                // throws inside this task.
-                                Device.OpenUri(new Uri(schedule.LinkOnline1));
+                                if (!result.IsError)
+                                {
+                                    // The link is opened only when the roll-call request reports no
+                                    // error. If LinkOnline1 is null or malformed, the Uri constructor
+                                    // throws inside this task.
+                                    var uri = new Uri(schedule.LinkOnline1);
+                                    Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
+                                }
+                                else
+                                {
+                                    Device.BeginInvokeOnMainThread(() => Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", result.Message, "Đóng", () => { return; }));
+                                }
                             }
-                            else
+                            catch (Exception ex)
                             {
-                                Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", result.Message, "Đóng", () => { return; });
+                                Device.BeginInvokeOnMainThread(() => Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { return; }));
                             }
-                            Device.BeginInvokeOnMainThread(() =>
+                            finally
                             {
-                                ((Rg.Plugins.Popup.Pages.PopupPage)busyPopup).RemoveRgPopup();
-                            });
+                                Device.BeginInvokeOnMainThread(() =>
+                                {
+                                    ((Rg.Plugins.Popup.Pages.PopupPage)busyPopup).RemoveRgPopup();
+                                });
+                            }
                         });
 
                     };
