@@ -1042,7 +1042,7 @@ namespace Com.Lorriren.Videobox.View {
 			/// Member table for the nested retained fragment class. Its method keys must match the
 			/// declarations of that Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/InviteBuddyListView$RetainedFragment", typeof (global::US.Torletor.Androidlib.App.ZMFragment.RetainedFragment));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorriren/videobox/view/InviteBuddyListView$RetainedFragment", typeof (global::Com.Lorriren.Videobox.View.InviteBuddyListView.RetainedFragment));
 
 			internal static new IntPtr class_ref {
 				get {
