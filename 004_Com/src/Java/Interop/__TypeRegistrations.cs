@@ -135,10 +135,10 @@ namespace Java.Interop {
 		static Type lookup_sdk_android_api_org_webrtc_package (string klass)
 		{
 			if (package_sdk_android_api_org_webrtc_mappings == null) {
-				// The '/' in the managed name marks TextureBufferType as nested inside VideoFrame,
+				// The '+' in the managed name marks TextureBufferType as nested inside VideoFrame,
 				// which is how Type.GetType expects nested types to be written.
 				package_sdk_android_api_org_webrtc_mappings = new string [] {
-					"sdk/android/api/org/webrtc/VideoFrame$TextureBuffer$Type:Sdk.Android.Api.Org.Webrtc.VideoFrame/TextureBufferType",
+					"sdk/android/api/org/webrtc/VideoFrame$TextureBuffer$Type:Sdk.Android.Api.Org.Webrtc.VideoFrame+TextureBufferType",
 				};
 			}
 			return Lookup (package_sdk_android_api_org_webrtc_mappings, klass);
