@@ -7,8 +7,10 @@ namespace US.Torletor.Sdk
 	/// Java calls OnAnnotationSupportChanaged with an int as p0 and a flag as p1. The name keeps
 	/// the Java spelling because JNI binds by that exact name.
 	/// </summary>
+	[global::Android.Runtime.Register ("us/torletor/sdk/InMeetingAnnotationController$InMeetingAnnotationListener", "", "US.Torletor.Sdk.IInMeetingAnnotationControllerInMeetingAnnotationListenerInvoker")]
 	public interface IInMeetingAnnotationControllerInMeetingAnnotationListener : US.Torletor.Androidlib.Util.IListener
 	{
+		[global::Android.Runtime.Register ("onAnnotationSupportChanaged", "(IZ)V", "GetOnAnnotationSupportChanaged_IZHandler:US.Torletor.Sdk.IInMeetingAnnotationControllerInMeetingAnnotationListenerInvoker, MobileRTC_Droid")]
 		void OnAnnotationSupportChanaged (int p0, bool p1);
 	}
 
