@@ -9,7 +9,7 @@ namespace Xam.Calendar.CalendarModels
     /// </summary>
     public class CalendarNotedEvent
     {
-        private readonly Guid _id;
+        private readonly Guid _id = Guid.NewGuid();
         public Guid ID { get => _id; }
         public Color Color { get; set; }
         public object Data { get; set; }
