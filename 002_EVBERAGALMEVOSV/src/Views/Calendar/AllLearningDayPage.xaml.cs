@@ -177,10 +177,13 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             // class link is opened only when the request reports no error.
             Task.Run(() =>
             {
+              try
+              {
                 var result = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
                 if (!result.IsError)
                 {
-                    Device.OpenUri(new System.Uri(schedule.LinkOnline1));
+                    var uri = new System.Uri(schedule.LinkOnline1);
+                    Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                 }
                 else
                 {
@@ -189,13 +192,23 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         return;
                     });
                 }
-
-                // The busy popup is removed on the main thread in both the success and the error
-                // case.
+              }
+              catch (Exception ex)
+              {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                });
+              }
+              finally
+              {
+                // The busy popup is removed on the main thread in the success case, the error
+                // case and when the attempt throws.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     busyPopup.RemoveRgPopup(true);
                 });
+              }
             });
         }
 
