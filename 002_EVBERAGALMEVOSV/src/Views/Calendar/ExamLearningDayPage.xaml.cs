@@ -174,23 +174,37 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             await PopupNavigation.Instance.PushAsync(busyPopup);
             _ = Task.Run(() =>
             {
+              try
+              {
                 // Attendance is registered before the class link opens. The link opens only when
                 // the roll call returns without an error.
                 var checkJoinClassResult = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
                 if (checkJoinClassResult.IsError == false)
                 {
-                    Device.OpenUri(new Uri(schedule.LinkOnline1));
+                    var uri = new Uri(schedule.LinkOnline1);
+                    Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                 }
                 else
                 {
                     Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", checkJoinClassResult.Message, "Đóng", () => { });
                 }
-                // The busy popup is removed on the main thread in both the success and error
-                // cases.
+              }
+              catch (Exception ex)
+              {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                });
+              }
+              finally
+              {
+                // The busy popup is removed on the main thread in the success and error cases
+                // and when the attempt throws.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     busyPopup.RemoveRgPopup(true);
                 });
+              }
             });
         }
 
