@@ -172,20 +172,35 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             // request reports no error.
             Task.Run(() =>
             {
+              try
+              {
                 var result = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
                 if (!result.IsError)
                 {
-                    Device.OpenUri(new Uri(schedule.LinkOnline1));
+                    var uri = new Uri(schedule.LinkOnline1);
+                    Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                 }
                 else
                 {
                     Application.Current.MainPage.AlertMessage("Thông báo", result.Message, "Đóng", () => { });
                 }
-                // The busy popup is removed on the main thread after either outcome.
+              }
+              catch (Exception ex)
+              {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                });
+              }
+              finally
+              {
+                // The busy popup is removed on the main thread after either outcome, or when the
+                // attempt throws.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     busyPopup.RemoveRgPopup(true);
                 });
+              }
             });
         }
     }
