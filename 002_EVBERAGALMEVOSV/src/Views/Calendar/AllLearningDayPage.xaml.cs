@@ -79,19 +79,10 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                     // The parent's firstDayOfMonth and lastDayOfMonth mark the range already
                     // loaded into its shared lists; only a visible week reaching outside that
-                    // range triggers a server request, and the range is widened before the lists
-                    // are filled.
+                    // range triggers a server request, and the range is widened once the lists
+                    // are filled, so a range that failed to load is requested again.
                     if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                     {
-                        if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
-                        {
-                            (ParentPage as CalendarPage).firstDayOfMonth = startDate;
-                        }
-                        if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
-                        {
-                            (ParentPage as CalendarPage).lastDayOfMonth = endDate;
-                        }
-                        
                         for (int i = 0; i < 3; i++)
                         {
                             // Both lists are requested for the same visible range and the loop
@@ -105,6 +96,14 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                             {
                                 (ParentPage as CalendarPage).listLichHoc.AddRange(listLichHoc);
                                 (ParentPage as CalendarPage).listLichThi.AddRange(listLichThi);
+                                if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
+                                {
+                                    (ParentPage as CalendarPage).firstDayOfMonth = startDate;
+                                }
+                                if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
+                                {
+                                    (ParentPage as CalendarPage).lastDayOfMonth = endDate;
+                                }
                                 break;
                             }
                         }
