@@ -81,21 +81,13 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                         // The parent page caches exams for a date range shared across views. A
                         // request is made only when the visible dates reach outside that range,
-                        // which is widened first so later months inside it reuse listLichThi.
+                        // which is widened once the exams are in so later months inside it reuse
+                        // listLichThi.
                         if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                         {
-                            if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
-                            {
-                                (ParentPage as CalendarPage).firstDayOfMonth = startDate;
-                            }
-                            if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
-                            {
-                                (ParentPage as CalendarPage).lastDayOfMonth = endDate;
-                            }
-
                             // Up to three attempts; a null result counts as a failed request. The
                             // first non-null result is appended and ends the loop. If all three
-                            // fail, nothing is added, though the range has already been widened.
+                            // fail, nothing is added and the range stays as it was.
                             for (int i = 0; i < 3; i++)
                             {
                                 var requestObj = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);
@@ -103,6 +95,14 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                                 if (requestObj != null)
                                 {
                                     (ParentPage as CalendarPage).listLichThi.AddRange(requestObj);
+                                    if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
+                                    {
+                                        (ParentPage as CalendarPage).firstDayOfMonth = startDate;
+                                    }
+                                    if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
+                                    {
+                                        (ParentPage as CalendarPage).lastDayOfMonth = endDate;
+                                    }
                                     break;
                                 }
                             }
