@@ -73,18 +73,10 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                 // emptied on every change.
                 missionList.Clear();
                 // Fetch only when the visible range reaches past the range the parent page has
-                // already cached. The cached bounds are widened first, so the same dates are not
-                // fetched again on later month changes.
+                // already cached. The cached bounds are widened once the data is in, so the same
+                // dates are not fetched again on later month changes, and a failed range is.
                 if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                 {
-                    if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
-                    {
-                        (ParentPage as CalendarPage).firstDayOfMonth = startDate;
-                    }
-                    if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
-                    {
-                        (ParentPage as CalendarPage).lastDayOfMonth = endDate;
-                    }
                     // Up to three tries. A null result counts as a failure, and the first non-null
                     // result is added to the parent's shared list, which ends the loop.
                     for (int i = 0; i < 3; i++)
@@ -94,6 +86,14 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         if (data != null)
                         {
                             (ParentPage as CalendarPage).listLichHoc.AddRange(data);
+                            if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
+                            {
+                                (ParentPage as CalendarPage).firstDayOfMonth = startDate;
+                            }
+                            if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
+                            {
+                                (ParentPage as CalendarPage).lastDayOfMonth = endDate;
+                            }
                             break;
                         }
                     }
