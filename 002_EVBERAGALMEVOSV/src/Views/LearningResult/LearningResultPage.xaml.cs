@@ -129,7 +129,7 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
                             // The same popup instance is pushed again when the survey is still
                             // required after a reload, but not while the main detail stack shows
                             // HomePage.
-                            if (rest.IsBatBuoc && !((Application.Current.MainPage as Views.Master.MDMainPage).Detail as NavigationPage).CurrentPage.GetType().Equals(typeof(HomePage)))
+                            if (rest.IsBatBuoc && !(((Application.Current.MainPage as Views.Master.MDMainPage)?.Detail as NavigationPage)?.CurrentPage.GetType() == typeof(HomePage)))
                             {
                                 Device.BeginInvokeOnMainThread(async () => await PopupNavigation.Instance.PushAsync(popupWarning, true));
                             }
@@ -145,8 +145,9 @@ namespace EVBERA.GALMEVO.SV.Views.LearningResult
                             Navigation.PushAsync(App.container.GetInstance<SurveyPage>());
                         };
                         // No popup is shown while HomePage is current, since this check can finish
-                        // after the user has left for home.
-                        if (!((Application.Current.MainPage as Views.Master.MDMainPage).Detail as NavigationPage).CurrentPage.GetType().Equals(typeof(HomePage)))
+                        // after the user has left for home. Hosted in AppPage there is no
+                        // MDMainPage, and the popup is shown.
+                        if (!(((Application.Current.MainPage as Views.Master.MDMainPage)?.Detail as NavigationPage)?.CurrentPage.GetType() == typeof(HomePage)))
                         {
                             // The push is posted to the main thread because this code runs after
                             // an await.
