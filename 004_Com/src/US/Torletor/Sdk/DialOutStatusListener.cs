@@ -6,8 +6,10 @@ namespace US.Torletor.Sdk
 	/// <summary>
 	/// Java calls OnDialOutStatusChanged with one of the DialOutStatus codes as p0.
 	/// </summary>
+	[global::Android.Runtime.Register ("us/torletor/sdk/DialOutStatusListener", "", "US.Torletor.Sdk.IDialOutStatusListenerInvoker")]
 	public interface IDialOutStatusListener : US.Torletor.Androidlib.Util.IListener
 	{
+		[global::Android.Runtime.Register ("onDialOutStatusChanged", "(I)V", "GetOnDialOutStatusChanged_IHandler:US.Torletor.Sdk.IDialOutStatusListenerInvoker, MobileRTC_Droid")]
 		void OnDialOutStatusChanged (int p0);
 	}
 
