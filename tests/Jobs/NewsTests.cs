@@ -131,6 +131,12 @@ namespace Tests.Jobs
             Assert.DoesNotContain("Hạn nộp học phí học kỳ 2", Screen);
             Do("push received {\"Message\":\"Thông báo mới\",\"TypeNotify\":1}");
             AnnouncementsShown();
+            // A notification with only its type still opens the list; one without the app's data breaks nothing.
+            Tap("Trang chủ");
+            Do("push opened {\"TypeNotify\":1}");
+            AnnouncementsShown();
+            Do("push received {}");
+            lock (Phone.Events) Assert.DoesNotContain(Phone.Events, e => e.StartsWith("[crash]"));
         }
 
         [Fact]
