@@ -81,21 +81,13 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                         // The parent page caches exams for a date range shared across views. A
                         // request is made only when the visible dates reach outside that range,
-                        // which is widened first so later months inside it reuse listLichThi.
+                        // which is widened once the exams are in so later months inside it reuse
+                        // listLichThi.
                         if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                         {
-                            if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
-                            {
-                                (ParentPage as CalendarPage).firstDayOfMonth = startDate;
-                            }
-                            if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
-                            {
-                                (ParentPage as CalendarPage).lastDayOfMonth = endDate;
-                            }
-
                             // Up to three attempts; a null result counts as a failed request. The
                             // first non-null result is appended and ends the loop. If all three
-                            // fail, nothing is added, though the range has already been widened.
+                            // fail, nothing is added and the range stays as it was.
                             for (int i = 0; i < 3; i++)
                             {
                                 var requestObj = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);
@@ -103,6 +95,14 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                                 if (requestObj != null)
                                 {
                                     (ParentPage as CalendarPage).listLichThi.AddRange(requestObj);
+                                    if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
+                                    {
+                                        (ParentPage as CalendarPage).firstDayOfMonth = startDate;
+                                    }
+                                    if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
+                                    {
+                                        (ParentPage as CalendarPage).lastDayOfMonth = endDate;
+                                    }
                                     break;
                                 }
                             }
@@ -174,23 +174,37 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             await PopupNavigation.Instance.PushAsync(busyPopup);
             _ = Task.Run(() =>
             {
+              try
+              {
                 // Attendance is registered before the class link opens. The link opens only when
                 // the roll call returns without an error.
                 var checkJoinClassResult = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
                 if (checkJoinClassResult.IsError == false)
                 {
-                    Device.OpenUri(new Uri(schedule.LinkOnline1));
+                    var uri = new Uri(schedule.LinkOnline1);
+                    Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                 }
                 else
                 {
                     Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", checkJoinClassResult.Message, "Đóng", () => { });
                 }
-                // The busy popup is removed on the main thread in both the success and error
-                // cases.
+              }
+              catch (Exception ex)
+              {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Xamarin.Forms.Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                });
+              }
+              finally
+              {
+                // The busy popup is removed on the main thread in the success and error cases
+                // and when the attempt throws.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     busyPopup.RemoveRgPopup(true);
                 });
+              }
             });
         }
 

@@ -73,18 +73,10 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                 // emptied on every change.
                 missionList.Clear();
                 // Fetch only when the visible range reaches past the range the parent page has
-                // already cached. The cached bounds are widened first, so the same dates are not
-                // fetched again on later month changes.
+                // already cached. The cached bounds are widened once the data is in, so the same
+                // dates are not fetched again on later month changes, and a failed range is.
                 if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                 {
-                    if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
-                    {
-                        (ParentPage as CalendarPage).firstDayOfMonth = startDate;
-                    }
-                    if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
-                    {
-                        (ParentPage as CalendarPage).lastDayOfMonth = endDate;
-                    }
                     // Up to three tries. A null result counts as a failure, and the first non-null
                     // result is added to the parent's shared list, which ends the loop.
                     for (int i = 0; i < 3; i++)
@@ -94,6 +86,14 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         if (data != null)
                         {
                             (ParentPage as CalendarPage).listLichHoc.AddRange(data);
+                            if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
+                            {
+                                (ParentPage as CalendarPage).firstDayOfMonth = startDate;
+                            }
+                            if (endDate > (ParentPage as CalendarPage).lastDayOfMonth)
+                            {
+                                (ParentPage as CalendarPage).lastDayOfMonth = endDate;
+                            }
                             break;
                         }
                     }
@@ -172,20 +172,35 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             // request reports no error.
             Task.Run(() =>
             {
+              try
+              {
                 var result = _request.RollCallJoinOnlineClassRequest(schedule.Id, _dataBus.GetLoginInfo().UserID);
                 if (!result.IsError)
                 {
-                    Device.OpenUri(new Uri(schedule.LinkOnline1));
+                    var uri = new Uri(schedule.LinkOnline1);
+                    Device.BeginInvokeOnMainThread(() => Device.OpenUri(uri));
                 }
                 else
                 {
                     Application.Current.MainPage.AlertMessage("Thông báo", result.Message, "Đóng", () => { });
                 }
-                // The busy popup is removed on the main thread after either outcome.
+              }
+              catch (Exception ex)
+              {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.AlertMessage("Thông báo", ex.Message, "Đóng", () => { });
+                });
+              }
+              finally
+              {
+                // The busy popup is removed on the main thread after either outcome, or when the
+                // attempt throws.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     busyPopup.RemoveRgPopup(true);
                 });
+              }
             });
         }
     }
