@@ -1,3 +1,0 @@
-namespace Com.Lorriren.Videobox.Confapp
-{
-}
