@@ -7,7 +7,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
 {
     /// <summary>
     /// Today's classes for roll call (the centre QR tab). This code-behind matches the page's XAML;
-    /// RollCallDaySchedulePage.xaml.cs belongs to another version and stays out of the build; .2 holds the row template.
+    /// RollCallDaySchedulePage.xaml.cs belongs to another version and stays out of the build; RollCallDaySchedulePage.RowTemplate.cs holds the row template.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RollCallDaySchedulePage : ContentPage
