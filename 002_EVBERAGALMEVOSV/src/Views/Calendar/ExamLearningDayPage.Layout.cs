@@ -33,7 +33,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             calendarColors.Add("SfCalendarWeekEndTextColor", Color.FromHex("#F76A6A"));
             resources.MergedDictionaries.Add(calendarColors);
 
-            var readTemplate = new DataTemplate(new mt { root = this }.LoadDataTemplate);
+            var readTemplate = new DataTemplate(new ReadTemplateLoader { root = this }.LoadDataTemplate);
             resources.Add("ReadTemplate", readTemplate);
 
             VerticalOptions = LayoutOptions.Fill;

@@ -8,7 +8,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 {
     public partial class ExamLearningDayPage : ContentView
     {
-        private sealed partial class mt
+        private sealed partial class ReadTemplateLoader
         {
             internal ExamLearningDayPage root;
             private static readonly Color AccentColor = Color.FromHex("#196DC7");

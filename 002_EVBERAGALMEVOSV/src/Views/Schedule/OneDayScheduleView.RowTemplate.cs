@@ -5,7 +5,7 @@ using EVBERA.GALMEVO.MarkupExtension;
 
 namespace EVBERA.GALMEVO.SV.Views.Schedule {
     public partial class OneDayScheduleView : ContentView {
-        private sealed partial class fg {
+        private sealed partial class ReadTemplateLoader {
             internal object[] parentValues;
             private const string BoldFontKey = "NunitoBoldFont";
             private const string NormalFontKey = "NunitoNormalFont";

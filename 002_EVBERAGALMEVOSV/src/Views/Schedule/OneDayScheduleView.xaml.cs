@@ -25,7 +25,7 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule
 			InitializeComponent();
 		}
 
-		private object LoadReadTemplate() => new fg { parentValues = new object[] { this } }.LoadDataTemplate();
+		private object LoadReadTemplate() => new ReadTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate();
 
 		/// <summary>
 		/// Builds the view in code; the empty state and the list share one grid cell, stacked by

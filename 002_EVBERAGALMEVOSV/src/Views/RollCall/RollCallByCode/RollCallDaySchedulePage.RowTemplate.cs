@@ -7,7 +7,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
 {
     public partial class RollCallDaySchedulePage : ContentPage
     {
-        private sealed partial class fk
+        private sealed partial class RowTemplateLoader
         {
             internal object[] parentValues;
             /// <summary>

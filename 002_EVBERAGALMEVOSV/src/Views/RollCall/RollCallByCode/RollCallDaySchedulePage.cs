@@ -20,7 +20,7 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
             scheduleViewModel = App.container.GetInstance<VMRollCallDaySchedule>();
             BindingContext = scheduleViewModel;
             InitializeComponent();
-            lvSchedule.ItemTemplate = new DataTemplate(() => new fk { parentValues = new object[] { this } }.LoadDataTemplate());
+            lvSchedule.ItemTemplate = new DataTemplate(() => new RowTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate());
             navBarModel = new VMNavigationBar(this);
             gridNavBar.BindingContext = navBarModel;
         }
