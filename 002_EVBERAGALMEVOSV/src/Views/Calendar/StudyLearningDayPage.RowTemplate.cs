@@ -179,9 +179,9 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 				CornerRadius = 8,
 				BackgroundColor = OnlineRed,
 				TextColor = Color.White,
-				Text = ((IMarkupExtension<string>)iconMarkup).ProvideValue(null),
+				Text = iconMarkup.ProvideValue(null),
 				FontSize = 12,
-				FontFamily = ((IMarkupExtension<string>)fontMarkup).ProvideValue(null)
+				FontFamily = fontMarkup.ProvideValue(null)
 			};
 			onlineButton.SetBinding(VisualElement.IsVisibleProperty, "IsShowOnlineLearning");
 			// Binding to "." makes the button's context the lesson item itself, so the click

@@ -336,20 +336,20 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
             var markup = new PlatformImageMarkup { SourceImage = sourceImage };
             // A null service provider is passed, so this only works while the markup extension
             // ignores its provider.
-            return ((IMarkupExtension<string>)markup).ProvideValue(null);
+            return markup.ProvideValue(null);
         }
 
         private static string AwesomeFontFamily()
         {
             var markup = new PlatformAwesomeFontFamilyMarkup { FontStyle = EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.FontStyle.SOLID };
-            return ((IMarkupExtension<string>)markup).ProvideValue(null);
+            return markup.ProvideValue(null);
         }
 
         private static string AwesomeIcon(EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.EnumIcon icon)
         {
             // The "{0}" format places the icon glyph alone, with no surrounding text.
             var markup = new PlatformAwesomeFontIconMarkup { Icon = icon, Text = "{0}" };
-            return ((IMarkupExtension<string>)markup).ProvideValue(null);
+            return markup.ProvideValue(null);
         }
     }
 }

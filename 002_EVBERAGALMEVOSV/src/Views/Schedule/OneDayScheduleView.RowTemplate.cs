@@ -163,16 +163,16 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule {
                 };
                 // "{0}" in Text is the slot where the Play icon glyph is placed ahead of the
                 // caption.
-                onlineButton.Text = ((IMarkupExtension<string>)new PlatformAwesomeFontIconMarkup {
+                onlineButton.Text = new PlatformAwesomeFontIconMarkup {
                     Icon = FontAwesomeIcon.EnumIcon.Play,
                     Text = "{0}  HỌC TRỰC TUYẾN"
-                }).ProvideValue(null);
+                }.ProvideValue(null);
                 onlineButton.FontSize = 12;
                 // The button uses the solid icon font family so that the glyph inserted into the
                 // text renders.
-                onlineButton.FontFamily = ((IMarkupExtension<string>)new PlatformAwesomeFontFamilyMarkup {
+                onlineButton.FontFamily = new PlatformAwesomeFontFamilyMarkup {
                     FontStyle = FontAwesomeIcon.FontStyle.SOLID
-                }).ProvideValue(null);
+                }.ProvideValue(null);
                 onlineButton.SetBinding(VisualElement.IsVisibleProperty, "IsShowOnlineLearning");
                 // This rebinds the button's own context to the row item. The command binding uses
                 // an explicit source, so it is unaffected, and the parameter binding "." then

@@ -61,7 +61,7 @@ namespace EVBERA.GALMEVO.SV.Views.Schedule
 			};
 			emptyLayout.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsError"));
 
-			var emptyImageSource = ((IMarkupExtension<string>)new PlatformImageMarkup { SourceImage = "no_items_cart_v4.png" }).ProvideValue(null);
+			var emptyImageSource = new PlatformImageMarkup { SourceImage = "no_items_cart_v4.png" }.ProvideValue(null);
 			var emptyImage = new Image
 			{
 				HorizontalOptions = LayoutOptions.Center,

@@ -71,7 +71,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
             {
                 Aspect = Aspect.Fill,
                 HorizontalOptions = LayoutOptions.Fill,
-                Source = ((IMarkupExtension<string>)new PlatformImageMarkup { SourceImage = "toolbar_bg_1px.png" }).ProvideValue(null),
+                Source = new PlatformImageMarkup { SourceImage = "toolbar_bg_1px.png" }.ProvideValue(null),
                 VerticalOptions = LayoutOptions.Fill
             };
             gridNavBar.Children.Add(navBarBackground);
@@ -97,9 +97,9 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
                 Margin = new Thickness(0d),
                 Padding = new Thickness(0d),
                 BackgroundColor = Color.Transparent,
-                FontFamily = ((IMarkupExtension<string>)new PlatformAwesomeFontFamilyMarkup { FontStyle = FontStyle.SOLID }).ProvideValue(null),
+                FontFamily = new PlatformAwesomeFontFamilyMarkup { FontStyle = FontStyle.SOLID }.ProvideValue(null),
                 FontSize = 18d,
-                Text = ((IMarkupExtension<string>)new PlatformAwesomeFontIconMarkup { Icon = EnumIcon.ChevronLeft, Text = "{0}" }).ProvideValue(null),
+                Text = new PlatformAwesomeFontIconMarkup { Icon = EnumIcon.ChevronLeft, Text = "{0}" }.ProvideValue(null),
                 TextColor = Color.White,
                 VerticalOptions = LayoutOptions.Center,
                 WidthRequest = 45d
@@ -157,7 +157,7 @@ namespace EVBERA.GALMEVO.SV.Views.Debt.GeneralReceipt
                 Margin = new Thickness(0d, 0d, 10d, 0d),
                 HorizontalOptions = LayoutOptions.Center,
                 IsOpaque = true,
-                Source = ((IMarkupExtension<string>)new PlatformImageMarkup { SourceImage = "no_items_cart_v4.png" }).ProvideValue(null),
+                Source = new PlatformImageMarkup { SourceImage = "no_items_cart_v4.png" }.ProvideValue(null),
                 VerticalOptions = LayoutOptions.Center
             };
             errorLayout.Children.Add(errorImage);

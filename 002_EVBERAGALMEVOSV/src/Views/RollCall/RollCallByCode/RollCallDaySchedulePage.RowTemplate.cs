@@ -100,20 +100,20 @@ namespace EVBERA.GALMEVO.SV.Views.RollCall.RollCallByCode
                 Grid.SetColumn(iconLabel, 0);
                 // The markup extensions are evaluated directly with a null service provider, so
                 // they must not depend on one.
-                iconLabel.FontFamily = ((IMarkupExtension<string>)new PlatformAwesomeFontFamilyMarkup
+                iconLabel.FontFamily = new PlatformAwesomeFontFamilyMarkup
                 {
                     FontStyle = EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.FontStyle.LIGHT
-                }).ProvideValue(null);
+                }.ProvideValue(null);
                 iconLabel.FontSize = Device.GetNamedSize(NamedSize.Large, typeof(Label));
                 iconLabel.HorizontalOptions = LayoutOptions.Start;
                 iconLabel.HorizontalTextAlignment = TextAlignment.Center;
                 // The circle glyph only renders with the icon font set above; changing the font
                 // style can change or blank the glyph.
-                iconLabel.Text = ((IMarkupExtension<string>)new PlatformAwesomeFontIconMarkup
+                iconLabel.Text = new PlatformAwesomeFontIconMarkup
                 {
                     Icon = EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.EnumIcon.Circle,
                     Text = "{0}"
-                }).ProvideValue(null);
+                }.ProvideValue(null);
                 iconLabel.TextColor = Color.Gray;
                 iconLabel.VerticalTextAlignment = TextAlignment.Start;
                 contentGrid.Children.Add(iconLabel);
