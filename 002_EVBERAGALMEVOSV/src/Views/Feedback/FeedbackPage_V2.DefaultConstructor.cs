@@ -17,10 +17,10 @@ namespace EVBERA.GALMEVO.SV.Views.Feedback
 			// height.
 			if (Device.RuntimePlatform == Device.Android)
 			{
-				var statusBarHeight = (double)DesignValue.ConvertToDouble(Application.Current.Resources["StatusBarHeight"]);
+				var statusBarHeight = DesignValue.ConvertToDouble(Application.Current.Resources["StatusBarHeight"]);
 				statusBarRow.Height = statusBarHeight;
 
-				var navBarHeight = (double)DesignValue.ConvertToDouble(Application.Current.Resources["NavigationBarHeight"]);
+				var navBarHeight = DesignValue.ConvertToDouble(Application.Current.Resources["NavigationBarHeight"]);
 				navBarRow.Height = navBarHeight;
 			}
 			else if (Device.RuntimePlatform == Device.iOS)
@@ -29,7 +29,7 @@ namespace EVBERA.GALMEVO.SV.Views.Feedback
 			}
 			else
 			{
-				var navBarHeight = (double)DesignValue.ConvertToDouble(Application.Current.Resources["NavigationBarHeight"]);
+				var navBarHeight = DesignValue.ConvertToDouble(Application.Current.Resources["NavigationBarHeight"]);
 				navBarRow.Height = navBarHeight;
 			}
 		}
@@ -39,8 +39,8 @@ namespace EVBERA.GALMEVO.SV.Views.Feedback
 		/// </summary>
 		void updateNavBarHeight()
 		{
-			var navBarHeight = (double)DesignValue.ConvertToDouble(Application.Current.Resources["NavigationBarHeight"]);
-			navBarRow.Height = DeviceInfo.Platform == DevicePlatform.iOS && DeviceInfo.Idiom == DeviceIdiom.Phone ? (double)DesignValue.ConvertToDouble(Application.Current.Resources["IOSSafeAreaTop"]) + navBarHeight : navBarHeight;
+			var navBarHeight = DesignValue.ConvertToDouble(Application.Current.Resources["NavigationBarHeight"]);
+			navBarRow.Height = DeviceInfo.Platform == DevicePlatform.iOS && DeviceInfo.Idiom == DeviceIdiom.Phone ? DesignValue.ConvertToDouble(Application.Current.Resources["IOSSafeAreaTop"]) + navBarHeight : navBarHeight;
 		}
 	}
 }
