@@ -333,23 +333,20 @@ namespace EVBERA.GALMEVO.SV.Views.Debt
 
         private static string PlatformImage(string sourceImage)
         {
-            var markup = new PlatformImageMarkup { SourceImage = sourceImage };
             // A null service provider is passed, so this only works while the markup extension
             // ignores its provider.
-            return markup.ProvideValue(null);
+            return new PlatformImageMarkup { SourceImage = sourceImage }.ProvideValue(null);
         }
 
         private static string AwesomeFontFamily()
         {
-            var markup = new PlatformAwesomeFontFamilyMarkup { FontStyle = EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.FontStyle.SOLID };
-            return markup.ProvideValue(null);
+            return new PlatformAwesomeFontFamilyMarkup { FontStyle = EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.FontStyle.SOLID }.ProvideValue(null);
         }
 
         private static string AwesomeIcon(EVBERA.GALMEVO.CustomControls.FontAwesomeIcon.EnumIcon icon)
         {
             // The "{0}" format places the icon glyph alone, with no surrounding text.
-            var markup = new PlatformAwesomeFontIconMarkup { Icon = icon, Text = "{0}" };
-            return markup.ProvideValue(null);
+            return new PlatformAwesomeFontIconMarkup { Icon = icon, Text = "{0}" }.ProvideValue(null);
         }
     }
 }
