@@ -30,7 +30,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
         private readonly DataBusiness _dataBus;
         /// <summary>
         /// Guards StartScanner against re-entry while a scanner popup is being prepared; it is
-        /// cleared only once the popup has been pushed.
+        /// cleared once the popup has been pushed, or when the camera is refused.
         /// </summary>
         private bool IsScannerPrepare = false;
         public event PropertyChangedEventHandler PropertyChanged;
@@ -123,8 +123,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
         {
             BusyPopupPage busyPopup = new BusyPopupPage();
             PopupNavigation.Instance.PushAsync(busyPopup, true);
-            // The request runs on a worker thread, so IsError, IsShow and List are raised from
-            // that thread rather than the main thread.
+            // The request runs on a worker thread, so IsError and IsShow are raised from that
+            // thread; the bound List is rebuilt on the main thread.
             Task.Run(() =>
             {
                 var dataDay = _request.DayScheduleRequest(_dataBus.GetLoginInfo().UserID, true);
@@ -134,7 +134,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                                         && dataDay.Result != null
                                         && dataDay.Result.Count > 0)
                     {
-                        this.StartScraping(dataDay.Result);
+                        Device.BeginInvokeOnMainThread(() => this.StartScraping(dataDay.Result));
                         this.IsError = false;
                         this.IsShow = true;
                     }
@@ -183,12 +183,6 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                     else if (await Permissions.RequestAsync<Permissions.LocationWhenInUse>() == PermissionStatus.Granted)
                     {
                         this.StartScanner();
-                    }
-                    else
-                    {
-                        // If the request is not granted, ScannerCode calls itself again, so the
-                        // check repeats with no limit on retries.
-                        this.ScannerCode();
                     }
                 }
                 else
@@ -247,6 +241,10 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                                                     });
                                                 });
                                             }
+                                            else
+                                            {
+                                                IsScannerPrepare = false;
+                                            }
                                         });
                 }
                 else if (await Permissions.RequestAsync<Permissions.Camera>() == PermissionStatus.Granted)
@@ -265,9 +263,8 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                 }
                 else
                 {
-                    // A camera denial calls StartScanner again while IsScannerPrepare is still
-                    // true, so that call returns at once.
-                    this.StartScanner();
+                    // A camera denial clears the flag, so a later tap asks again.
+                    this.IsScannerPrepare = false;
                 }
             });
         }
@@ -296,7 +293,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.RollCallByCode
                         && dataDay.Result != null
                         && dataDay.Result.Count > 0)
                     {
-                        this.StartScraping(dataDay.Result);
+                        Device.BeginInvokeOnMainThread(() => this.StartScraping(dataDay.Result));
                         this.IsError = false;
                         this.IsShow = true;
                     }
