@@ -56,6 +56,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             // label built in lblDate.
             weekCal.Locale = new CultureInfo("vi-VN");
             weekCal.OnCalendarTapped += WeekCal_OnCalendarTapped;
+            weekCal.MonthChanged += WeekCal_MonthChanged;
             weekCal.ShowHeader = false;
             missionList = new List<VMScheduleDetail>();
         }
@@ -86,16 +87,16 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         for (int i = 0; i < 3; i++)
                         {
                             // Both lists are requested for the same visible range and the loop
-                            // tries up to 3 times; only when both come back non-null are they
-                            // appended, so a null from either call discards the pair and retries,
+                            // tries up to 3 times; only when both come back non-null are their
+                            // days not yet cached appended, so a null from either call discards the pair and retries,
                             // and after three failures nothing is added.
                             var listLichHoc = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),  _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, true, startDate, endDate);
                             var listLichThi = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),  _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);
 
                             if (listLichHoc != null && listLichThi != null)
                             {
-                                (ParentPage as CalendarPage).listLichHoc.AddRange(listLichHoc);
-                                (ParentPage as CalendarPage).listLichThi.AddRange(listLichThi);
+                                (ParentPage as CalendarPage).listLichHoc.AddRange(listLichHoc.Where(x => !(ParentPage as CalendarPage).listLichHoc.Any(c => c.Ngay.Date == x.Ngay.Date)));
+                                (ParentPage as CalendarPage).listLichThi.AddRange(listLichThi.Where(x => !(ParentPage as CalendarPage).listLichThi.Any(c => c.Ngay.Date == x.Ngay.Date)));
                                 if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
                                 {
                                     (ParentPage as CalendarPage).firstDayOfMonth = startDate;

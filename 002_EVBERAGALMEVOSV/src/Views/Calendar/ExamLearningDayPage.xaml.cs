@@ -50,6 +50,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
             // Vietnamese locale for the calendar's day and month names.
             weekCalLT.Locale = new System.Globalization.CultureInfo("vi-VN");
             weekCalLT.OnCalendarTapped += WeekCalLH_OnCalendarTapped;
+            weekCalLT.MonthChanged += WeekCalLH_MonthChanged;
             weekCalLT.ShowHeader = false;
             missionList = new List<VMScheduleDetail>();
         }
@@ -86,7 +87,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                         {
                             // Up to three attempts; a null result counts as a failed request. The
-                            // first non-null result is appended and ends the loop. If all three
+                            // first non-null result's days not yet cached are appended, and that ends the loop. If all three
                             // fail, nothing is added and the range stays as it was.
                             for (int i = 0; i < 3; i++)
                             {
@@ -94,7 +95,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
                                 if (requestObj != null)
                                 {
-                                    (ParentPage as CalendarPage).listLichThi.AddRange(requestObj);
+                                    (ParentPage as CalendarPage).listLichThi.AddRange(requestObj.Where(x => !(ParentPage as CalendarPage).listLichThi.Any(c => c.Ngay.Date == x.Ngay.Date)));
                                     if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
                                     {
                                         (ParentPage as CalendarPage).firstDayOfMonth = startDate;

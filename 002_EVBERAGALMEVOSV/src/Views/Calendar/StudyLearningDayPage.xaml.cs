@@ -55,6 +55,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
 
             weekCalLH.Locale = new CultureInfo("vi-VN");
             weekCalLH.OnCalendarTapped += WeekCalLH_OnCalendarTapped;
+            weekCalLH.MonthChanged += WeekCalLH_MonthChanged;
             weekCalLH.ShowHeader = false;
             missionList = new List<VMScheduleDetail>();
         }
@@ -77,15 +78,15 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                 // dates are not fetched again on later month changes, and a failed range is.
                 if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                 {
-                    // Up to three tries. A null result counts as a failure, and the first non-null
-                    // result is added to the parent's shared list, which ends the loop.
+                    // Up to three tries. A null result counts as a failure, and the days of the first
+                    // non-null result not yet in the parent's shared list are added, which ends the loop.
                     for (int i = 0; i < 3; i++)
                     {
                         var data = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),
                                              _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, true, startDate, endDate);
                         if (data != null)
                         {
-                            (ParentPage as CalendarPage).listLichHoc.AddRange(data);
+                            (ParentPage as CalendarPage).listLichHoc.AddRange(data.Where(x => !(ParentPage as CalendarPage).listLichHoc.Any(c => c.Ngay.Date == x.Ngay.Date)));
                             if (startDate < (ParentPage as CalendarPage).firstDayOfMonth)
                             {
                                 (ParentPage as CalendarPage).firstDayOfMonth = startDate;
