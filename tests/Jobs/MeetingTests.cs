@@ -51,6 +51,12 @@ namespace Tests.Jobs
                 Assert.Equal("SV001-Nguyễn Văn Minh [MB] ", Field("displayName"));
                 Assert.Equal("hoc123", Field("password"));
 
+                // A class whose meeting the server sends only in the second version's field joins the same way.
+                TapOnline("Học máy");
+                Assert.True(Phone.RunUntil(() => { lock (calls) return calls.Count(c => c.MethodName == "joinMeetingWithParams") == 2; }, 10000), Screen);
+                Assert.Equal("12345678900", Field("meetingNo"));
+                Assert.Equal("hoc456", Field("password"));
+
                 // A link that is not a meeting opens in the browser.
                 TapOnline("Phân tích thiết kế hệ thống");
                 Assert.True(Opened("/web/lop-hoc-truc-tuyen/INF315.2"), Screen);

@@ -108,6 +108,7 @@ namespace Tests.Jobs
             Assert.DoesNotContain("Khóa học Tiếng Anh giảm 30%", Screen);
             Do("back");
             Tap("Mã ưu đãi");
+            WaitFor($" - {System.DateTime.Today.AddDays(30):dd/MM/yyyy}"); // a code with no start date
             Tap("Giảm 30% khóa học Tiếng Anh");
             WaitFor("(QR_CODE SVTA30)");
         }

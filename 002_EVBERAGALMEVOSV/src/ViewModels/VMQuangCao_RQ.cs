@@ -104,15 +104,14 @@ namespace EVBERA.GALMEVO.SV.ViewModels
         public DateTime? NgayHieuLuc { get; set; }
         /// <summary>
         /// With no end date the text reads "Không thời hạn". Otherwise it shows a range such as
-        /// "01/01/2024 - 31/01/2024", and NgayHieuLuc must then be set, since .Value on null
-        /// throws.
+        /// "01/01/2024 - 31/01/2024"; with no start date it reads " - 31/01/2024".
         /// </summary>
         public string TextNgayHetHan
         {
             get
             {
                 if (NgayHetHan == null) return "Không thời hạn";
-                return NgayHieuLuc.Value.ToString("dd/MM/yyyy") + " - " + NgayHetHan.Value.ToString("dd/MM/yyyy");
+                return NgayHieuLuc?.ToString("dd/MM/yyyy") + " - " + NgayHetHan.Value.ToString("dd/MM/yyyy");
             }
         }
         public DateTime? NgayHetHan { get; set; }
