@@ -1076,7 +1076,7 @@ namespace Xam.Calendar
                             {
                                 // Removal matches by note ID, so every note on that date with the
                                 // same ID is removed.
-                                cD.NoteEvents.RemoveAll(m => m.ID == oldNote.ID);
+                                cD.NoteEvents?.RemoveAll(m => m.ID == oldNote.ID);
                             }
                         }
                     }
@@ -1102,8 +1102,8 @@ namespace Xam.Calendar
                     }
                 }
             }
-            // Only the dates of the added notes are redrawn here.
-            DrawEventNote(newItems);
+            // The dates of the removed and the added notes are redrawn here.
+            DrawEventNote(oldItems == null ? newItems : oldItems.Concat(newItems).ToList());
         }
 
         /// <summary>
@@ -1289,9 +1289,9 @@ namespace Xam.Calendar
             foreach (var d in SelectedMonth.Dates)
             {
                 // Each entry in viewControls holds, in order: the CalendarDate, its int[] {column,
-                // row}, the tap BoxView, the Ellipse and the Label. Later lookups find these by
-                // exact type, so adding another element of one of these types to a row would
-                // change what those lookups return.
+                // row}, the tap BoxView, the Ellipse and the Label, and once dots are drawn their
+                // FlexLayout. Later lookups find these by exact type, so adding another element of
+                // one of these types to a row would change what those lookups return.
                 var newRow = new List<object>();
                 viewControls.Add(newRow);
                 // Column is Monday-first: Monday maps to 0 and Sunday to 6, so a date falling on
@@ -1666,6 +1666,7 @@ namespace Xam.Calendar
                                 Margin = new Thickness(0, label.HeightRequest + 5, 0, 0)
                             };
                             CalendarGrid.Children.Add(flxContainer, currentPosittionDate[0], currentPosittionDate[1]);
+                            vctr.Add(flxContainer);
                         }
                         // The counter starts at 1, so at most MaximumnEventNotesDisplay dots are
                         // drawn. With the default of 5, a date with 8 notes shows 5 dots. A cap of
@@ -1721,7 +1722,8 @@ namespace Xam.Calendar
                         }
                         var calD = vctr.FirstOrDefault(m => m.GetType() == typeof(CalendarDate)) as CalendarDate;
                         var label = vctr.FirstOrDefault(m => m.GetType() == typeof(Label)) as Label;
-                        if (calD.NoteEvents != null && calD.NoteEvents.Count > 0)
+                        // A date whose last note was removed is redrawn too, so its dots are cleared.
+                        if (calD.NoteEvents != null)
                         {
                             var flxContainer = vctr.FirstOrDefault(m => m.GetType() == typeof(FlexLayout)) as FlexLayout;
                             if (flxContainer != null)
@@ -1747,6 +1749,7 @@ namespace Xam.Calendar
                                     Margin = new Thickness(0, label.HeightRequest + 5, 0, 0)
                                 };
                                 CalendarGrid.Children.Add(flxContainer, currentPosittionDate[0], currentPosittionDate[1]);
+                                vctr.Add(flxContainer);
                             }
                             // The same cap applies here: the counter starts at 1 and stops after
                             // MaximumnEventNotesDisplay dots.
@@ -1822,6 +1825,11 @@ namespace Xam.Calendar
                 {
                     oldItems.Add(o as CalendarNotedEvent);
                 }
+            }
+            // A Reset (Clear) carries no OldItems, so every note attached to a cached date is removed.
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                oldItems.AddRange(calendarModel.Months.SelectMany(m => m.Dates).Where(d => d.NoteEvents != null).SelectMany(d => d.NoteEvents));
             }
             // Removed items are processed before added ones, so a Replace action ends with the new
             // version of the note.
