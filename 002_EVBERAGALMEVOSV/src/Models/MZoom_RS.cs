@@ -3,7 +3,8 @@ using System;
 namespace EVBERA.GALMEVO.SV.Models
 {
     /// <summary>
-    /// Meeting lookup result; callers check both the V1 and V2 fields, as either may be filled.
+    /// Meeting lookup result; either the V1 or the V2 field may be filled, and the schedule request
+    /// copies V2 into V1 when V1 is missing, so callers read V1.
     /// </summary>
     public class MZoom_RS
     {

@@ -151,9 +151,9 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
                                     Device.BeginInvokeOnMainThread(() =>
                                     {
                                         App.zoomService.JoinMeeting(
-                                            (schedule.ZoomMeetingInfo.ResultCreateMeetingInfo ?? schedule.ZoomMeetingInfo.ResultCreateMeetingInfoV2).id.ToString(),
+                                            schedule.ZoomMeetingInfo.ResultCreateMeetingInfo.id.ToString(),
                                             $"{dataBus.GetLoginInfo().MaSinhVien}-{dataBus.GetLoginInfo().HoDem} {dataBus.GetLoginInfo().Ten} [MB] ",
-                                            (schedule.ZoomMeetingInfo.ResultCreateMeetingInfo ?? schedule.ZoomMeetingInfo.ResultCreateMeetingInfoV2).encrypted_password,
+                                            schedule.ZoomMeetingInfo.ResultCreateMeetingInfo.encrypted_password,
                                             true);
                                     });
                                 }

@@ -867,6 +867,9 @@ namespace EVBERA.GALMEVO.SV.Services.Implement
                                             {
                                                 var zoom = Newtonsoft.Json.JsonConvert.DeserializeObject<MZoom_RS>(zoomList[1]);
                                                 x.ZoomMeetingInfo = zoom;
+                                                // A meeting sent only in the V2 field is copied into V1,
+                                                // the field that every join reads.
+                                                zoom.ResultCreateMeetingInfo = zoom.ResultCreateMeetingInfo ?? zoom.ResultCreateMeetingInfoV2;
                                             }
                                             catch (Exception)
                                             { }

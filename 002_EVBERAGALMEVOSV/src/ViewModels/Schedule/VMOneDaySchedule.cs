@@ -176,7 +176,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                                     // The display name is the student code, a hyphen, then the
                                     // full name and " [MB] ". The meeting id and password come
                                     // from ZoomMeetingInfo, which must not be null at this point.
-                                    App.zoomService.JoinMeeting(((schedule.ZoomMeetingInfo.ResultCreateMeetingInfo ?? schedule.ZoomMeetingInfo.ResultCreateMeetingInfoV2).id).ToString(), dataBus.GetLoginInfo().MaSinhVien + "-" + dataBus.GetLoginInfo().HoDem + " " + dataBus.GetLoginInfo().Ten + " [MB] ", (schedule.ZoomMeetingInfo.ResultCreateMeetingInfo ?? schedule.ZoomMeetingInfo.ResultCreateMeetingInfoV2).encrypted_password, true);
+                                    App.zoomService.JoinMeeting((schedule.ZoomMeetingInfo.ResultCreateMeetingInfo.id).ToString(), dataBus.GetLoginInfo().MaSinhVien + "-" + dataBus.GetLoginInfo().HoDem + " " + dataBus.GetLoginInfo().Ten + " [MB] ", schedule.ZoomMeetingInfo.ResultCreateMeetingInfo.encrypted_password, true);
                                 }));
                             }
                             else

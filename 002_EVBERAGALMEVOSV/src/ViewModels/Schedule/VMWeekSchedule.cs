@@ -461,7 +461,7 @@ namespace EVBERA.GALMEVO.SV.ViewModels.Schedule
                                               // The meeting id and password come from
                                               // ZoomMeetingInfo, which must be present on the
                                               // entry for this path.
-                                              App.zoomService.JoinMeeting((item.ZoomMeetingInfo.ResultCreateMeetingInfo ?? item.ZoomMeetingInfo.ResultCreateMeetingInfoV2).id.ToString(), dataBus.GetLoginInfo().MaSinhVien + "-" + dataBus.GetLoginInfo().HoDem + " " + dataBus.GetLoginInfo().Ten + " [MB] ", (item.ZoomMeetingInfo.ResultCreateMeetingInfo ?? item.ZoomMeetingInfo.ResultCreateMeetingInfoV2).encrypted_password, true);
+                                              App.zoomService.JoinMeeting(item.ZoomMeetingInfo.ResultCreateMeetingInfo.id.ToString(), dataBus.GetLoginInfo().MaSinhVien + "-" + dataBus.GetLoginInfo().HoDem + " " + dataBus.GetLoginInfo().Ten + " [MB] ", item.ZoomMeetingInfo.ResultCreateMeetingInfo.encrypted_password, true);
                                           });
                                       else
                                       {

@@ -87,7 +87,7 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                               {
                                   // Display name is student code, then family and given name,
                                   // tagged " [MB] ".
-                                  Device.BeginInvokeOnMainThread(() => App.zoomService.JoinMeeting((schedule.ZoomMeetingInfo.ResultCreateMeetingInfo ?? schedule.ZoomMeetingInfo.ResultCreateMeetingInfoV2).id.ToString(), dataBus.GetLoginInfo().MaSinhVien + "-" + dataBus.GetLoginInfo().HoDem + " " + dataBus.GetLoginInfo().Ten + " [MB] ", (schedule.ZoomMeetingInfo.ResultCreateMeetingInfo ?? schedule.ZoomMeetingInfo.ResultCreateMeetingInfoV2).encrypted_password, true));
+                                  Device.BeginInvokeOnMainThread(() => App.zoomService.JoinMeeting(schedule.ZoomMeetingInfo.ResultCreateMeetingInfo.id.ToString(), dataBus.GetLoginInfo().MaSinhVien + "-" + dataBus.GetLoginInfo().HoDem + " " + dataBus.GetLoginInfo().Ten + " [MB] ", schedule.ZoomMeetingInfo.ResultCreateMeetingInfo.encrypted_password, true));
                               }
                               else
                               {
