@@ -88,8 +88,8 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         {
                             // Both lists are requested for the same visible range and the loop
                             // tries up to 3 times; only when both come back non-null are their
-                            // days not yet cached appended, so a null from either call discards the pair and retries,
-                            // and after three failures nothing is added.
+                            // days not yet cached appended, so a null from either call discards
+                            // the pair and retries, and after three failures nothing is added.
                             var listLichHoc = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),  _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, true, startDate, endDate);
                             var listLichThi = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),  _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);
 

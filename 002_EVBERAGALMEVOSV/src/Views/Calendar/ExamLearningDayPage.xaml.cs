@@ -87,8 +87,9 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                         if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                         {
                             // Up to three attempts; a null result counts as a failed request. The
-                            // first non-null result's days not yet cached are appended, and that ends the loop. If all three
-                            // fail, nothing is added and the range stays as it was.
+                            // first non-null result's days not yet cached are appended, and that
+                            // ends the loop. If all three fail, nothing is added and the range
+                            // stays as it was.
                             for (int i = 0; i < 3; i++)
                             {
                                 var requestObj = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(), _dataBus.GetLoginInfo().UserID, _dataBus.GetSchoolInfo().Id, false, startDate, endDate);

@@ -78,8 +78,9 @@ namespace EVBERA.GALMEVO.SV.Views.Calendar
                 // dates are not fetched again on later month changes, and a failed range is.
                 if (startDate < (ParentPage as CalendarPage).firstDayOfMonth || endDate > (ParentPage as CalendarPage).lastDayOfMonth)
                 {
-                    // Up to three tries. A null result counts as a failure, and the days of the first
-                    // non-null result not yet in the parent's shared list are added, which ends the loop.
+                    // Up to three tries. A null result counts as a failure, and the days of the
+                    // first non-null result not yet in the parent's shared list are added, which
+                    // ends the loop.
                     for (int i = 0; i < 3; i++)
                     {
                         var data = _request.ScheduleRequest(_dataBus.GetToken(), _dataBus.GetDeviceID(),
